@@ -144,7 +144,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
     }
 
     private void AlnoLinForm1_Load(object sender, EventArgs e) {
-        this.Text = "创建 " + AppInfo.PRO_NAME + " 宝贝 - v" + AppInfo.PRO_VER + " - " + AppInfo.PRO_EDITION + " - " + AppInfo.PRO_SITE;
+        this.Text = "创建 " + AppInfo.ProductName + " 宝贝 - v" + AppInfo.Version + " - " + AppInfo.Edition + " - " + AppInfo.HomePage;
 
         GroupCount = 9;
         InitialGroupCount = 4;
@@ -226,7 +226,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         textBox6.Text = par[2];
         ApplyColorValue(textBox7, par[3]);
         for (int i = 1; i <= GroupCount; i++) {
-            string[] pahs = Utilities.GetSplitString(pas[i - 1] + "_SpliTer_", "|");
+            string[] pahs = Utilities.Split(pas[i - 1] + "_SpliTer_", "|");
             (this.Controls.Find("textBox_BGTitle" + i, true)[0] as TextBox).Text = pahs[0];
             (this.Controls.Find("textBox_BGLink" + i, true)[0] as TextBox).Text = pahs[1];
             (this.Controls.Find("textBox_BGColor" + i, true)[0] as TextBox).Text = pahs[2];
@@ -238,9 +238,9 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         string scbg = string.Empty;
         string jsbg = string.Empty;
 
-        if (!Utilities.FuTest(textBox2.Text))
+        if (!Utilities.IsNumeric(textBox2.Text))
             textBox2.Text = "750";
-        if (!Utilities.FuTest(textBox6.Text))
+        if (!Utilities.IsNumeric(textBox6.Text))
             textBox6.Text = "100";
 
         int w1 = Convert.ToInt32(textBox2.Text);
@@ -267,7 +267,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         string gid = string.Empty;
         string[] bgpic = new string[10] { "310px 300px", "0 300px", "310px 150px", "0 150px", "310px 0 ", "0 0", "820px 300px", "510px 300px", "820px 150px", "510px 150px" };
 
-        int rn = Utilities.GetRandomInt(10000, 99999);
+        int rn = Utilities.RandomNumber(10000, 99999);
         gid = rn.ToString();
 
         for (int i = 1; i <= numericUpDown1.Value; i++) {
@@ -279,7 +279,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
             if (tb2.Length <= 7 || tb1.Length <= 0) {
                 tb1 = "BgName_" + i + "_demo.example";
                 tb2 = GetFirstSetName(i);
-                tb3 = AppInfo.DEFAULT_COLOR;
+                tb3 = AppInfo.DefaultLink;
             }
 
             int w2t = w2;
@@ -617,7 +617,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox7
         // 
         this.pictureBox7.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox7.Image = ImageResources.PickIcon();
+        this.pictureBox7.Image = ImageResources.PickColorIcon();
         this.pictureBox7.Location = new System.Drawing.Point(147, 92);
         this.pictureBox7.Name = StringResolver.ResolveString(-1728910934);
         this.pictureBox7.Size = new System.Drawing.Size(16, 16);
@@ -628,7 +628,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox8
         // 
         this.pictureBox8.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox8.Image = ImageResources.ClearIcon();
+        this.pictureBox8.Image = ImageResources.ClearColorIcon();
         this.pictureBox8.Location = new System.Drawing.Point(167, 92);
         this.pictureBox8.Name = StringResolver.ResolveString(-1728910875);
         this.pictureBox8.Size = new System.Drawing.Size(16, 16);
@@ -677,7 +677,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox79
         // 
         this.pictureBox79.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox79.Image = ImageResources.PickIcon();
+        this.pictureBox79.Image = ImageResources.PickColorIcon();
         this.pictureBox79.Location = new System.Drawing.Point(136, 89);
         this.pictureBox79.Name = StringResolver.ResolveString(-1728970025);
         this.pictureBox79.Size = new System.Drawing.Size(16, 16);
@@ -688,7 +688,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox80
         // 
         this.pictureBox80.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox80.Image = ImageResources.ClearIcon();
+        this.pictureBox80.Image = ImageResources.ClearColorIcon();
         this.pictureBox80.Location = new System.Drawing.Point(156, 89);
         this.pictureBox80.Name = StringResolver.ResolveString(-1728970179);
         this.pictureBox80.Size = new System.Drawing.Size(16, 16);
@@ -799,7 +799,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox89
         // 
         this.pictureBox89.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox89.Image = ImageResources.PickIcon();
+        this.pictureBox89.Image = ImageResources.PickColorIcon();
         this.pictureBox89.Location = new System.Drawing.Point(136, 89);
         this.pictureBox89.Name = StringResolver.ResolveString(-1728970141);
         this.pictureBox89.Size = new System.Drawing.Size(16, 16);
@@ -810,7 +810,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox90
         // 
         this.pictureBox90.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox90.Image = ImageResources.ClearIcon();
+        this.pictureBox90.Image = ImageResources.ClearColorIcon();
         this.pictureBox90.Location = new System.Drawing.Point(156, 89);
         this.pictureBox90.Name = StringResolver.ResolveString(-1728970118);
         this.pictureBox90.Size = new System.Drawing.Size(16, 16);
@@ -921,7 +921,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox81
         // 
         this.pictureBox81.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox81.Image = ImageResources.PickIcon();
+        this.pictureBox81.Image = ImageResources.PickColorIcon();
         this.pictureBox81.Location = new System.Drawing.Point(136, 89);
         this.pictureBox81.Name = StringResolver.ResolveString(-1728969824);
         this.pictureBox81.Size = new System.Drawing.Size(16, 16);
@@ -932,7 +932,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox82
         // 
         this.pictureBox82.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox82.Image = ImageResources.ClearIcon();
+        this.pictureBox82.Image = ImageResources.ClearColorIcon();
         this.pictureBox82.Location = new System.Drawing.Point(156, 89);
         this.pictureBox82.Name = StringResolver.ResolveString(-1728969849);
         this.pictureBox82.Size = new System.Drawing.Size(16, 16);
@@ -1043,7 +1043,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox87
         // 
         this.pictureBox87.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox87.Image = ImageResources.PickIcon();
+        this.pictureBox87.Image = ImageResources.PickColorIcon();
         this.pictureBox87.Location = new System.Drawing.Point(136, 89);
         this.pictureBox87.Name = StringResolver.ResolveString(-1728969747);
         this.pictureBox87.Size = new System.Drawing.Size(16, 16);
@@ -1054,7 +1054,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox88
         // 
         this.pictureBox88.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox88.Image = ImageResources.ClearIcon();
+        this.pictureBox88.Image = ImageResources.ClearColorIcon();
         this.pictureBox88.Location = new System.Drawing.Point(156, 89);
         this.pictureBox88.Name = StringResolver.ResolveString(-1728969788);
         this.pictureBox88.Size = new System.Drawing.Size(16, 16);
@@ -1165,7 +1165,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox91
         // 
         this.pictureBox91.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox91.Image = ImageResources.PickIcon();
+        this.pictureBox91.Image = ImageResources.PickColorIcon();
         this.pictureBox91.Location = new System.Drawing.Point(136, 89);
         this.pictureBox91.Name = StringResolver.ResolveString(-1728969942);
         this.pictureBox91.Size = new System.Drawing.Size(16, 16);
@@ -1176,7 +1176,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox92
         // 
         this.pictureBox92.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox92.Image = ImageResources.ClearIcon();
+        this.pictureBox92.Image = ImageResources.ClearColorIcon();
         this.pictureBox92.Location = new System.Drawing.Point(156, 89);
         this.pictureBox92.Name = StringResolver.ResolveString(-1728969983);
         this.pictureBox92.Size = new System.Drawing.Size(16, 16);
@@ -1287,7 +1287,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox95
         // 
         this.pictureBox95.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox95.Image = ImageResources.PickIcon();
+        this.pictureBox95.Image = ImageResources.PickColorIcon();
         this.pictureBox95.Location = new System.Drawing.Point(136, 89);
         this.pictureBox95.Name = StringResolver.ResolveString(-1728969865);
         this.pictureBox95.Size = new System.Drawing.Size(16, 16);
@@ -1298,7 +1298,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox96
         // 
         this.pictureBox96.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox96.Image = ImageResources.ClearIcon();
+        this.pictureBox96.Image = ImageResources.ClearColorIcon();
         this.pictureBox96.Location = new System.Drawing.Point(156, 89);
         this.pictureBox96.Name = StringResolver.ResolveString(-1728969906);
         this.pictureBox96.Size = new System.Drawing.Size(16, 16);
@@ -1409,7 +1409,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox93
         // 
         this.pictureBox93.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox93.Image = ImageResources.PickIcon();
+        this.pictureBox93.Image = ImageResources.PickColorIcon();
         this.pictureBox93.Location = new System.Drawing.Point(136, 89);
         this.pictureBox93.Name = StringResolver.ResolveString(-1728970572);
         this.pictureBox93.Size = new System.Drawing.Size(16, 16);
@@ -1420,7 +1420,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox94
         // 
         this.pictureBox94.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox94.Image = ImageResources.ClearIcon();
+        this.pictureBox94.Image = ImageResources.ClearColorIcon();
         this.pictureBox94.Location = new System.Drawing.Point(156, 89);
         this.pictureBox94.Name = StringResolver.ResolveString(-1728970613);
         this.pictureBox94.Size = new System.Drawing.Size(16, 16);
@@ -1531,7 +1531,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox85
         // 
         this.pictureBox85.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox85.Image = ImageResources.PickIcon();
+        this.pictureBox85.Image = ImageResources.PickColorIcon();
         this.pictureBox85.Location = new System.Drawing.Point(136, 90);
         this.pictureBox85.Name = StringResolver.ResolveString(-1728970511);
         this.pictureBox85.Size = new System.Drawing.Size(16, 16);
@@ -1542,7 +1542,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox86
         // 
         this.pictureBox86.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox86.Image = ImageResources.ClearIcon();
+        this.pictureBox86.Image = ImageResources.ClearColorIcon();
         this.pictureBox86.Location = new System.Drawing.Point(156, 90);
         this.pictureBox86.Name = StringResolver.ResolveString(-1728970552);
         this.pictureBox86.Size = new System.Drawing.Size(16, 16);
@@ -1653,7 +1653,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox83
         // 
         this.pictureBox83.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox83.Image = ImageResources.PickIcon();
+        this.pictureBox83.Image = ImageResources.PickColorIcon();
         this.pictureBox83.Location = new System.Drawing.Point(136, 89);
         this.pictureBox83.Name = StringResolver.ResolveString(-1728970690);
         this.pictureBox83.Size = new System.Drawing.Size(16, 16);
@@ -1664,7 +1664,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         // pictureBox84
         // 
         this.pictureBox84.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pictureBox84.Image = ImageResources.ClearIcon();
+        this.pictureBox84.Image = ImageResources.ClearColorIcon();
         this.pictureBox84.Location = new System.Drawing.Point(156, 89);
         this.pictureBox84.Name = StringResolver.ResolveString(-1728970731);
         this.pictureBox84.Size = new System.Drawing.Size(16, 16);

@@ -120,9 +120,9 @@ namespace TorroLin
         private void UserControlPicOption_Load(object sender, EventArgs e)
         {
             this.Text = StringResolver.ResolveString(-1728968182) + AppInfo.ProductName
-                        + StringResolver.ResolveString(-1728910304) + AppInfo.VersionText
-                        + StringResolver.ResolveString(-1728936311) + AppInfo.EditionText
-                        + StringResolver.ResolveString(-1728936311) + AppInfo.ModuleText;
+                        + StringResolver.ResolveString(-1728910304) + AppInfo.Version
+                        + StringResolver.ResolveString(-1728936311) + AppInfo.Edition
+                        + StringResolver.ResolveString(-1728936311) + AppInfo.HomePage;
             GroupCount = 9;
             LoadBasic();
 
@@ -220,7 +220,7 @@ namespace TorroLin
 
             for (int i = 1; i <= GroupCount; i++)
             {
-                string[] nodeGroupOneArr = Utilities.SplitBy(nodeGroupArr[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+                string[] nodeGroupOneArr = Utilities.Split(nodeGroupArr[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
 
                 ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Text = nodeGroupOneArr[0];
                 ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Text = nodeGroupOneArr[1];
@@ -304,7 +304,7 @@ namespace TorroLin
                     {
                         isPic = StringResolver.ResolveString(-1728908096) + j + StringResolver.ResolveString(-1728908067);
                         isTime = GetFirstSetName(j);
-                        isLink = AppInfo.DefaultLinkUrl;
+                        isLink = AppInfo.DefaultLink;
                     }
 
                     sourceHtml += StringResolver.ResolveString(-1728968252) + rpicWidth + StringResolver.ResolveString(-1728905250) +
@@ -612,7 +612,7 @@ namespace TorroLin
             // picbox_insertSizedata
             // 
             this.picbox_insertSizedata.Cursor = Cursors.Hand;
-            this.picbox_insertSizedata.Image = ImageResources.ColorPickIcon();
+            this.picbox_insertSizedata.Image = ImageResources.PickColorIcon();
             this.picbox_insertSizedata.Location = new Point(147, 92);
             this.picbox_insertSizedata.Name = StringResolver.ResolveString(-1728910934);
             this.picbox_insertSizedata.Size = new Size(16, 16);
@@ -623,7 +623,7 @@ namespace TorroLin
             // picbox_deleteSizedata
             // 
             this.picbox_deleteSizedata.Cursor = Cursors.Hand;
-            this.picbox_deleteSizedata.Image = ImageResources.ColorClearIcon();
+            this.picbox_deleteSizedata.Image = ImageResources.ClearColorIcon();
             this.picbox_deleteSizedata.Location = new Point(167, 92);
             this.picbox_deleteSizedata.Name = StringResolver.ResolveString(-1728910875);
             this.picbox_deleteSizedata.Size = new Size(16, 16);

@@ -58,7 +58,7 @@ public sealed class ConfigForm2 : HtmlEditorForm
 
     private void OnFormLoad(object sender, System.EventArgs e)
     {
-        this.Text = StringResolver.ResolveString(-1728952040) + AppInfo.ct + StringResolver.ResolveString(-1728910304) + AppInfo.cv + StringResolver.ResolveString(-1728936311) + AppInfo.cx + StringResolver.ResolveString(-1728936311) + AppInfo.cu;
+        this.Text = StringResolver.ResolveString(-1728952040) + AppInfo.ProductName + StringResolver.ResolveString(-1728910304) + AppInfo.Version + StringResolver.ResolveString(-1728936311) + AppInfo.BuildDate + StringResolver.ResolveString(-1728936311) + AppInfo.Edition;
         this.AttachFieldHandlers();
         this.RefreshPreview();
     }
@@ -139,7 +139,7 @@ public sealed class ConfigForm2 : HtmlEditorForm
         this.addressIdTextBox.Text = list[3];
         this.areaIdTextBox.Text = list[4];
         this.alternateImageTextBox.Text = list[5];
-        string[] array = Utilities.ifz(itemsName[0] + StringResolver.ResolveString(-1728951941), StringResolver.ResolveString(-1728927039));
+        string[] array = Utilities.Split(itemsName[0] + StringResolver.ResolveString(-1728951941), StringResolver.ResolveString(-1728927039));
         this.titleTextBox.Text = array[0];
         this.imageTextBox.Text = array[1];
         this.linkTextBox.Text = array[2];
@@ -154,7 +154,7 @@ public sealed class ConfigForm2 : HtmlEditorForm
         {
             delval = 40;
         }
-        string text2 = Utilities.cf(10000, 99999).ToString();
+        string text2 = Utilities.RandomNumber(10000, 99999).ToString();
 
         string text3 = this.titleTextBox.Text;
         string text4 = this.imageTextBox.Text;
@@ -167,7 +167,7 @@ public sealed class ConfigForm2 : HtmlEditorForm
         {
             text3 = StringResolver.ResolveString(-1728951984);
             text4 = this.GetThirdSetName(0);
-            text5 = AppInfo.cy;
+            text5 = AppInfo.DefaultLink;
             text6 = StringResolver.ResolveString(-1728950649);
             text7 = StringResolver.ResolveString(-1728950646);
         }
@@ -192,7 +192,7 @@ public sealed class ConfigForm2 : HtmlEditorForm
             text6 += StringResolver.ResolveString(-1728950590);
         }
 
-        int num6 = Utilities.igc(this.countTextBox.Text);
+        int num6 = Utilities.ToInt(this.countTextBox.Text);
         if (num6 <= 0)
         {
             num6 = 30;

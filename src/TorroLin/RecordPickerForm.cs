@@ -31,7 +31,7 @@ public sealed class RecordPickerForm : Form
     #region 变量定义
     int groupId = -1;//分组
     string lastImageLocation = string.Empty;
-    Image defaultImage = new Bitmap(ImageResources.hze(), 32, 32);//v图片
+    Image defaultImage = new Bitmap(ImageResources.ClickToLoad(), 32, 32);//v图片
     Image webImage = new Bitmap(ImageResources.hyv(), 32, 32);//globle图片
     #endregion
 
@@ -114,10 +114,10 @@ public sealed class RecordPickerForm : Form
             #region 以下是显示数据库里的这个数据
 
             RecordStore db = new RecordStore();
-            DataRow dr = db.igq(StringResolver.ResolveString(-1728890570));
+            DataRow dr = db.GetRow(StringResolver.ResolveString(-1728890570));
             if (dr != null)
             {
-                groupId = Utilities.cf(dr[StringResolver.ResolveString(-1728890530)].ToString(), -1);
+                groupId = Utilities.ToInt(dr[StringResolver.ResolveString(-1728890530)].ToString(), -1);
                 if (this.groupId == -1)
                 {
                     this.groupFilterComboBox.Text = StringResolver.ResolveString(-1728889164);
@@ -128,7 +128,7 @@ public sealed class RecordPickerForm : Form
                 }
                 else
                 {
-                    DataRow dr1 = db.igq(StringResolver.ResolveString(-1728890989) + groupId);
+                    DataRow dr1 = db.GetRow(StringResolver.ResolveString(-1728890989) + groupId);
                     if (dr1 != null)
                     {
                         this.groupFilterComboBox.Text = dr1[StringResolver.ResolveString(-1728890331)].ToString();
@@ -161,7 +161,7 @@ public sealed class RecordPickerForm : Form
         {
             m = StringResolver.ResolveString(-1728889211) + groupId;
         }
-        DataTable dt = dc.igp(StringResolver.ResolveString(-1728889188) + m + StringResolver.ResolveString(-1728889314));
+        DataTable dt = dc.GetTable(StringResolver.ResolveString(-1728889188) + m + StringResolver.ResolveString(-1728889314));
         this.recordGrid.DataSource = dt;
         int i = this.recordGrid.Rows.Count;
         this.countLabel.Text = StringResolver.ResolveString(-1728889230) + i + StringResolver.ResolveString(-1728889223);
@@ -212,7 +212,7 @@ public sealed class RecordPickerForm : Form
     private void OnGridCellContentClick(object sender, DataGridViewCellEventArgs e)
     {
         int m = this.recordGrid.CurrentRow.Index;//行号
-        int n = Utilities.igc(this.recordGrid.Rows[m].Cells[StringResolver.ResolveString(-1728934233)].Value.ToString());//产品ID
+        int n = Utilities.ToInt(this.recordGrid.Rows[m].Cells[StringResolver.ResolveString(-1728934233)].Value.ToString());//产品ID
 
         #region 加入和关联
         if (e.ColumnIndex == this.recordGrid.Columns[StringResolver.ResolveString(-1728888904)].Index)//加入按纽单击
@@ -271,7 +271,7 @@ public sealed class RecordPickerForm : Form
             if (MessageBox.Show(StringResolver.ResolveString(-1728934249), StringResolver.ResolveString(-1728934164), MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 RecordStore dc = new RecordStore();
-                dc.igs(StringResolver.ResolveString(-1728888850) + n);
+                dc.Execute(StringResolver.ResolveString(-1728888850) + n);
                 dc.df();
                 this.recordGrid.Rows.RemoveAt(e.RowIndex);
             }
@@ -362,7 +362,7 @@ public sealed class RecordPickerForm : Form
         this.moveGroupComboBox.Items.Clear();
         this.moveGroupComboBox.Items.Add(StringResolver.ResolveString(-1728888880));
         RecordStore al = new RecordStore();
-        DataTable dt = al.igp(StringResolver.ResolveString(-1728890211));
+        DataTable dt = al.GetTable(StringResolver.ResolveString(-1728890211));
         if (dt != null)
         {
             int i = dt.Rows.Count;
@@ -389,13 +389,13 @@ public sealed class RecordPickerForm : Form
         }
         else
         {
-            DataRow dr = l.igq(StringResolver.ResolveString(-1728890355) + l.igt(this.groupFilterComboBox.Text));
+            DataRow dr = l.GetRow(StringResolver.ResolveString(-1728890355) + l.Escape(this.groupFilterComboBox.Text));
             if (dr != null)
             {
                 this.groupId = Convert.ToInt32(dr[StringResolver.ResolveString(-1728890297)]);
             }
         }
-        l.igs(StringResolver.ResolveString(-1728889033) + groupId + StringResolver.ResolveString(-1728847266));
+        l.Execute(StringResolver.ResolveString(-1728889033) + groupId + StringResolver.ResolveString(-1728847266));
         this.LoadRecords();
     }
     #endregion
@@ -422,13 +422,13 @@ public sealed class RecordPickerForm : Form
             return;
         }
 
-        DataRow dr = l.igq(StringResolver.ResolveString(-1728890355) + l.igt(this.moveGroupComboBox.Text));
+        DataRow dr = l.GetRow(StringResolver.ResolveString(-1728890355) + l.Escape(this.moveGroupComboBox.Text));
         if (dr != null)
         {
             groupint = Convert.ToInt32(dr[StringResolver.ResolveString(-1728890297)]);
         }
 
-        l.igs(StringResolver.ResolveString(-1728889012) + l.igt(this.moveGroupComboBox.Text) + StringResolver.ResolveString(-1728889680) + groupint + StringResolver.ResolveString(-1728889715) + Utilities.cf(dmm, string.Empty) + StringResolver.ResolveString(-1728937862));
+        l.Execute(StringResolver.ResolveString(-1728889012) + l.Escape(this.moveGroupComboBox.Text) + StringResolver.ResolveString(-1728889680) + groupint + StringResolver.ResolveString(-1728889715) + Utilities.cf(dmm, string.Empty) + StringResolver.ResolveString(-1728937862));
         this.LoadRecords();
     }
     #endregion
@@ -577,7 +577,7 @@ public sealed class RecordPickerForm : Form
         // previewPictureBox
         //
         this.previewPictureBox.BorderStyle = BorderStyle.FixedSingle;
-        this.previewPictureBox.ErrorImage = ImageResources.hze();
+        this.previewPictureBox.ErrorImage = ImageResources.ClickToLoad();
         this.previewPictureBox.Location = new Point(142, 178);
         this.previewPictureBox.Name = StringResolver.ResolveString(-1728913063);
         this.previewPictureBox.Size = new Size(150, 150);

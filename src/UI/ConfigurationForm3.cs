@@ -6,10 +6,10 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
 	// 窗体载入
 	private void OnFormLoad10(object sender, System.EventArgs e)
 	{
-		Text = StringResolver.ResolveString(-1728855329) + AppInfo.ct + StringResolver.ResolveString(-1728910304) + AppInfo.cv + StringResolver.ResolveString(-1728936311) + AppInfo.cx + StringResolver.ResolveString(-1728936311) + AppInfo.cu;
+		Text = StringResolver.ResolveString(-1728855329) + AppInfo.ProductName + StringResolver.ResolveString(-1728910304) + AppInfo.Version + StringResolver.ResolveString(-1728936311) + AppInfo.BuildDate + StringResolver.ResolveString(-1728936311) + AppInfo.Edition;
 		GroupCount = 15;
 		WireEvents();
-		ApplyLayout();
+		ToggleOptionalGroups();
 		RefreshPreview();
 	}
 	
@@ -160,7 +160,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
 		ApplyColorValue(SeptenaryLabelBox, settingValues[10]);
 		for(int index=1; index<=GroupCount; index++)
 		{
-			string[] parts = Utilities.ifz(itemValues[index-1]+StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+			string[] parts = Utilities.Split(itemValues[index-1]+StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
 			((TextBox)Controls.Find(StringResolver.ResolveString(-1728910281)+index, true)[0]).Text = parts[0];
 			((TextBox)Controls.Find(StringResolver.ResolveString(-1728910329)+index, true)[0]).Text = parts[1];
 			((TextBox)Controls.Find(StringResolver.ResolveString(-1728910327)+index, true)[0]).Text = parts[2];
@@ -192,7 +192,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
 		{
 			columnCount = 5;
 		}
-		if(!Utilities.cg(PageLengthBox.Text))
+		if(!Utilities.IsNumeric(PageLengthBox.Text))
 		{
 			PageLengthBox.Text = StringResolver.ResolveString(-1728909895);
 		}
@@ -202,13 +202,13 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
 			PageLengthBox.Text = StringResolver.ResolveString(-1728909895);
 			pageWidth = 750;
 		}
-		if(!Utilities.cg(GapBox.Text))
+		if(!Utilities.IsNumeric(GapBox.Text))
 		{
 			GapBox.Text = StringResolver.ResolveString(-1728933990);
 		}
 		int gap = Convert.ToInt32(GapBox.Text);
 		
-		int randomNumber = Utilities.cf(10000,99999);
+		int randomNumber = Utilities.RandomNumber(10000,99999);
 		string randomId = randomNumber.ToString();
 		int cellWidth = Convert.ToInt32((pageWidth-gap*(columnCount-1))/columnCount);
 		int remainder = pageWidth-cellWidth*columnCount-gap*(columnCount-1);
@@ -231,7 +231,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
 				{
 					itemName = StringResolver.ResolveString(-1728908096)+itemIndex+StringResolver.ResolveString(-1728908067);
 					firstImage = GetThirdSetName(itemIndex);
-					itemLink = AppInfo.cy;
+					itemLink = AppInfo.DefaultLink;
 					firstNote = StringResolver.ResolveString(-1728933990);
 					secondNote = StringResolver.ResolveString(-1728933990);
 					if(row == 1 && column == 1)
@@ -275,11 +275,11 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
 	
 	private void OnLayoutChanged(object sender, System.EventArgs e)
 	{
-		ApplyLayout();
+		ToggleOptionalGroups();
 		RefreshPreview();
 	}
 	
-	public override void ApplyLayout()
+	public override void ToggleOptionalGroups()
 	{
 		ApplyLayoutFromRadios();
 	}

@@ -375,10 +375,10 @@ public class HtmlEditorForm : Form
 	{
 		int num = 1;
 		RecordStore store = new RecordStore();
-		DataRow dataRow = store.igq(StringResolver.ResolveString(-1728847128));
+		DataRow dataRow = store.GetRow(StringResolver.ResolveString(-1728847128));
 		if (dataRow != null)
 		{
-			num = Utilities.igc(dataRow[StringResolver.ResolveString(-1728847144)].ToString());
+			num = Utilities.ToInt(dataRow[StringResolver.ResolveString(-1728847144)].ToString());
 			if (num == 2 && userRole == StringResolver.ResolveString(-1728930882) && accessLevel == StringResolver.ResolveString(-1728847298))
 			{
 				secondModeRadio.Checked = true;
@@ -549,7 +549,7 @@ public class HtmlEditorForm : Form
 				num = 2;
 			}
 			RecordStore store = new RecordStore();
-			store.igs(StringResolver.ResolveString(-1728847250) + num + StringResolver.ResolveString(-1728847266));
+			store.Execute(StringResolver.ResolveString(-1728847250) + num + StringResolver.ResolveString(-1728847266));
 			RefreshPreview();
 		}
 	}
@@ -588,7 +588,7 @@ public class HtmlEditorForm : Form
 			referenceNameTextBox.Focus();
 			return;
 		}
-		string text3 = Utilities.igf(StringResolver.ResolveString(-1728930972));
+		string text3 = Utilities.FormatToday(StringResolver.ResolveString(-1728930972));
 		RecordStore store = new RecordStore();
 		Hashtable hashtable = new Hashtable();
 		hashtable.Add(StringResolver.ResolveString(-1728847100), StringResolver.ResolveString(-1728935886) + text3 + StringResolver.ResolveString(-1728935886));
@@ -616,11 +616,11 @@ public class HtmlEditorForm : Form
 		{
 			int num = searchForm.GetSelectedId();
 			RecordStore store = new RecordStore();
-			DataTable dataTable = store.igp(StringResolver.ResolveString(-1728847710) + num);
+			DataTable dataTable = store.GetTable(StringResolver.ResolveString(-1728847710) + num);
 			if (dataTable != null)
 			{
-				string[] array = Utilities.ifz(dataTable.Rows[0][StringResolver.ResolveString(-1728846999)].ToString() ?? string.Empty, StringResolver.ResolveString(-1728927039));
-				string[] array2 = Utilities.ifz(dataTable.Rows[0][StringResolver.ResolveString(-1728846984)].ToString() ?? string.Empty, StringResolver.ResolveString(-1728910214));
+				string[] array = Utilities.Split(dataTable.Rows[0][StringResolver.ResolveString(-1728846999)].ToString() ?? string.Empty, StringResolver.ResolveString(-1728927039));
+				string[] array2 = Utilities.Split(dataTable.Rows[0][StringResolver.ResolveString(-1728846984)].ToString() ?? string.Empty, StringResolver.ResolveString(-1728910214));
 				ApplyLoadedValues(array, array2);
 				RefreshPreview();
 			}

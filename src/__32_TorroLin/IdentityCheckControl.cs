@@ -1484,7 +1484,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         this.buyerBad3Label.Text = StringResolver.ResolveString(-1728919198);
         this.buyerBad4Label.Text = StringResolver.ResolveString(-1728919198);
         this.buyerBadTotalLabel.Text = StringResolver.ResolveString(-1728919198);
-        string searchPage = Utilities.cf(StringResolver.ResolveString(-1728915829) + Utilities.ci(this.accountTextBox.Text, StringResolver.ResolveString(-1728937289)));
+        string searchPage = Utilities.GetPage(StringResolver.ResolveString(-1728915829) + Utilities.UrlEncode(this.accountTextBox.Text, StringResolver.ResolveString(-1728937289)));
         int goodTotal = 0;
         int neutralTotal = 0;
         int badTotal = 0;
@@ -1505,9 +1505,9 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         {
             openDateText = Utilities.ch(Utilities.cf(searchPage, StringResolver.ResolveString(-1728915899), StringResolver.ResolveString(-1728931267), false, false), StringResolver.ResolveString(-1728937258));
             string normalizedDate = openDateText.Replace('年', '-').Replace('月', '-').Replace(StringResolver.ResolveString(-1728915876), string.Empty);
-            if (Utilities.ch(normalizedDate))
+            if (Utilities.IsValidDate(normalizedDate))
             {
-                daysOpen = Utilities.cf(StringResolver.ResolveString(-1728937918), Utilities.igf(StringResolver.ResolveString(-1728937599)), normalizedDate);
+                daysOpen = Utilities.CompareDates(StringResolver.ResolveString(-1728937918), Utilities.FormatToday(StringResolver.ResolveString(-1728937599)), normalizedDate);
                 openDateText = openDateText + StringResolver.ResolveString(-1728915549) + daysOpen + StringResolver.ResolveString(-1728915532);
             }
         }
@@ -1516,7 +1516,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
             System.Windows.Forms.MessageBox.Show(StringResolver.ResolveString(-1728915527));
             return;
         }
-        string shopPage = Utilities.cf(StringResolver.ResolveString(-1728915911) + shopKey + StringResolver.ResolveString(-1728915871));
+        string shopPage = Utilities.GetPage(StringResolver.ResolveString(-1728915911) + shopKey + StringResolver.ResolveString(-1728915871));
         string foundShopId = Utilities.cf(shopPage, StringResolver.ResolveString(-1728915466), StringResolver.ResolveString(-1728937612), false, false);
         string location = Utilities.ch(Utilities.cf(Utilities.cf(shopPage, StringResolver.ResolveString(-1728915509), StringResolver.ResolveString(-1728915678), false, false), StringResolver.ResolveString(-1728915658), StringResolver.ResolveString(-1728932536), false, false), StringResolver.ResolveString(-1728937258)).Trim();
         if (location.Length == 0)
@@ -1566,9 +1566,9 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         {
             openDateText = StringResolver.ResolveString(-1728916062) + openDate;
             string normalizedOpenDate = openDate.Replace('年', '-').Replace('月', '-').Replace(StringResolver.ResolveString(-1728915876), string.Empty);
-            if (Utilities.ch(normalizedOpenDate))
+            if (Utilities.IsValidDate(normalizedOpenDate))
             {
-                daysOpen = Utilities.cf(StringResolver.ResolveString(-1728937918), Utilities.igf(StringResolver.ResolveString(-1728937599)), normalizedOpenDate);
+                daysOpen = Utilities.CompareDates(StringResolver.ResolveString(-1728937918), Utilities.FormatToday(StringResolver.ResolveString(-1728937599)), normalizedOpenDate);
                 openDateText = openDateText + StringResolver.ResolveString(-1728915549) + daysOpen + StringResolver.ResolveString(-1728915532);
             }
         }
@@ -1585,7 +1585,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
             this.buyerCreditValueLabel.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerCreditBlock, StringResolver.ResolveString(-1728917105), StringResolver.ResolveString(-1728935837), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
             this.buyerCreditPictureBox.ImageLocation = Utilities.cf(buyerCreditBlock, StringResolver.ResolveString(-1728916208), StringResolver.ResolveString(-1728937612), false, false);
             this.buyerRateValueLabel.Text = Utilities.cf(shopPage, StringResolver.ResolveString(-1728916113), StringResolver.ResolveString(-1728935837), false, false).Replace(StringResolver.ResolveString(-1728937661), string.Empty).Trim();
-            string[] buyerRatingRows = Utilities.ifz(ratingBlock, StringResolver.ResolveString(-1728916100));
+            string[] buyerRatingRows = Utilities.Split(ratingBlock, StringResolver.ResolveString(-1728916100));
             this.buyerGood1Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[0], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
             this.buyerGood2Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[1], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
             this.buyerGood3Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[2], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
@@ -1598,9 +1598,9 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
             this.buyerBad2Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[1], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
             this.buyerBad3Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[2], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
             this.buyerBad4Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[3], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            goodTotal = Utilities.igc(this.buyerGood1Label.Text) + Utilities.igc(this.buyerGood2Label.Text) + Utilities.igc(this.buyerGood3Label.Text) + Utilities.igc(this.buyerGood4Label.Text);
-            neutralTotal = Utilities.igc(this.buyerNeutral1Label.Text) + Utilities.igc(this.buyerNeutral2Label.Text) + Utilities.igc(this.buyerNeutral3Label.Text) + Utilities.igc(this.buyerNeutral4Label.Text);
-            badTotal = Utilities.igc(this.buyerBad1Label.Text) + Utilities.igc(this.buyerBad2Label.Text) + Utilities.igc(this.buyerBad3Label.Text) + Utilities.igc(this.buyerBad4Label.Text);
+            goodTotal = Utilities.ToInt(this.buyerGood1Label.Text) + Utilities.ToInt(this.buyerGood2Label.Text) + Utilities.ToInt(this.buyerGood3Label.Text) + Utilities.ToInt(this.buyerGood4Label.Text);
+            neutralTotal = Utilities.ToInt(this.buyerNeutral1Label.Text) + Utilities.ToInt(this.buyerNeutral2Label.Text) + Utilities.ToInt(this.buyerNeutral3Label.Text) + Utilities.ToInt(this.buyerNeutral4Label.Text);
+            badTotal = Utilities.ToInt(this.buyerBad1Label.Text) + Utilities.ToInt(this.buyerBad2Label.Text) + Utilities.ToInt(this.buyerBad3Label.Text) + Utilities.ToInt(this.buyerBad4Label.Text);
             this.buyerGoodTotalLabel.Text = goodTotal.ToString();
             this.buyerNeutralTotalLabel.Text = neutralTotal.ToString();
             this.buyerBadTotalLabel.Text = badTotal.ToString();
@@ -1616,7 +1616,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
                 this.sellerCreditValueLabel.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerCreditBlock, StringResolver.ResolveString(-1728918218), StringResolver.ResolveString(-1728931306), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
                 this.sellerCreditPictureBox.ImageLocation = Utilities.cf(sellerCreditBlock, StringResolver.ResolveString(-1728916208), StringResolver.ResolveString(-1728937612), false, false);
                 this.sellerRateValueLabel.Text = Utilities.cf(shopPage, StringResolver.ResolveString(-1728916113), StringResolver.ResolveString(-1728935837), false, false).Replace(StringResolver.ResolveString(-1728937661), string.Empty).Trim();
-                string[] sellerRatingRows = Utilities.ifz(ratingBlock, StringResolver.ResolveString(-1728916100));
+                string[] sellerRatingRows = Utilities.Split(ratingBlock, StringResolver.ResolveString(-1728916100));
                 this.sellerGood1Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[0], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
                 this.sellerGood2Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[1], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
                 this.sellerGood3Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[2], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
@@ -1629,9 +1629,9 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
                 this.sellerBad2Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[1], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
                 this.sellerBad3Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[2], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
                 this.sellerBad4Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[3], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                goodTotal = Utilities.igc(this.sellerGood1Label.Text) + Utilities.igc(this.sellerGood2Label.Text) + Utilities.igc(this.sellerGood3Label.Text) + Utilities.igc(this.sellerGood4Label.Text);
-                neutralTotal = Utilities.igc(this.sellerNeutral1Label.Text) + Utilities.igc(this.sellerNeutral2Label.Text) + Utilities.igc(this.sellerNeutral3Label.Text) + Utilities.igc(this.sellerNeutral4Label.Text);
-                badTotal = Utilities.igc(this.sellerBad1Label.Text) + Utilities.igc(this.sellerBad2Label.Text) + Utilities.igc(this.sellerBad3Label.Text) + Utilities.igc(this.sellerBad4Label.Text);
+                goodTotal = Utilities.ToInt(this.sellerGood1Label.Text) + Utilities.ToInt(this.sellerGood2Label.Text) + Utilities.ToInt(this.sellerGood3Label.Text) + Utilities.ToInt(this.sellerGood4Label.Text);
+                neutralTotal = Utilities.ToInt(this.sellerNeutral1Label.Text) + Utilities.ToInt(this.sellerNeutral2Label.Text) + Utilities.ToInt(this.sellerNeutral3Label.Text) + Utilities.ToInt(this.sellerNeutral4Label.Text);
+                badTotal = Utilities.ToInt(this.sellerBad1Label.Text) + Utilities.ToInt(this.sellerBad2Label.Text) + Utilities.ToInt(this.sellerBad3Label.Text) + Utilities.ToInt(this.sellerBad4Label.Text);
                 this.sellerGoodTotalLabel.Text = goodTotal.ToString();
                 this.sellerNeutralTotalLabel.Text = neutralTotal.ToString();
                 this.sellerBadTotalLabel.Text = badTotal.ToString();

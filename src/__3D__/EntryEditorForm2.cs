@@ -317,8 +317,8 @@ public sealed class EntryEditorForm2 : System.Windows.Forms.Form {
     public void ReloadEntries() {
         entriesGrid.Controls.Clear();
         RecordStore store = new RecordStore();
-        sortTextBox.Text = (Utilities.igc(store.igq(StringResolver.ResolveString(-1728889570))[0].ToString()) + 10).ToString();
-        System.Data.DataTable table = store.igp(StringResolver.ResolveString(-1728889535));
+        sortTextBox.Text = (Utilities.ToInt(store.GetRow(StringResolver.ResolveString(-1728889570))[0].ToString()) + 10).ToString();
+        System.Data.DataTable table = store.GetTable(StringResolver.ResolveString(-1728889535));
         int rowIndex, rowNumber;
         if (table != null) {
             entriesGrid.DataSource = table;
@@ -338,7 +338,7 @@ public sealed class EntryEditorForm2 : System.Windows.Forms.Form {
             return;
         }
         int rowIndex = entriesGrid.CurrentRow.Index;
-        int entryId = Utilities.igc(entriesGrid.Rows[rowIndex].Cells[StringResolver.ResolveString(-1728934233)].Value.ToString());
+        int entryId = Utilities.ToInt(entriesGrid.Rows[rowIndex].Cells[StringResolver.ResolveString(-1728934233)].Value.ToString());
         if (e.ColumnIndex == entriesGrid.Columns[StringResolver.ResolveString(-1728934226)].Index) {
             nameTextBox.Text = entriesGrid.Rows[rowIndex].Cells[StringResolver.ResolveString(-1728932688)].Value.ToString();
             sortTextBox.Text = entriesGrid.Rows[rowIndex].Cells[StringResolver.ResolveString(-1728935659)].Value.ToString();
@@ -349,7 +349,7 @@ public sealed class EntryEditorForm2 : System.Windows.Forms.Form {
         }
         if (e.ColumnIndex == entriesGrid.Columns[StringResolver.ResolveString(-1728934268)].Index && System.Windows.Forms.MessageBox.Show(StringResolver.ResolveString(-1728934249), StringResolver.ResolveString(-1728934164), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes) {
             RecordStore store = new RecordStore();
-            store.igs(string.Concat(StringResolver.ResolveString(-1728888163), entryId));
+            store.Execute(string.Concat(StringResolver.ResolveString(-1728888163), entryId));
             store.df();
             entriesGrid.Rows.RemoveAt(e.RowIndex);
         }
@@ -365,9 +365,9 @@ public sealed class EntryEditorForm2 : System.Windows.Forms.Form {
         System.Collections.Hashtable values = new System.Collections.Hashtable();
         values[StringResolver.ResolveString(-1728888281)] = 1;
         values[StringResolver.ResolveString(-1728888280)] = 0;
-        values[StringResolver.ResolveString(-1728888263)] = Utilities.igf(StringResolver.ResolveString(-1728930972));
+        values[StringResolver.ResolveString(-1728888263)] = Utilities.FormatToday(StringResolver.ResolveString(-1728930972));
         values[StringResolver.ResolveString(-1728890331)] = nameTextBox.Text;
-        values[StringResolver.ResolveString(-1728888134)] = Utilities.igc(sortTextBox.Text);
+        values[StringResolver.ResolveString(-1728888134)] = Utilities.ToInt(sortTextBox.Text);
         values[StringResolver.ResolveString(-1728888180)] = (typeComboBox.Text == StringResolver.ResolveString(-1728934291) ? 0 : 1);
         if (entryId > 0) {
             store.df(StringResolver.ResolveString(-1728888312), values, string.Concat(StringResolver.ResolveString(-1728888220), entryId));
@@ -381,7 +381,7 @@ public sealed class EntryEditorForm2 : System.Windows.Forms.Form {
             ReloadEntries();
             return;
         }
-        values[StringResolver.ResolveString(-1728888207)] = Utilities.igf(StringResolver.ResolveString(-1728930972));
+        values[StringResolver.ResolveString(-1728888207)] = Utilities.FormatToday(StringResolver.ResolveString(-1728930972));
         store.df(StringResolver.ResolveString(-1728888312), values);
         System.Windows.Forms.MessageBox.Show(StringResolver.ResolveString(-1728934013));
         nameTextBox.Text = string.Empty;

@@ -198,14 +198,14 @@ public sealed class SettingsForm : HtmlEditorForm {
     }
 
     private void SettingsForm_Load(object sender, EventArgs e) {
-        Text = StringResolver.ResolveString(-1728864321) + AppInfo.ProductTitle
-            + StringResolver.ResolveString(-1728910304) + AppInfo.VersionText
-            + StringResolver.ResolveString(-1728936311) + AppInfo.BuildNumber
-            + StringResolver.ResolveString(-1728936311) + AppInfo.EditionText;
+        Text = StringResolver.ResolveString(-1728864321) + AppInfo.ProductName
+            + StringResolver.ResolveString(-1728910304) + AppInfo.Version
+            + StringResolver.ResolveString(-1728936311) + AppInfo.BuildDate
+            + StringResolver.ResolveString(-1728936311) + AppInfo.Edition;
         GroupCount = 15;
         SetSize(180);
         HookFieldEvents();
-        ApplyLayout();
+        ToggleOptionalGroups();
         RefreshPreview();
     }
 
@@ -371,7 +371,7 @@ public sealed class SettingsForm : HtmlEditorForm {
         customPrimaryTextBox.Text = values[8];
         customSecondaryTextBox.Text = values[9];
         for (int i = 1; i <= GroupCount; i++) {
-            string[] parts = Utilities.SplitText(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+            string[] parts = Utilities.Split(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
             ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Text = parts[0];
             ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Text = parts[1];
             ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0]).Text = parts[2];
@@ -481,7 +481,7 @@ public sealed class SettingsForm : HtmlEditorForm {
                 if (title.Length == 0 || link.Length <= 7 || image.Length <= 7) {
                     title = StringResolver.ResolveString(-1728908096) + index + StringResolver.ResolveString(-1728908067);
                     link = GetThirdSetName(index);
-                    image = AppInfo.PlaceholderImageUrl;
+                    image = AppInfo.DefaultLink;
                 }
                 int cellImageWidth = imageSize;
                 if (column == 1) {
@@ -507,11 +507,11 @@ public sealed class SettingsForm : HtmlEditorForm {
     }
 
     private void OnLayoutOptionChanged(object sender, EventArgs e) {
-        ApplyLayout();
+        ToggleOptionalGroups();
         RefreshPreview();
     }
 
-    public override void ApplyLayout() {
+    public override void ToggleOptionalGroups() {
         ApplyLayoutFromRadios();
     }
 
@@ -932,7 +932,7 @@ public sealed class SettingsForm : HtmlEditorForm {
         itemBorderColorLabel.Text = StringResolver.ResolveString(-1728939187);
         // clearItemBorderColorPicture
         clearItemBorderColorPicture.Cursor = Cursors.Hand;
-        clearItemBorderColorPicture.Image = ImageResources.GetClearColorIcon();
+        clearItemBorderColorPicture.Image = ImageResources.ClearColorIcon();
         clearItemBorderColorPicture.Location = new Point(166, 157);
         clearItemBorderColorPicture.Name = StringResolver.ResolveString(-1728939172);
         clearItemBorderColorPicture.Size = new Size(16, 16);
@@ -941,7 +941,7 @@ public sealed class SettingsForm : HtmlEditorForm {
         clearItemBorderColorPicture.Tag = StringResolver.ResolveString(-1728939168);
         // pickItemBorderColorPicture
         pickItemBorderColorPicture.Cursor = Cursors.Hand;
-        pickItemBorderColorPicture.Image = ImageResources.GetPickColorIcon();
+        pickItemBorderColorPicture.Image = ImageResources.PickColorIcon();
         pickItemBorderColorPicture.Location = new Point(146, 157);
         pickItemBorderColorPicture.Name = StringResolver.ResolveString(-1728939852);
         pickItemBorderColorPicture.Size = new Size(16, 16);
@@ -976,7 +976,7 @@ public sealed class SettingsForm : HtmlEditorForm {
         backgroundColorLabel.Text = StringResolver.ResolveString(-1728951383);
         // pickBackgroundColorPicture
         pickBackgroundColorPicture.Cursor = Cursors.Hand;
-        pickBackgroundColorPicture.Image = ImageResources.GetPickColorIcon();
+        pickBackgroundColorPicture.Image = ImageResources.PickColorIcon();
         pickBackgroundColorPicture.Location = new Point(146, 109);
         pickBackgroundColorPicture.Name = StringResolver.ResolveString(-1728960703);
         pickBackgroundColorPicture.Size = new Size(16, 16);
@@ -985,7 +985,7 @@ public sealed class SettingsForm : HtmlEditorForm {
         pickBackgroundColorPicture.Tag = StringResolver.ResolveString(-1728960655);
         // clearBackgroundColorPicture
         clearBackgroundColorPicture.Cursor = Cursors.Hand;
-        clearBackgroundColorPicture.Image = ImageResources.GetClearColorIcon();
+        clearBackgroundColorPicture.Image = ImageResources.ClearColorIcon();
         clearBackgroundColorPicture.Location = new Point(166, 109);
         clearBackgroundColorPicture.Name = StringResolver.ResolveString(-1728960675);
         clearBackgroundColorPicture.Size = new Size(16, 16);
@@ -1006,7 +1006,7 @@ public sealed class SettingsForm : HtmlEditorForm {
         frameColorLabel.Text = StringResolver.ResolveString(-1728951718);
         // pickFrameColorPicture
         pickFrameColorPicture.Cursor = Cursors.Hand;
-        pickFrameColorPicture.Image = ImageResources.GetPickColorIcon();
+        pickFrameColorPicture.Image = ImageResources.PickColorIcon();
         pickFrameColorPicture.Location = new Point(146, 133);
         pickFrameColorPicture.Name = StringResolver.ResolveString(-1728910934);
         pickFrameColorPicture.Size = new Size(16, 16);
@@ -1015,7 +1015,7 @@ public sealed class SettingsForm : HtmlEditorForm {
         pickFrameColorPicture.Tag = StringResolver.ResolveString(-1728911337);
         // clearFrameColorPicture
         clearFrameColorPicture.Cursor = Cursors.Hand;
-        clearFrameColorPicture.Image = ImageResources.GetClearColorIcon();
+        clearFrameColorPicture.Image = ImageResources.ClearColorIcon();
         clearFrameColorPicture.Location = new Point(166, 133);
         clearFrameColorPicture.Name = StringResolver.ResolveString(-1728910875);
         clearFrameColorPicture.Size = new Size(16, 16);

@@ -207,7 +207,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.ApplyColorValue(this.borderColorTextBox, settings[3]);
         this.ApplyColorValue(this.textColorTextBox, settings[4]);
         for (int i = 1; i <= this.GroupCount; ++i) {
-            string[] array = Utilities.SplitString(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+            string[] array = Utilities.Split(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
             ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i.ToString(), true)[0]).Text = array[0];
             ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i.ToString(), true)[0]).Text = array[1];
             ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i.ToString(), true)[0]).Text = array[2];

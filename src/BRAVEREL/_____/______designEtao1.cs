@@ -187,7 +187,7 @@ namespace TorroLin
 
         private void OnSheetLoad(object sender, EventArgs e)
         {
-            this.Text = "淘宝营江型食品送货单(" + AppInfo.NamePart + "-" + AppInfo.Version + "-" + AppInfo.BuildDate + "-" + AppInfo.Edition;
+            this.Text = "淘宝营江型食品送货单(" + AppInfo.ProductName + "-" + AppInfo.Version + "-" + AppInfo.BuildDate + "-" + AppInfo.Edition;
 
             GroupCount = 8; // 商品表格数量
             InitialGroupCount = 8; // 默认显示表格数量
@@ -323,7 +323,7 @@ namespace TorroLin
 
             for (int row = 1; row <= GroupCount; row++)
             {
-                string[] parts = Utilities.SplitBy(rowValues[row - 1] + Resolve(-1728910260), "|");
+                string[] parts = Utilities.Split(rowValues[row - 1] + Resolve(-1728910260), "|");
 
                 ((System.Windows.Forms.TextBox)(this.Controls.Find("qdm" + row, true)[0])).Text = parts[0];
                 ((System.Windows.Forms.TextBox)(this.Controls.Find("nm" + row, true)[0])).Text = parts[1];
@@ -419,7 +419,7 @@ namespace TorroLin
                 {
                     codes[row] = "[" + row + "]商品名称";
                     names[row] = GetThirdSetName(row);
-                    specs[row] = AppInfo.DefaultSpec;
+                    specs[row] = AppInfo.DefaultLink;
                     quantities[row] = "规格";
                     notes[row] = "";
                 }
@@ -427,13 +427,13 @@ namespace TorroLin
 
 
                 // 汇总进货价格
-                if (Utilities.ToInteger(notes[row]) > 0)
+                if (Utilities.ToInt(notes[row]) > 0)
                 {
                     summaries[row] = "[" + FirstNonEmpty(orderIdBox.Text, "进货") + "]【" + notes[row] + "】";
                 }
             }
 
-            int checkNumber = Utilities.RandomBetween(10000, 99999);
+            int checkNumber = Utilities.RandomNumber(10000, 99999);
             string checkCode = checkNumber.ToString();
 
             StringBuilder label = new StringBuilder();

@@ -581,7 +581,7 @@ public sealed class CodeGeneratorPanel : System.Windows.Forms.UserControl
     {
         if (txtPrimarySource.Text.Length > 0)
         {
-            string encoded = Utilities.ci(txtPrimarySource.Text, StringResolver.ResolveString(-1728937309));
+            string encoded = Utilities.UrlEncode(txtPrimarySource.Text, StringResolver.ResolveString(-1728937309));
             txtPrimaryCode.Text = StringResolver.ResolveString(-1728918721) + encoded + StringResolver.ResolveString(-1728918672) + primaryOption + StringResolver.ResolveString(-1728918703) + encoded + StringResolver.ResolveString(-1728919309) + primaryOption + StringResolver.ResolveString(-1728919349) + txtStyleID.Text + StringResolver.ResolveString(-1728918540);
         }
         else

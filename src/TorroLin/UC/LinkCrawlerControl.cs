@@ -92,7 +92,7 @@ public sealed partial class LinkCrawlerControl : UserControl
             MessageBox.Show(StringResolver.ResolveString(-1728932864));
             return;
         }
-        job.links = Utilities.ifz(this.txtSource.Text.Trim(), StringResolver.ResolveString(-1728937661));
+        job.links = Utilities.Split(this.txtSource.Text.Trim(), StringResolver.ResolveString(-1728937661));
         job.includeFilter = this.chkIncludeFilter.Checked;
         job.hasMultipleLinks = job.links.Length >= 2;
         job.mode = 3;
@@ -120,11 +120,11 @@ public sealed partial class LinkCrawlerControl : UserControl
 
     private void crawlLinks(ref DataTable dt, string url, int maxDepth, int depth, bool withRate)
     {
-        string sourceHtml = Utilities.cf(StringResolver.ResolveString(-1728932788) + Utilities.ci(url, StringResolver.ResolveString(-1728937309)) + StringResolver.ResolveString(-1728932452), StringResolver.ResolveString(-1728937309));
-        string[] source = Utilities.ifz(Utilities.cf(sourceHtml, StringResolver.ResolveString(-1728932374), StringResolver.ResolveString(-1728932357), false, false), StringResolver.ResolveString(-1728932415));
+        string sourceHtml = Utilities.GetPage(StringResolver.ResolveString(-1728932788) + Utilities.UrlEncode(url, StringResolver.ResolveString(-1728937309)) + StringResolver.ResolveString(-1728932452), StringResolver.ResolveString(-1728937309));
+        string[] source = Utilities.Split(Utilities.cf(sourceHtml, StringResolver.ResolveString(-1728932374), StringResolver.ResolveString(-1728932357), false, false), StringResolver.ResolveString(-1728932415));
         foreach (string item in source)
         {
-            string link = Utilities.cg(item, StringResolver.ResolveString(-1728937612), StringResolver.ResolveString(-1728937612), false, false);
+            string link = Utilities.cf(item, StringResolver.ResolveString(-1728937612), StringResolver.ResolveString(-1728937612), false, false);
             if (link.Length > 0 && this.strVisited.IndexOf(StringResolver.ResolveString(-1728932394) + link + StringResolver.ResolveString(-1728932386)) == -1)
             {
                 this.strVisited = this.strVisited + StringResolver.ResolveString(-1728932394) + link + StringResolver.ResolveString(-1728932386);
@@ -139,11 +139,11 @@ public sealed partial class LinkCrawlerControl : UserControl
 
     private void crawlGroupLinks(ref DataTable dt, string url, int maxDepth, int depth, bool withRate)
     {
-        string html = Utilities.cf(StringResolver.ResolveString(-1728932562) + Utilities.ci(url, StringResolver.ResolveString(-1728937289)) + StringResolver.ResolveString(-1728932598), StringResolver.ResolveString(-1728937289));
-        string[] source = Utilities.ifz(Utilities.cf(html, StringResolver.ResolveString(-1728931126), StringResolver.ResolveString(-1728931287), false, false), StringResolver.ResolveString(-1728931267));
+        string html = Utilities.GetPage(StringResolver.ResolveString(-1728932562) + Utilities.UrlEncode(url, StringResolver.ResolveString(-1728937289)) + StringResolver.ResolveString(-1728932598), StringResolver.ResolveString(-1728937289));
+        string[] source = Utilities.Split(Utilities.cf(html, StringResolver.ResolveString(-1728931126), StringResolver.ResolveString(-1728931287), false, false), StringResolver.ResolveString(-1728931267));
         foreach (string item in source)
         {
-            string link = Utilities.ch(Utilities.cg(item, StringResolver.ResolveString(-1728931327), StringResolver.ResolveString(-1728931306), false, false), StringResolver.ResolveString(-1728937459));
+            string link = Utilities.ch(Utilities.cf(item, StringResolver.ResolveString(-1728931327), StringResolver.ResolveString(-1728931306), false, false), StringResolver.ResolveString(-1728937459));
             if (link.Length > 0 && this.strVisited.IndexOf(StringResolver.ResolveString(-1728932394) + link + StringResolver.ResolveString(-1728932386)) == -1)
             {
                 this.strVisited = this.strVisited + StringResolver.ResolveString(-1728932394) + link + StringResolver.ResolveString(-1728932386);
@@ -162,15 +162,15 @@ public sealed partial class LinkCrawlerControl : UserControl
         string commission = StringResolver.ResolveString(-1728932570);
         if (withRate)
         {
-            string page = Utilities.cf(StringResolver.ResolveString(-1728932562) + Utilities.ci(link, StringResolver.ResolveString(-1728937289)) + StringResolver.ResolveString(-1728932598), StringResolver.ResolveString(-1728937289));
-            commission = Utilities.cg(page, StringResolver.ResolveString(-1728932481), StringResolver.ResolveString(-1728932536), false, false);
+            string page = Utilities.GetPage(StringResolver.ResolveString(-1728932562) + Utilities.UrlEncode(link, StringResolver.ResolveString(-1728937289)) + StringResolver.ResolveString(-1728932598), StringResolver.ResolveString(-1728937289));
+            commission = Utilities.cf(page, StringResolver.ResolveString(-1728932481), StringResolver.ResolveString(-1728932536), false, false);
             if (commission.IndexOf(StringResolver.ResolveString(-1728932518)) != -1)
             {
                 commission_rate = System.Convert.ToInt32(Utilities.igb(commission.Replace(StringResolver.ResolveString(-1728932518), string.Empty)) * 10000d);
             }
             else
             {
-                commission_rate = Utilities.igc(commission);
+                commission_rate = Utilities.ToInt(commission);
             }
             this.strVisited = this.strVisited + StringResolver.ResolveString(-1728931167) + commission_rate + StringResolver.ResolveString(-1728932386);
         }
@@ -193,7 +193,7 @@ public sealed partial class LinkCrawlerControl : UserControl
         if (e.ColumnIndex == this.dgvResults.Columns[StringResolver.ResolveString(-1728932688)].Index)
         {
             string link = this.dgvResults.Rows[rowIndex].Cells[StringResolver.ResolveString(-1728932688)].Value.ToString();
-            Process.Start(StringResolver.ResolveString(-1728932562) + Utilities.ci(link, StringResolver.ResolveString(-1728937289)) + StringResolver.ResolveString(-1728932598));
+            Process.Start(StringResolver.ResolveString(-1728932562) + Utilities.UrlEncode(link, StringResolver.ResolveString(-1728937289)) + StringResolver.ResolveString(-1728932598));
             return;
         }
         if (e.ColumnIndex == this.dgvResults.Columns[StringResolver.ResolveString(-1728931232)].Index)
@@ -231,7 +231,7 @@ public sealed partial class LinkCrawlerControl : UserControl
 
         SaveFileDialog saveFileDialog = new SaveFileDialog();
         saveFileDialog.Filter = StringResolver.ResolveString(-1728930943);
-        saveFileDialog.FileName = StringResolver.ResolveString(-1728930845) + Utilities.igf(StringResolver.ResolveString(-1728937576)) + StringResolver.ResolveString(-1728930868);
+        saveFileDialog.FileName = StringResolver.ResolveString(-1728930845) + Utilities.FormatToday(StringResolver.ResolveString(-1728937576)) + StringResolver.ResolveString(-1728930868);
         if (saveFileDialog.ShowDialog() == DialogResult.OK)
         {
             StreamWriter textWriter = new StreamWriter(saveFileDialog.FileName, false, System.Text.Encoding.UTF8);
@@ -243,7 +243,7 @@ public sealed partial class LinkCrawlerControl : UserControl
                 {
                     values = values + this.dgvResults.Rows[i].Cells[StringResolver.ResolveString(-1728932688)].Value.ToString() + StringResolver.ResolveString(-1728930863) + this.dgvResults.Rows[i].Cells[StringResolver.ResolveString(-1728932718)].Value.ToString() + StringResolver.ResolveString(-1728937661);
                 }
-                textWriter.WriteLine(StringResolver.ResolveString(-1728931028) + this.txtSource.Text + StringResolver.ResolveString(-1728931069) + Utilities.igf(StringResolver.ResolveString(-1728930972)) + StringResolver.ResolveString(-1728930967));
+                textWriter.WriteLine(StringResolver.ResolveString(-1728931028) + this.txtSource.Text + StringResolver.ResolveString(-1728931069) + Utilities.FormatToday(StringResolver.ResolveString(-1728930972)) + StringResolver.ResolveString(-1728930967));
                 textWriter.WriteLine(values);
                 Process.Start(saveFileDialog.FileName);
             }
@@ -418,7 +418,7 @@ public sealed partial class LinkCrawlerControl : UserControl
         this.btnSave.UseVisualStyleBackColor = true;
         this.btnSave.Click += new EventHandler(this.save);
         // picLoading
-        this.picLoading.Image = (Image)ImageResources.hyz();
+        this.picLoading.Image = (Image)ImageResources.Loading();
         this.picLoading.Location = new Point(265, 116);
         this.picLoading.Name = StringResolver.ResolveString(-1728931390);
         this.picLoading.Size = new Size(16, 16);

@@ -755,7 +755,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // clearColorBox8
         // 
         this.clearColorBox8.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.clearColorBox8.Image = ((System.Drawing.Image)(ImageResources.hys()));
+        this.clearColorBox8.Image = ((System.Drawing.Image)(ImageResources.ClearColorIcon()));
         this.clearColorBox8.Location = new System.Drawing.Point(167, 232);
         this.clearColorBox8.Name = StringResolver.ResolveString(-1728962085);
         this.clearColorBox8.Size = new System.Drawing.Size(16, 16);
@@ -766,7 +766,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // pickColorBox8
         // 
         this.pickColorBox8.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pickColorBox8.Image = ((System.Drawing.Image)(ImageResources.hyt()));
+        this.pickColorBox8.Image = ((System.Drawing.Image)(ImageResources.PickColorIcon()));
         this.pickColorBox8.Location = new System.Drawing.Point(147, 232);
         this.pickColorBox8.Name = StringResolver.ResolveString(-1728962301);
         this.pickColorBox8.Size = new System.Drawing.Size(16, 16);
@@ -793,7 +793,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // clearColorBox7
         // 
         this.clearColorBox7.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.clearColorBox7.Image = ((System.Drawing.Image)(ImageResources.hys()));
+        this.clearColorBox7.Image = ((System.Drawing.Image)(ImageResources.ClearColorIcon()));
         this.clearColorBox7.Location = new System.Drawing.Point(167, 207);
         this.clearColorBox7.Name = StringResolver.ResolveString(-1728962200);
         this.clearColorBox7.Size = new System.Drawing.Size(16, 16);
@@ -804,7 +804,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // pickColorBox7
         // 
         this.pickColorBox7.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pickColorBox7.Image = ((System.Drawing.Image)(ImageResources.hyt()));
+        this.pickColorBox7.Image = ((System.Drawing.Image)(ImageResources.PickColorIcon()));
         this.pickColorBox7.Location = new System.Drawing.Point(147, 207);
         this.pickColorBox7.Name = StringResolver.ResolveString(-1728962214);
         this.pickColorBox7.Size = new System.Drawing.Size(16, 16);
@@ -831,7 +831,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // clearColorBox6
         // 
         this.clearColorBox6.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.clearColorBox6.Image = ((System.Drawing.Image)(ImageResources.hys()));
+        this.clearColorBox6.Image = ((System.Drawing.Image)(ImageResources.ClearColorIcon()));
         this.clearColorBox6.Location = new System.Drawing.Point(167, 182);
         this.clearColorBox6.Name = StringResolver.ResolveString(-1728960896);
         this.clearColorBox6.Size = new System.Drawing.Size(16, 16);
@@ -842,7 +842,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // pickColorBox6
         // 
         this.pickColorBox6.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pickColorBox6.Image = ((System.Drawing.Image)(ImageResources.hyt()));
+        this.pickColorBox6.Image = ((System.Drawing.Image)(ImageResources.PickColorIcon()));
         this.pickColorBox6.Location = new System.Drawing.Point(147, 182);
         this.pickColorBox6.Name = StringResolver.ResolveString(-1728960784);
         this.pickColorBox6.Size = new System.Drawing.Size(16, 16);
@@ -869,7 +869,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // clearColorBox5
         // 
         this.clearColorBox5.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.clearColorBox5.Image = ((System.Drawing.Image)(ImageResources.hys()));
+        this.clearColorBox5.Image = ((System.Drawing.Image)(ImageResources.ClearColorIcon()));
         this.clearColorBox5.Location = new System.Drawing.Point(167, 157);
         this.clearColorBox5.Name = StringResolver.ResolveString(-1728960989);
         this.clearColorBox5.Size = new System.Drawing.Size(16, 16);
@@ -880,7 +880,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // pickColorBox5
         // 
         this.pickColorBox5.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pickColorBox5.Image = ((System.Drawing.Image)(ImageResources.hyt()));
+        this.pickColorBox5.Image = ((System.Drawing.Image)(ImageResources.PickColorIcon()));
         this.pickColorBox5.Location = new System.Drawing.Point(147, 157);
         this.pickColorBox5.Name = StringResolver.ResolveString(-1728961007);
         this.pickColorBox5.Size = new System.Drawing.Size(16, 16);
@@ -923,7 +923,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // pickColorBox2
         // 
         this.pickColorBox2.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pickColorBox2.Image = ((System.Drawing.Image)(ImageResources.hyt()));
+        this.pickColorBox2.Image = ((System.Drawing.Image)(ImageResources.PickColorIcon()));
         this.pickColorBox2.Location = new System.Drawing.Point(147, 82);
         this.pickColorBox2.Name = StringResolver.ResolveString(-1728910934);
         this.pickColorBox2.Size = new System.Drawing.Size(16, 16);
@@ -934,7 +934,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // clearColorBox2
         // 
         this.clearColorBox2.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.clearColorBox2.Image = ((System.Drawing.Image)(ImageResources.hys()));
+        this.clearColorBox2.Image = ((System.Drawing.Image)(ImageResources.ClearColorIcon()));
         this.clearColorBox2.Location = new System.Drawing.Point(167, 82);
         this.clearColorBox2.Name = StringResolver.ResolveString(-1728910875);
         this.clearColorBox2.Size = new System.Drawing.Size(16, 16);
@@ -945,7 +945,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // clearColorBox4
         // 
         this.clearColorBox4.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.clearColorBox4.Image = ((System.Drawing.Image)(ImageResources.hys()));
+        this.clearColorBox4.Image = ((System.Drawing.Image)(ImageResources.ClearColorIcon()));
         this.clearColorBox4.Location = new System.Drawing.Point(167, 132);
         this.clearColorBox4.Name = StringResolver.ResolveString(-1728960944);
         this.clearColorBox4.Size = new System.Drawing.Size(16, 16);
@@ -956,7 +956,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // pickColorBox4
         // 
         this.pickColorBox4.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pickColorBox4.Image = ((System.Drawing.Image)(ImageResources.hyt()));
+        this.pickColorBox4.Image = ((System.Drawing.Image)(ImageResources.PickColorIcon()));
         this.pickColorBox4.Location = new System.Drawing.Point(147, 132);
         this.pickColorBox4.Name = StringResolver.ResolveString(-1728960584);
         this.pickColorBox4.Size = new System.Drawing.Size(16, 16);
@@ -1060,7 +1060,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // pickColorBox1
         // 
         this.pickColorBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pickColorBox1.Image = ((System.Drawing.Image)(ImageResources.hyt()));
+        this.pickColorBox1.Image = ((System.Drawing.Image)(ImageResources.PickColorIcon()));
         this.pickColorBox1.Location = new System.Drawing.Point(147, 58);
         this.pickColorBox1.Name = StringResolver.ResolveString(-1728960703);
         this.pickColorBox1.Size = new System.Drawing.Size(16, 16);
@@ -1071,7 +1071,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // clearColorBox1
         // 
         this.clearColorBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.clearColorBox1.Image = ((System.Drawing.Image)(ImageResources.hys()));
+        this.clearColorBox1.Image = ((System.Drawing.Image)(ImageResources.ClearColorIcon()));
         this.clearColorBox1.Location = new System.Drawing.Point(167, 58);
         this.clearColorBox1.Name = StringResolver.ResolveString(-1728960675);
         this.clearColorBox1.Size = new System.Drawing.Size(16, 16);
@@ -1091,7 +1091,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // clearColorBox3
         // 
         this.clearColorBox3.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.clearColorBox3.Image = ((System.Drawing.Image)(ImageResources.hys()));
+        this.clearColorBox3.Image = ((System.Drawing.Image)(ImageResources.ClearColorIcon()));
         this.clearColorBox3.Location = new System.Drawing.Point(167, 107);
         this.clearColorBox3.Name = StringResolver.ResolveString(-1728961367);
         this.clearColorBox3.Size = new System.Drawing.Size(16, 16);
@@ -1102,7 +1102,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // pickColorBox3
         // 
         this.pickColorBox3.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.pickColorBox3.Image = ((System.Drawing.Image)(ImageResources.hyt()));
+        this.pickColorBox3.Image = ((System.Drawing.Image)(ImageResources.PickColorIcon()));
         this.pickColorBox3.Location = new System.Drawing.Point(147, 107);
         this.pickColorBox3.Name = StringResolver.ResolveString(-1728961387);
         this.pickColorBox3.Size = new System.Drawing.Size(16, 16);
@@ -1614,7 +1614,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         // slideHelpPictureBox
         // 
         this.slideHelpPictureBox.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.slideHelpPictureBox.Image = ((System.Drawing.Image)(ImageResources.hxm()));
+        this.slideHelpPictureBox.Image = ((System.Drawing.Image)(ImageResources.HelpImage()));
         this.slideHelpPictureBox.InitialImage = null;
         this.slideHelpPictureBox.Location = new System.Drawing.Point(771, 15);
         this.slideHelpPictureBox.Name = StringResolver.ResolveString(-1728960343);

@@ -38,7 +38,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
     /// <param name="e">默认参数</param>
     private void SettingsForm6_Load(object sender, EventArgs e)
     {
-        this.Text = StringResolver.ResolveString(-1728958257) + AppInfo.ct + StringResolver.ResolveString(-1728910304) + AppInfo.cv + StringResolver.ResolveString(-1728936311) + AppInfo.cx + StringResolver.ResolveString(-1728936311) + AppInfo.cu;
+        this.Text = StringResolver.ResolveString(-1728958257) + AppInfo.ProductName + StringResolver.ResolveString(-1728910304) + AppInfo.Version + StringResolver.ResolveString(-1728936311) + AppInfo.BuildDate + StringResolver.ResolveString(-1728936311) + AppInfo.Edition;
 
         this.SetSize(200);
 
@@ -240,36 +240,36 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         this.ApplyColorValue(this.colorTextBox7, values[7]);
         this.ApplyColorValue(this.colorTextBox8, values[8]);
 
-        this.itemCountUpDown.Value = Utilities.igc(values[9]);
-        this.slideCountUpDown.Value = Utilities.igc(values[10]);
-        this.tickerCountUpDown.Value = Utilities.igc(values[11]);
+        this.itemCountUpDown.Value = Utilities.ToInt(values[9]);
+        this.slideCountUpDown.Value = Utilities.ToInt(values[10]);
+        this.tickerCountUpDown.Value = Utilities.ToInt(values[11]);
         this.slideExtraTextBox.Text = values[12];
 
-        string[] items = Utilities.ifz(groups[0] + StringResolver.ResolveString(-1728958033), StringResolver.ResolveString(-1728958372));
+        string[] items = Utilities.Split(groups[0] + StringResolver.ResolveString(-1728958033), StringResolver.ResolveString(-1728958372));
 
         for (int i = 1; i <= 12; i++)
         {
-            string[] parts = Utilities.ifz(items[i - 1] + separator, separator);
+            string[] parts = Utilities.Split(items[i - 1] + separator, separator);
 
             this.Controls.Find(StringResolver.ResolveString(-1728958248) + i, true)[0].Text = parts[0];
             this.Controls.Find(StringResolver.ResolveString(-1728958423) + i, true)[0].Text = parts[1];
         }
 
-        string[] slides = Utilities.ifz(groups[1] + StringResolver.ResolveString(-1728957962), StringResolver.ResolveString(-1728958372));
+        string[] slides = Utilities.Split(groups[1] + StringResolver.ResolveString(-1728957962), StringResolver.ResolveString(-1728958372));
 
         for (int i = 0; i <= 5; i++)
         {
-            string[] parts = Utilities.ifz(slides[i] + separator, separator);
+            string[] parts = Utilities.Split(slides[i] + separator, separator);
 
             this.Controls.Find(StringResolver.ResolveString(-1728958405) + i, true)[0].Text = parts[0];
             this.Controls.Find(StringResolver.ResolveString(-1728958456) + i, true)[0].Text = parts[1];
         }
 
-        string[] tickers = Utilities.ifz(groups[2] + StringResolver.ResolveString(-1728957999), StringResolver.ResolveString(-1728958372));
+        string[] tickers = Utilities.Split(groups[2] + StringResolver.ResolveString(-1728957999), StringResolver.ResolveString(-1728958372));
 
         for (int i = 1; i <= 8; i++)
         {
-            string[] parts = Utilities.ifz(tickers[i - 1] + separator, separator);
+            string[] parts = Utilities.Split(tickers[i - 1] + separator, separator);
 
             this.Controls.Find(StringResolver.ResolveString(-1728958362) + i, true)[0].Text = parts[0];
             this.Controls.Find(StringResolver.ResolveString(-1728958347) + i, true)[0].Text = parts[1];
@@ -300,7 +300,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         string slidesHtml = string.Empty;
         string tickersHtml = string.Empty;
 
-        int slideColumns = Utilities.igc(this.slideCountUpDown.Value.ToString()) + 2;
+        int slideColumns = Utilities.ToInt(this.slideCountUpDown.Value.ToString()) + 2;
         int slideWidth = Convert.ToInt32(100 / slideColumns);
 
         for (int i = 1; i <= this.itemCountUpDown.Value; i++)
@@ -320,7 +320,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
 
         for (int i = 1; i <= this.tickerCountUpDown.Value; i++)
         {
-            string link = Utilities.ci(this.Controls.Find(StringResolver.ResolveString(-1728958347) + i, true)[0].Text, StringResolver.ResolveString(-1728937309));
+            string link = Utilities.UrlEncode(this.Controls.Find(StringResolver.ResolveString(-1728958347) + i, true)[0].Text, StringResolver.ResolveString(-1728937309));
 
             tickersHtml = tickersHtml + StringResolver.ResolveString(-1728956540) + link + StringResolver.ResolveString(-1728956666) + this.FirstNonEmpty(this.colorTextBox7.Text, StringResolver.ResolveString(-1728956588)) + StringResolver.ResolveString(-1728956788) + this.FirstNonEmpty(this.Controls.Find(StringResolver.ResolveString(-1728958362) + i, true)[0].Text, StringResolver.ResolveString(-1728956583) + i) + StringResolver.ResolveString(-1728957266) + link + StringResolver.ResolveString(-1728957207);
 

@@ -682,7 +682,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         // picCellBorderColorPick
         // 
         picCellBorderColorPick.Cursor = Cursors.Hand;
-        picCellBorderColorPick.Image = ImageResources.hyt();
+        picCellBorderColorPick.Image = ImageResources.PickColorIcon();
         picCellBorderColorPick.Location = new Point(147, 184);
         picCellBorderColorPick.Name = StringResolver.ResolveString(-1728910974);
         picCellBorderColorPick.Size = new Size(16, 16);
@@ -693,7 +693,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         // picCellBorderColorClear
         // 
         picCellBorderColorClear.Cursor = Cursors.Hand;
-        picCellBorderColorClear.Image = ImageResources.hys();
+        picCellBorderColorClear.Image = ImageResources.ClearColorIcon();
         picCellBorderColorClear.Location = new Point(167, 184);
         picCellBorderColorClear.Name = StringResolver.ResolveString(-1728911248);
         picCellBorderColorClear.Size = new Size(16, 16);
@@ -746,7 +746,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         // picPageColorPick
         // 
         picPageColorPick.Cursor = Cursors.Hand;
-        picPageColorPick.Image = ImageResources.hyt();
+        picPageColorPick.Image = ImageResources.PickColorIcon();
         picPageColorPick.Location = new Point(147, 112);
         picPageColorPick.Name = StringResolver.ResolveString(-1728960703);
         picPageColorPick.Size = new Size(16, 16);
@@ -757,7 +757,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         // picPageColorClear
         // 
         picPageColorClear.Cursor = Cursors.Hand;
-        picPageColorClear.Image = ImageResources.hys();
+        picPageColorClear.Image = ImageResources.ClearColorIcon();
         picPageColorClear.Location = new Point(167, 112);
         picPageColorClear.Name = StringResolver.ResolveString(-1728960675);
         picPageColorClear.Size = new Size(16, 16);
@@ -787,7 +787,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         // picRowColorClear
         // 
         picRowColorClear.Cursor = Cursors.Hand;
-        picRowColorClear.Image = ImageResources.hys();
+        picRowColorClear.Image = ImageResources.ClearColorIcon();
         picRowColorClear.Location = new Point(167, 160);
         picRowColorClear.Name = StringResolver.ResolveString(-1728892962);
         picRowColorClear.Size = new Size(16, 16);
@@ -798,7 +798,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         // picRowColorPick
         // 
         picRowColorPick.Cursor = Cursors.Hand;
-        picRowColorPick.Image = ImageResources.hyt();
+        picRowColorPick.Image = ImageResources.PickColorIcon();
         picRowColorPick.Location = new Point(147, 160);
         picRowColorPick.Name = StringResolver.ResolveString(-1728893180);
         picRowColorPick.Size = new Size(16, 16);
@@ -893,7 +893,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         // picOuterBorderColorPick
         // 
         picOuterBorderColorPick.Cursor = Cursors.Hand;
-        picOuterBorderColorPick.Image = ImageResources.hyt();
+        picOuterBorderColorPick.Image = ImageResources.PickColorIcon();
         picOuterBorderColorPick.Location = new Point(147, 136);
         picOuterBorderColorPick.Name = StringResolver.ResolveString(-1728910934);
         picOuterBorderColorPick.Size = new Size(16, 16);
@@ -904,7 +904,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         // picOuterBorderColorClear
         // 
         picOuterBorderColorClear.Cursor = Cursors.Hand;
-        picOuterBorderColorClear.Image = ImageResources.hys();
+        picOuterBorderColorClear.Image = ImageResources.ClearColorIcon();
         picOuterBorderColorClear.Location = new Point(167, 136);
         picOuterBorderColorClear.Name = StringResolver.ResolveString(-1728910875);
         picOuterBorderColorClear.Size = new Size(16, 16);
@@ -1661,7 +1661,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
 
     private void SettingsForm5_Load(object sender, EventArgs e)
     {
-        Text = "淘宝牙膏产品详情设计 " + AppInfo.ct + " 版本:" + AppInfo.cv + StringResolver.ResolveString(-1728936311) + AppInfo.cx + StringResolver.ResolveString(-1728936311) + AppInfo.cu;
+        Text = "淘宝牙膏产品详情设计 " + AppInfo.ProductName + " 版本:" + AppInfo.Version + StringResolver.ResolveString(-1728936311) + AppInfo.BuildDate + StringResolver.ResolveString(-1728936311) + AppInfo.Edition;
         GroupCount = 12;
         InitControls();
         RefreshPreview();
@@ -1763,7 +1763,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         ApplyColorValue(txtRowColor, values[5]);
         for (int i = 1; i <= GroupCount; i++)
         {
-            string[] inc_value = Utilities.ifz(value_16[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+            string[] inc_value = Utilities.Split(value_16[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
             ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Text = inc_value[0];
             ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Text = inc_value[1];
             ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0]).Text = inc_value[2];
@@ -1775,7 +1775,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         //-- 初始化数据
         #region 初始化数据
         // 页面宽度检查
-        if (!Utilities.cg(txtW.Text)) txtW.Text = "750";
+        if (!Utilities.IsNumeric(txtW.Text)) txtW.Text = "750";
         int wb = Convert.ToInt32(txtW.Text);
         if (wb < 500)
         {
@@ -1790,7 +1790,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         }
 
         // 检查高度是否为数字
-        if (!Utilities.cg(txt_KIsW.Text)) txt_KIsW.Text = "300";
+        if (!Utilities.IsNumeric(txt_KIsW.Text)) txt_KIsW.Text = "300";
         int w_kaWei = Convert.ToInt32(txt_KIsW.Text);
         if (w_kaWei < 100)
         {
@@ -1799,12 +1799,12 @@ public sealed class SettingsForm5 : HtmlEditorForm
         }
 
         // 检查内部空白间隔是否数字
-        if (!Utilities.cg(txt_SYHSpaceW.Text)) txt_SYHSpaceW.Text = StringResolver.ResolveString(-1728911420);
+        if (!Utilities.IsNumeric(txt_SYHSpaceW.Text)) txt_SYHSpaceW.Text = StringResolver.ResolveString(-1728911420);
         int wbj = Convert.ToInt32(txt_SYHSpaceW.Text);
 
         // '产品ID数字，憨于文件命名
         string tpFileName;
-        int v = Utilities.cf(10000, 99999);
+        int v = Utilities.RandomNumber(10000, 99999);
         tpFileName = v.ToString();
 
         int w_kaWeiYu = Convert.ToInt32((wb - wbj * 5) / 4);
@@ -1852,7 +1852,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
                 {
                     text_T = "第" + js + "个产品没有找到可生成的素材";
                     text_B = GetThirdSetName(js);
-                    text_R = AppInfo.cy;
+                    text_R = AppInfo.DefaultLink;
                 }
 
                 tpT += StringResolver.ResolveString(-1728893616) + text_R +

@@ -564,7 +564,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // backColorPickPicture
         // 
         this.backColorPickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.backColorPickPicture.Image = ImageResources.hyt();
+        this.backColorPickPicture.Image = ImageResources.PickColorIcon();
         this.backColorPickPicture.Location = new System.Drawing.Point(147, 112);
         this.backColorPickPicture.Name = StringResolver.ResolveString(-1728960703);
         this.backColorPickPicture.Size = new System.Drawing.Size(16, 16);
@@ -575,7 +575,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // backColorClearPicture
         // 
         this.backColorClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.backColorClearPicture.Image = ImageResources.hys();
+        this.backColorClearPicture.Image = ImageResources.ClearColorIcon();
         this.backColorClearPicture.Location = new System.Drawing.Point(167, 112);
         this.backColorClearPicture.Name = StringResolver.ResolveString(-1728960675);
         this.backColorClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -605,7 +605,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // textColorClearPicture
         // 
         this.textColorClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.textColorClearPicture.Image = ImageResources.hys();
+        this.textColorClearPicture.Image = ImageResources.ClearColorIcon();
         this.textColorClearPicture.Location = new System.Drawing.Point(167, 160);
         this.textColorClearPicture.Name = StringResolver.ResolveString(-1728892962);
         this.textColorClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -616,7 +616,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // textColorPickPicture
         // 
         this.textColorPickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.textColorPickPicture.Image = ImageResources.hyt();
+        this.textColorPickPicture.Image = ImageResources.PickColorIcon();
         this.textColorPickPicture.Location = new System.Drawing.Point(147, 160);
         this.textColorPickPicture.Name = StringResolver.ResolveString(-1728893180);
         this.textColorPickPicture.Size = new System.Drawing.Size(16, 16);
@@ -711,7 +711,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // borderColorPickPicture
         // 
         this.borderColorPickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.borderColorPickPicture.Image = ImageResources.hyt();
+        this.borderColorPickPicture.Image = ImageResources.PickColorIcon();
         this.borderColorPickPicture.Location = new System.Drawing.Point(147, 136);
         this.borderColorPickPicture.Name = StringResolver.ResolveString(-1728910934);
         this.borderColorPickPicture.Size = new System.Drawing.Size(16, 16);
@@ -722,7 +722,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // borderColorClearPicture
         // 
         this.borderColorClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.borderColorClearPicture.Image = ImageResources.hys();
+        this.borderColorClearPicture.Image = ImageResources.ClearColorIcon();
         this.borderColorClearPicture.Location = new System.Drawing.Point(167, 136);
         this.borderColorClearPicture.Name = StringResolver.ResolveString(-1728910875);
         this.borderColorClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -778,7 +778,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row1Col1PickPicture
         // 
         this.row1Col1PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row1Col1PickPicture.Image = ImageResources.hyt();
+        this.row1Col1PickPicture.Image = ImageResources.PickColorIcon();
         this.row1Col1PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row1Col1PickPicture.Name = StringResolver.ResolveString(-1728970025);
         this.row1Col1PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -799,7 +799,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row1Col1ClearPicture
         // 
         this.row1Col1ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row1Col1ClearPicture.Image = ImageResources.hys();
+        this.row1Col1ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row1Col1ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row1Col1ClearPicture.Name = StringResolver.ResolveString(-1728970179);
         this.row1Col1ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -899,7 +899,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row2Col3PickPicture
         // 
         this.row2Col3PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row2Col3PickPicture.Image = ImageResources.hyt();
+        this.row2Col3PickPicture.Image = ImageResources.PickColorIcon();
         this.row2Col3PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row2Col3PickPicture.Name = StringResolver.ResolveString(-1728970141);
         this.row2Col3PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -920,7 +920,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row2Col3ClearPicture
         // 
         this.row2Col3ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row2Col3ClearPicture.Image = ImageResources.hys();
+        this.row2Col3ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row2Col3ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row2Col3ClearPicture.Name = StringResolver.ResolveString(-1728970118);
         this.row2Col3ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -1020,7 +1020,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row1Col2PickPicture
         // 
         this.row1Col2PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row1Col2PickPicture.Image = ImageResources.hyt();
+        this.row1Col2PickPicture.Image = ImageResources.PickColorIcon();
         this.row1Col2PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row1Col2PickPicture.Name = StringResolver.ResolveString(-1728969824);
         this.row1Col2PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -1041,7 +1041,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row1Col2ClearPicture
         // 
         this.row1Col2ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row1Col2ClearPicture.Image = ImageResources.hys();
+        this.row1Col2ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row1Col2ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row1Col2ClearPicture.Name = StringResolver.ResolveString(-1728969849);
         this.row1Col2ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -1141,7 +1141,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row2Col2PickPicture
         // 
         this.row2Col2PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row2Col2PickPicture.Image = ImageResources.hyt();
+        this.row2Col2PickPicture.Image = ImageResources.PickColorIcon();
         this.row2Col2PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row2Col2PickPicture.Name = StringResolver.ResolveString(-1728969747);
         this.row2Col2PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -1162,7 +1162,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row2Col2ClearPicture
         // 
         this.row2Col2ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row2Col2ClearPicture.Image = ImageResources.hys();
+        this.row2Col2ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row2Col2ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row2Col2ClearPicture.Name = StringResolver.ResolveString(-1728969788);
         this.row2Col2ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -1262,7 +1262,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row3Col1PickPicture
         // 
         this.row3Col1PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row3Col1PickPicture.Image = ImageResources.hyt();
+        this.row3Col1PickPicture.Image = ImageResources.PickColorIcon();
         this.row3Col1PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row3Col1PickPicture.Name = StringResolver.ResolveString(-1728969942);
         this.row3Col1PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -1283,7 +1283,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row3Col1ClearPicture
         // 
         this.row3Col1ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row3Col1ClearPicture.Image = ImageResources.hys();
+        this.row3Col1ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row3Col1ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row3Col1ClearPicture.Name = StringResolver.ResolveString(-1728969983);
         this.row3Col1ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -1383,7 +1383,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row3Col3PickPicture
         // 
         this.row3Col3PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row3Col3PickPicture.Image = ImageResources.hyt();
+        this.row3Col3PickPicture.Image = ImageResources.PickColorIcon();
         this.row3Col3PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row3Col3PickPicture.Name = StringResolver.ResolveString(-1728969865);
         this.row3Col3PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -1404,7 +1404,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row3Col3ClearPicture
         // 
         this.row3Col3ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row3Col3ClearPicture.Image = ImageResources.hys();
+        this.row3Col3ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row3Col3ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row3Col3ClearPicture.Name = StringResolver.ResolveString(-1728969906);
         this.row3Col3ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -1504,7 +1504,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row3Col2PickPicture
         // 
         this.row3Col2PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row3Col2PickPicture.Image = ImageResources.hyt();
+        this.row3Col2PickPicture.Image = ImageResources.PickColorIcon();
         this.row3Col2PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row3Col2PickPicture.Name = StringResolver.ResolveString(-1728970572);
         this.row3Col2PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -1525,7 +1525,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row3Col2ClearPicture
         // 
         this.row3Col2ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row3Col2ClearPicture.Image = ImageResources.hys();
+        this.row3Col2ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row3Col2ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row3Col2ClearPicture.Name = StringResolver.ResolveString(-1728970613);
         this.row3Col2ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -1625,7 +1625,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row2Col1PickPicture
         // 
         this.row2Col1PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row2Col1PickPicture.Image = ImageResources.hyt();
+        this.row2Col1PickPicture.Image = ImageResources.PickColorIcon();
         this.row2Col1PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row2Col1PickPicture.Name = StringResolver.ResolveString(-1728970511);
         this.row2Col1PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -1646,7 +1646,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row2Col1ClearPicture
         // 
         this.row2Col1ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row2Col1ClearPicture.Image = ImageResources.hys();
+        this.row2Col1ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row2Col1ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row2Col1ClearPicture.Name = StringResolver.ResolveString(-1728970552);
         this.row2Col1ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -1746,7 +1746,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row1Col3PickPicture
         // 
         this.row1Col3PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row1Col3PickPicture.Image = ImageResources.hyt();
+        this.row1Col3PickPicture.Image = ImageResources.PickColorIcon();
         this.row1Col3PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row1Col3PickPicture.Name = StringResolver.ResolveString(-1728970690);
         this.row1Col3PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -1767,7 +1767,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row1Col3ClearPicture
         // 
         this.row1Col3ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row1Col3ClearPicture.Image = ImageResources.hys();
+        this.row1Col3ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row1Col3ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row1Col3ClearPicture.Name = StringResolver.ResolveString(-1728970731);
         this.row1Col3ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -1903,7 +1903,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row4Col1PickPicture
         // 
         this.row4Col1PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row4Col1PickPicture.Image = ImageResources.hyt();
+        this.row4Col1PickPicture.Image = ImageResources.PickColorIcon();
         this.row4Col1PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row4Col1PickPicture.Name = StringResolver.ResolveString(-1728893887);
         this.row4Col1PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -1924,7 +1924,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row4Col1ClearPicture
         // 
         this.row4Col1ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row4Col1ClearPicture.Image = ImageResources.hys();
+        this.row4Col1ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row4Col1ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row4Col1ClearPicture.Name = StringResolver.ResolveString(-1728893529);
         this.row4Col1ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -2024,7 +2024,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row4Col3PickPicture
         // 
         this.row4Col3PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row4Col3PickPicture.Image = ImageResources.hyt();
+        this.row4Col3PickPicture.Image = ImageResources.PickColorIcon();
         this.row4Col3PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row4Col3PickPicture.Name = StringResolver.ResolveString(-1728893557);
         this.row4Col3PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -2045,7 +2045,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row4Col3ClearPicture
         // 
         this.row4Col3ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row4Col3ClearPicture.Image = ImageResources.hys();
+        this.row4Col3ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row4Col3ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row4Col3ClearPicture.Name = StringResolver.ResolveString(-1728893471);
         this.row4Col3ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -2145,7 +2145,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row4Col2PickPicture
         // 
         this.row4Col2PickPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row4Col2PickPicture.Image = ImageResources.hyt();
+        this.row4Col2PickPicture.Image = ImageResources.PickColorIcon();
         this.row4Col2PickPicture.Location = new System.Drawing.Point(136, 89);
         this.row4Col2PickPicture.Name = StringResolver.ResolveString(-1728893483);
         this.row4Col2PickPicture.Size = new System.Drawing.Size(16, 16);
@@ -2166,7 +2166,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         // row4Col2ClearPicture
         // 
         this.row4Col2ClearPicture.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.row4Col2ClearPicture.Image = ImageResources.hys();
+        this.row4Col2ClearPicture.Image = ImageResources.ClearColorIcon();
         this.row4Col2ClearPicture.Location = new System.Drawing.Point(156, 89);
         this.row4Col2ClearPicture.Name = StringResolver.ResolveString(-1728893653);
         this.row4Col2ClearPicture.Size = new System.Drawing.Size(16, 16);
@@ -2297,7 +2297,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
     /// </summary>
     private void Taobao_Design_Load(object sender, EventArgs e)
     {
-        Text = StringResolver.ResolveString(-1728893695) + AppInfo.ct + StringResolver.ResolveString(-1728910304) + AppInfo.cv + StringResolver.ResolveString(-1728936311) + AppInfo.cx + StringResolver.ResolveString(-1728936311) + AppInfo.cu;
+        Text = StringResolver.ResolveString(-1728893695) + AppInfo.ProductName + StringResolver.ResolveString(-1728910304) + AppInfo.Version + StringResolver.ResolveString(-1728936311) + AppInfo.BuildDate + StringResolver.ResolveString(-1728936311) + AppInfo.Edition;
 
         GroupCount = 12;
         SetChkMgevent();
@@ -2394,7 +2394,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         ApplyColorValue(textColorBox, datain[5]);
         for (int i = 1; i <= GroupCount; i++)
         {
-            string[] thisLine = Utilities.ifz(codein[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+            string[] thisLine = Utilities.Split(codein[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
             ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Text = thisLine[0];
             ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Text = thisLine[1];
             ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0]).Text = thisLine[2];
@@ -2407,7 +2407,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
     /// </summary>
     public override void PrepareRender()
     {
-        if (!Utilities.cg(widthBox.Text))
+        if (!Utilities.IsNumeric(widthBox.Text))
         {
             widthBox.Text = StringResolver.ResolveString(-1728909895);
         }
@@ -2422,7 +2422,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
         {
             contentWidth = contentWidth - 2;
         }
-        if (!Utilities.cg(heightBox.Text))
+        if (!Utilities.IsNumeric(heightBox.Text))
         {
             heightBox.Text = StringResolver.ResolveString(-1728909937);
         }
@@ -2432,12 +2432,12 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
             heightBox.Text = StringResolver.ResolveString(-1728909937);
             rcHeight = 100;
         }
-        if (!Utilities.cg(gapBox.Text))
+        if (!Utilities.IsNumeric(gapBox.Text))
         {
             gapBox.Text = StringResolver.ResolveString(-1728911420);
         }
         int wiConW = Convert.ToInt32(gapBox.Text);
-        string idMark = Utilities.cf(10000, 99999).ToString();
+        string idMark = Utilities.RandomNumber(10000, 99999).ToString();
         string[] strIMG = { string.Empty, StringResolver.ResolveString(-1728893590), StringResolver.ResolveString(-1728893572), StringResolver.ResolveString(-1728893618) };
         int areaWidth = Convert.ToInt32((contentWidth - wiConW * 5) / 4);
         int contentTop = rcHeight + 54 + wiConW * 2;
@@ -2468,7 +2468,7 @@ public sealed class LabelSheetForm3 : HtmlEditorForm
                 {
                     tii = StringResolver.ResolveString(-1728908096) + cii + StringResolver.ResolveString(-1728908067);
                     hii = GetThirdSetName(cii);
-                    uii = AppInfo.cy;
+                    uii = AppInfo.DefaultLink;
                 }
                 absi = absi + StringResolver.ResolveString(-1728893616) + uii + StringResolver.ResolveString(-1728907963) + tii + StringResolver.ResolveString(-1728892278) + hii + StringResolver.ResolveString(-1728968375) + trowi + StringResolver.ResolveString(-1728905250) + rcHeight + StringResolver.ResolveString(-1728892222) + trowi + StringResolver.ResolveString(-1728907876) + rcHeight + StringResolver.ResolveString(-1728967649);
                 plgi = plgi + StringResolver.ResolveString(-1728892208) + imgHeight + StringResolver.ResolveString(-1728892314) + FirstNonEmpty(mii, strIMG[iii]) + StringResolver.ResolveString(-1728892349);

@@ -379,7 +379,7 @@ namespace TorroLin
 		/// </summary>
 		void ShowcaseLoad( object sender , EventArgs e )
 		{
-			this.Text = StringResolver.ResolveString( -1728859207 ) + AppInfo.ProductName + StringResolver.ResolveString( -1728910304 ) + AppInfo.VersionText + StringResolver.ResolveString( -1728936311 ) + AppInfo.BuildNumber + StringResolver.ResolveString( -1728936311 ) + AppInfo.Edition;
+			this.Text = StringResolver.ResolveString( -1728859207 ) + AppInfo.ProductName + StringResolver.ResolveString( -1728910304 ) + AppInfo.Version + StringResolver.ResolveString( -1728936311 ) + AppInfo.BuildDate + StringResolver.ResolveString( -1728936311 ) + AppInfo.Edition;
 			
 			// 默认项目数量最大值
 			this.GroupCount = 15 ;
@@ -388,7 +388,7 @@ namespace TorroLin
 			this.RegisterEvents( );
 			
 			// 生成HTML代码
-			this.GenerateHtml( );
+			this.ToggleOptionalGroups( );
 			
 			// 生成代码
 			this.RefreshPreview( );
@@ -607,7 +607,7 @@ namespace TorroLin
 			for( int k = 1; k <= this.GroupCount; k++ )
 			{
 				// 分隔符
-				string[] cache = Utilities.SplitString( val[ k - 1 ] + StringResolver.ResolveString( -1728910260 ) , StringResolver.ResolveString( -1728927039 ) );
+				string[] cache = Utilities.Split( val[ k - 1 ] + StringResolver.ResolveString( -1728910260 ) , StringResolver.ResolveString( -1728927039 ) );
 				
 				// 图片URL地址
 				(this.Controls.Find(StringResolver.ResolveString( -1728910281 ) + k , true)[0] as TextBox ).Text = cache[ 0 ];
@@ -813,7 +813,7 @@ namespace TorroLin
 		void LayoutChanged( object sender , EventArgs e )
 		{
 			// 生成HTML代码
-			this.GenerateHtml( );
+			this.ToggleOptionalGroups( );
 			
 			// 生成代码
 			this.RefreshPreview( );
@@ -822,7 +822,7 @@ namespace TorroLin
 		/// <summary>
 		/// 生成HTML代码
 		/// </summary>
-		public override void GenerateHtml( )
+		public override void ToggleOptionalGroups( )
 		{
 			this.ApplyLayoutFromRadios( );
 		}
@@ -1356,7 +1356,7 @@ namespace TorroLin
 			// color6Clear
 			// 
 			this.color6Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color6Clear.Image = ( System.Drawing.Image )ImageResources.ClearIcon(  );
+			this.color6Clear.Image = ( System.Drawing.Image )ImageResources.ClearColorIcon(  );
 			this.color6Clear.Location = new System.Drawing.Point( 166, 253 );
 			this.color6Clear.Name = StringResolver.ResolveString( -1728858794 );
 			this.color6Clear.Size = new System.Drawing.Size( 16, 16 );
@@ -1367,7 +1367,7 @@ namespace TorroLin
 			// color6Pick
 			// 
 			this.color6Pick.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color6Pick.Image = ( System.Drawing.Image )ImageResources.PickIcon(  );
+			this.color6Pick.Image = ( System.Drawing.Image )ImageResources.PickColorIcon(  );
 			this.color6Pick.Location = new System.Drawing.Point( 146, 253 );
 			this.color6Pick.Name = StringResolver.ResolveString( -1728857440 );
 			this.color6Pick.Size = new System.Drawing.Size( 16, 16 );
@@ -1530,7 +1530,7 @@ namespace TorroLin
 			// color9Clear
 			// 
 			this.color9Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color9Clear.Image = ( System.Drawing.Image )ImageResources.ClearIcon(  );
+			this.color9Clear.Image = ( System.Drawing.Image )ImageResources.ClearColorIcon(  );
 			this.color9Clear.Location = new System.Drawing.Point( 166, 325 );
 			this.color9Clear.Name = StringResolver.ResolveString( -1728857376 );
 			this.color9Clear.Size = new System.Drawing.Size( 16, 16 );
@@ -1541,7 +1541,7 @@ namespace TorroLin
 			// color9Pick
 			// 
 			this.color9Pick.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color9Pick.Image = ( System.Drawing.Image )ImageResources.PickIcon(  );
+			this.color9Pick.Image = ( System.Drawing.Image )ImageResources.PickColorIcon(  );
 			this.color9Pick.Location = new System.Drawing.Point( 146, 325 );
 			this.color9Pick.Name = StringResolver.ResolveString( -1728857405 );
 			this.color9Pick.Size = new System.Drawing.Size( 16, 16 );
@@ -1568,7 +1568,7 @@ namespace TorroLin
 			// color8Clear
 			// 
 			this.color8Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color8Clear.Image = ( System.Drawing.Image )ImageResources.ClearIcon(  );
+			this.color8Clear.Image = ( System.Drawing.Image )ImageResources.ClearColorIcon(  );
 			this.color8Clear.Location = new System.Drawing.Point( 166, 301 );
 			this.color8Clear.Name = StringResolver.ResolveString( -1728951613 );
 			this.color8Clear.Size = new System.Drawing.Size( 16, 16 );
@@ -1579,7 +1579,7 @@ namespace TorroLin
 			// color8Pick
 			// 
 			this.color8Pick.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color8Pick.Image = ( System.Drawing.Image )ImageResources.PickIcon(  );
+			this.color8Pick.Image = ( System.Drawing.Image )ImageResources.PickColorIcon(  );
 			this.color8Pick.Location = new System.Drawing.Point( 146, 301 );
 			this.color8Pick.Name = StringResolver.ResolveString( -1728951590 );
 			this.color8Pick.Size = new System.Drawing.Size( 16, 16 );
@@ -1606,7 +1606,7 @@ namespace TorroLin
 			// color7Clear
 			// 
 			this.color7Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color7Clear.Image = ( System.Drawing.Image )ImageResources.ClearIcon(  );
+			this.color7Clear.Image = ( System.Drawing.Image )ImageResources.ClearColorIcon(  );
 			this.color7Clear.Location = new System.Drawing.Point( 166, 277 );
 			this.color7Clear.Name = StringResolver.ResolveString( -1728951700 );
 			this.color7Clear.Size = new System.Drawing.Size( 16, 16 );
@@ -1617,7 +1617,7 @@ namespace TorroLin
 			// color7Pick
 			// 
 			this.color7Pick.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color7Pick.Image = ( System.Drawing.Image )ImageResources.PickIcon(  );
+			this.color7Pick.Image = ( System.Drawing.Image )ImageResources.PickColorIcon(  );
 			this.color7Pick.Location = new System.Drawing.Point( 146, 277 );
 			this.color7Pick.Name = StringResolver.ResolveString( -1728951741 );
 			this.color7Pick.Size = new System.Drawing.Size( 16, 16 );
@@ -1644,7 +1644,7 @@ namespace TorroLin
 			// color5Clear
 			// 
 			this.color5Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color5Clear.Image = ( System.Drawing.Image )ImageResources.ClearIcon(  );
+			this.color5Clear.Image = ( System.Drawing.Image )ImageResources.ClearColorIcon(  );
 			this.color5Clear.Location = new System.Drawing.Point( 166, 205 );
 			this.color5Clear.Name = StringResolver.ResolveString( -1728939172 );
 			this.color5Clear.Size = new System.Drawing.Size( 16, 16 );
@@ -1655,7 +1655,7 @@ namespace TorroLin
 			// color5Pick
 			// 
 			this.color5Pick.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color5Pick.Image = ( System.Drawing.Image )ImageResources.PickIcon(  );
+			this.color5Pick.Image = ( System.Drawing.Image )ImageResources.PickColorIcon(  );
 			this.color5Pick.Location = new System.Drawing.Point( 146, 205 );
 			this.color5Pick.Name = StringResolver.ResolveString( -1728939852 );
 			this.color5Pick.Size = new System.Drawing.Size( 16, 16 );
@@ -1716,7 +1716,7 @@ namespace TorroLin
 			// color1Pick
 			// 
 			this.color1Pick.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color1Pick.Image = ( System.Drawing.Image )ImageResources.PickIcon(  );
+			this.color1Pick.Image = ( System.Drawing.Image )ImageResources.PickColorIcon(  );
 			this.color1Pick.Location = new System.Drawing.Point( 146, 109 );
 			this.color1Pick.Name = StringResolver.ResolveString( -1728960703 );
 			this.color1Pick.Size = new System.Drawing.Size( 16, 16 );
@@ -1727,7 +1727,7 @@ namespace TorroLin
 			// color4Clear
 			// 
 			this.color4Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color4Clear.Image = ( System.Drawing.Image )ImageResources.ClearIcon(  );
+			this.color4Clear.Image = ( System.Drawing.Image )ImageResources.ClearColorIcon(  );
 			this.color4Clear.Location = new System.Drawing.Point( 166, 181 );
 			this.color4Clear.Name = StringResolver.ResolveString( -1728939922 );
 			this.color4Clear.Size = new System.Drawing.Size( 16, 16 );
@@ -1738,7 +1738,7 @@ namespace TorroLin
 			// color1Clear
 			// 
 			this.color1Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color1Clear.Image = ( System.Drawing.Image )ImageResources.ClearIcon(  );
+			this.color1Clear.Image = ( System.Drawing.Image )ImageResources.ClearColorIcon(  );
 			this.color1Clear.Location = new System.Drawing.Point( 166, 109 );
 			this.color1Clear.Name = StringResolver.ResolveString( -1728960675 );
 			this.color1Clear.Size = new System.Drawing.Size( 16, 16 );
@@ -1756,7 +1756,7 @@ namespace TorroLin
 			// color4Pick
 			// 
 			this.color4Pick.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color4Pick.Image = ( System.Drawing.Image )ImageResources.PickIcon(  );
+			this.color4Pick.Image = ( System.Drawing.Image )ImageResources.PickColorIcon(  );
 			this.color4Pick.Location = new System.Drawing.Point( 146, 181 );
 			this.color4Pick.Name = StringResolver.ResolveString( -1728939594 );
 			this.color4Pick.Size = new System.Drawing.Size( 16, 16 );
@@ -1776,7 +1776,7 @@ namespace TorroLin
 			// color3Clear
 			// 
 			this.color3Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color3Clear.Image = ( System.Drawing.Image )ImageResources.ClearIcon(  );
+			this.color3Clear.Image = ( System.Drawing.Image )ImageResources.ClearColorIcon(  );
 			this.color3Clear.Location = new System.Drawing.Point( 166, 157 );
 			this.color3Clear.Name = StringResolver.ResolveString( -1728952877 );
 			this.color3Clear.Size = new System.Drawing.Size( 16, 16 );
@@ -1787,7 +1787,7 @@ namespace TorroLin
 			// color2Pick
 			// 
 			this.color2Pick.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color2Pick.Image = ( System.Drawing.Image )ImageResources.PickIcon(  );
+			this.color2Pick.Image = ( System.Drawing.Image )ImageResources.PickColorIcon(  );
 			this.color2Pick.Location = new System.Drawing.Point( 146, 133 );
 			this.color2Pick.Name = StringResolver.ResolveString( -1728910934 );
 			this.color2Pick.Size = new System.Drawing.Size( 16, 16 );
@@ -1798,7 +1798,7 @@ namespace TorroLin
 			// color3Pick
 			// 
 			this.color3Pick.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color3Pick.Image = ( System.Drawing.Image )ImageResources.PickIcon(  );
+			this.color3Pick.Image = ( System.Drawing.Image )ImageResources.PickColorIcon(  );
 			this.color3Pick.Location = new System.Drawing.Point( 146, 157 );
 			this.color3Pick.Name = StringResolver.ResolveString( -1728953081 );
 			this.color3Pick.Size = new System.Drawing.Size( 16, 16 );
@@ -1809,7 +1809,7 @@ namespace TorroLin
 			// color2Clear
 			// 
 			this.color2Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.color2Clear.Image = ( System.Drawing.Image )ImageResources.ClearIcon(  );
+			this.color2Clear.Image = ( System.Drawing.Image )ImageResources.ClearColorIcon(  );
 			this.color2Clear.Location = new System.Drawing.Point( 166, 133 );
 			this.color2Clear.Name = StringResolver.ResolveString( -1728910875 );
 			this.color2Clear.Size = new System.Drawing.Size( 16, 16 );

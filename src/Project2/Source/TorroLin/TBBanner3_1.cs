@@ -1096,7 +1096,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.wideLayoutCheckBox.Text = StringResolver.ResolveString(-1728910361);
 		this.wideLayoutCheckBox.UseVisualStyleBackColor = true;
 		this.secondColorClearPicture.Cursor = Cursors.Hand;
-		this.secondColorClearPicture.Image = ImageResources.hys();
+		this.secondColorClearPicture.Image = ImageResources.ClearColorIcon();
 		this.secondColorClearPicture.Location = new Point(167, 187);
 		this.secondColorClearPicture.Name = StringResolver.ResolveString(-1728910356);
 		this.secondColorClearPicture.Size = new Size(16, 16);
@@ -1104,7 +1104,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.secondColorClearPicture.TabStop = false;
 		this.secondColorClearPicture.Tag = StringResolver.ResolveString(-1728910399);
 		this.secondColorPickPicture.Cursor = Cursors.Hand;
-		this.secondColorPickPicture.Image = ImageResources.hyt();
+		this.secondColorPickPicture.Image = ImageResources.PickColorIcon();
 		this.secondColorPickPicture.Location = new Point(147, 187);
 		this.secondColorPickPicture.Name = StringResolver.ResolveString(-1728910374);
 		this.secondColorPickPicture.Size = new Size(16, 16);
@@ -1213,7 +1213,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.firstColorLabel.TabIndex = 15;
 		this.firstColorLabel.Text = StringResolver.ResolveString(-1728911261);
 		this.thirdColorClearPicture.Cursor = Cursors.Hand;
-		this.thirdColorClearPicture.Image = ImageResources.hys();
+		this.thirdColorClearPicture.Image = ImageResources.ClearColorIcon();
 		this.thirdColorClearPicture.Location = new Point(167, 212);
 		this.thirdColorClearPicture.Name = StringResolver.ResolveString(-1728911248);
 		this.thirdColorClearPicture.Size = new Size(16, 16);
@@ -1221,7 +1221,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.thirdColorClearPicture.TabStop = false;
 		this.thirdColorClearPicture.Tag = StringResolver.ResolveString(-1728911277);
 		this.firstColorPickPicture.Cursor = Cursors.Hand;
-		this.firstColorPickPicture.Image = ImageResources.hyt();
+		this.firstColorPickPicture.Image = ImageResources.PickColorIcon();
 		this.firstColorPickPicture.Location = new Point(147, 162);
 		this.firstColorPickPicture.Name = StringResolver.ResolveString(-1728910934);
 		this.firstColorPickPicture.Size = new Size(16, 16);
@@ -1229,7 +1229,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.firstColorPickPicture.TabStop = false;
 		this.firstColorPickPicture.Tag = StringResolver.ResolveString(-1728911337);
 		this.thirdColorPickPicture.Cursor = Cursors.Hand;
-		this.thirdColorPickPicture.Image = ImageResources.hyt();
+		this.thirdColorPickPicture.Image = ImageResources.PickColorIcon();
 		this.thirdColorPickPicture.Location = new Point(147, 212);
 		this.thirdColorPickPicture.Name = StringResolver.ResolveString(-1728910974);
 		this.thirdColorPickPicture.Size = new Size(16, 16);
@@ -1237,7 +1237,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.thirdColorPickPicture.TabStop = false;
 		this.thirdColorPickPicture.Tag = StringResolver.ResolveString(-1728911277);
 		this.firstColorClearPicture.Cursor = Cursors.Hand;
-		this.firstColorClearPicture.Image = ImageResources.hys();
+		this.firstColorClearPicture.Image = ImageResources.ClearColorIcon();
 		this.firstColorClearPicture.Location = new Point(167, 162);
 		this.firstColorClearPicture.Name = StringResolver.ResolveString(-1728910875);
 		this.firstColorClearPicture.Size = new Size(16, 16);
@@ -1348,42 +1348,42 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.style10Radio.TabIndex = 10;
 		this.style10Radio.Text = StringResolver.ResolveString(-1728909786);
 		this.style10Radio.UseVisualStyleBackColor = true;
-		this.style1Picture.Image = ImageResources.hwq();
+		this.style1Picture.Image = ImageResources.GetStylePreview1();
 		this.style1Picture.Location = new Point(10, 39);
 		this.style1Picture.Name = StringResolver.ResolveString(-1728932076);
 		this.style1Picture.Size = new Size(50, 50);
 		this.style1Picture.SizeMode = PictureBoxSizeMode.Zoom;
 		this.style1Picture.TabIndex = 11;
 		this.style1Picture.TabStop = false;
-		this.style2Picture.Image = ImageResources.hww();
+		this.style2Picture.Image = ImageResources.GetStylePreview2();
 		this.style2Picture.Location = new Point(69, 39);
 		this.style2Picture.Name = StringResolver.ResolveString(-1728931980);
 		this.style2Picture.Size = new Size(50, 50);
 		this.style2Picture.SizeMode = PictureBoxSizeMode.Zoom;
 		this.style2Picture.TabIndex = 12;
 		this.style2Picture.TabStop = false;
-		this.style3Picture.Image = ImageResources.hwy();
+		this.style3Picture.Image = ImageResources.GetStylePreview3();
 		this.style3Picture.Location = new Point(128, 39);
 		this.style3Picture.Name = StringResolver.ResolveString(-1728931852);
 		this.style3Picture.Size = new Size(50, 50);
 		this.style3Picture.SizeMode = PictureBoxSizeMode.Zoom;
 		this.style3Picture.TabIndex = 13;
 		this.style3Picture.TabStop = false;
-		this.style6Picture.Image = ImageResources.hxe();
+		this.style6Picture.Image = ImageResources.GetStylePreview6();
 		this.style6Picture.Location = new Point(303, 39);
 		this.style6Picture.Name = StringResolver.ResolveString(-1728931884);
 		this.style6Picture.Size = new Size(50, 50);
 		this.style6Picture.SizeMode = PictureBoxSizeMode.Zoom;
 		this.style6Picture.TabIndex = 16;
 		this.style6Picture.TabStop = false;
-		this.style5Picture.Image = ImageResources.hxc();
+		this.style5Picture.Image = ImageResources.GetStylePreview5();
 		this.style5Picture.Location = new Point(246, 39);
 		this.style5Picture.Name = StringResolver.ResolveString(-1728932044);
 		this.style5Picture.Size = new Size(50, 50);
 		this.style5Picture.SizeMode = PictureBoxSizeMode.Zoom;
 		this.style5Picture.TabIndex = 15;
 		this.style5Picture.TabStop = false;
-		this.style4Picture.Image = ImageResources.hxa();
+		this.style4Picture.Image = ImageResources.GetStylePreview4();
 		this.style4Picture.Location = new Point(187, 39);
 		this.style4Picture.Name = StringResolver.ResolveString(-1728932012);
 		this.style4Picture.Size = new Size(50, 50);
@@ -1397,21 +1397,21 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.style10Picture.SizeMode = PictureBoxSizeMode.Zoom;
 		this.style10Picture.TabIndex = 20;
 		this.style10Picture.TabStop = false;
-		this.style9Picture.Image = ImageResources.hxk();
+		this.style9Picture.Image = ImageResources.GetStylePreview9();
 		this.style9Picture.Location = new Point(482, 39);
 		this.style9Picture.Name = StringResolver.ResolveString(-1728919753);
 		this.style9Picture.Size = new Size(50, 50);
 		this.style9Picture.SizeMode = PictureBoxSizeMode.Zoom;
 		this.style9Picture.TabIndex = 19;
 		this.style9Picture.TabStop = false;
-		this.style8Picture.Image = ImageResources.hxi();
+		this.style8Picture.Image = ImageResources.GetStylePreview8();
 		this.style8Picture.Location = new Point(423, 39);
 		this.style8Picture.Name = StringResolver.ResolveString(-1728919803);
 		this.style8Picture.Size = new Size(50, 50);
 		this.style8Picture.SizeMode = PictureBoxSizeMode.Zoom;
 		this.style8Picture.TabIndex = 18;
 		this.style8Picture.TabStop = false;
-		this.style7Picture.Image = ImageResources.hxg();
+		this.style7Picture.Image = ImageResources.GetStylePreview7();
 		this.style7Picture.Location = new Point(364, 39);
 		this.style7Picture.Name = StringResolver.ResolveString(-1728919789);
 		this.style7Picture.Size = new Size(50, 50);
@@ -1565,13 +1565,13 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.Text = string.Concat(new object[]
 		{
 			StringResolver.ResolveString(-1728910085),
-			AppInfo.ct,
+			AppInfo.ProductName,
 			StringResolver.ResolveString(-1728910304),
-			AppInfo.cv,
+			AppInfo.Version,
 			StringResolver.ResolveString(-1728936311),
-			AppInfo.cx,
+			AppInfo.BuildDate,
 			StringResolver.ResolveString(-1728936311),
-			AppInfo.cu
+			AppInfo.Edition
 		});
 		this.GroupCount = 9;
 		this.AttachEventHandlers();
@@ -1800,7 +1800,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		}
 		for (int i = 1; i <= this.GroupCount; i++)
 		{
-			string[] parts = Utilities.ifz(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+			string[] parts = Utilities.Split(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
 			((TextBox)base.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Text = parts[0];
 			((TextBox)base.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Text = parts[1];
 			((TextBox)base.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0]).Text = parts[2];
@@ -1867,7 +1867,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 			leftArrow = pair[0];
 			rightArrow = pair[1];
 		}
-		if (!Utilities.cg(this.widthTextBox.Text))
+		if (!Utilities.IsNumeric(this.widthTextBox.Text))
 		{
 			this.widthTextBox.Text = StringResolver.ResolveString(-1728909895);
 		}
@@ -1881,7 +1881,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		{
 			width -= 2;
 		}
-		if (!Utilities.cg(this.heightTextBox.Text))
+		if (!Utilities.IsNumeric(this.heightTextBox.Text))
 		{
 			this.heightTextBox.Text = StringResolver.ResolveString(-1728909937);
 		}
@@ -1889,7 +1889,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		{
 			this.heightTextBox.Text = StringResolver.ResolveString(-1728909937);
 		}
-		if (!Utilities.cg(this.extraHeightTextBox.Text))
+		if (!Utilities.IsNumeric(this.extraHeightTextBox.Text))
 		{
 			this.extraHeightTextBox.Text = StringResolver.ResolveString(-1728933990);
 		}
@@ -1914,7 +1914,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 			}
 			wrapperEnd = StringResolver.ResolveString(-1728908738);
 		}
-		string id = Utilities.cf(10000, 99999).ToString();
+		string id = Utilities.RandomNumber(10000, 99999).ToString();
 		this.sourceHtml = string.Concat(new object[]
 		{
 			StringResolver.ResolveString(-1728908789),
@@ -1972,7 +1972,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 			{
 				title = StringResolver.ResolveString(-1728908096) + i + StringResolver.ResolveString(-1728908067);
 				image = this.GetFirstSetName(i);
-				link = AppInfo.cy;
+				link = AppInfo.DefaultLink;
 			}
 			slides = slides + StringResolver.ResolveString(-1728908240) + width + StringResolver.ResolveString(-1728909888) + this.heightTextBox.Text + StringResolver.ResolveString(-1728908191) + link + StringResolver.ResolveString(-1728908164) + title + StringResolver.ResolveString(-1728907844) + width + StringResolver.ResolveString(-1728907876) + this.heightTextBox.Text + StringResolver.ResolveString(-1728907797) + image + StringResolver.ResolveString(-1728907821);
 			thumbs = thumbs + StringResolver.ResolveString(-1728908000) + link + StringResolver.ResolveString(-1728907963) + title + StringResolver.ResolveString(-1728906587) + image + StringResolver.ResolveString(-1728906527) + this.FirstNonEmpty(this.thirdColorTextBox.Text, StringResolver.ResolveString(-1728928337)) + StringResolver.ResolveString(-1728906543);

@@ -1978,7 +1978,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorPickIcon6
         // 
         this.colorPickIcon6.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorPickIcon6.Image = ImageResources.hyt();
+        this.colorPickIcon6.Image = ImageResources.PickColorIcon();
         this.colorPickIcon6.Location = new System.Drawing.Point(147, 209);
         this.colorPickIcon6.Name = StringResolver.ResolveString(-1728951590);
         this.colorPickIcon6.Size = new System.Drawing.Size(16, 16);
@@ -1989,7 +1989,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorClearIcon6
         // 
         this.colorClearIcon6.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorClearIcon6.Image = ImageResources.hys();
+        this.colorClearIcon6.Image = ImageResources.ClearColorIcon();
         this.colorClearIcon6.Location = new System.Drawing.Point(167, 209);
         this.colorClearIcon6.Name = StringResolver.ResolveString(-1728951613);
         this.colorClearIcon6.Size = new System.Drawing.Size(16, 16);
@@ -2000,7 +2000,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorClearIcon7
         // 
         this.colorClearIcon7.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorClearIcon7.Image = ImageResources.hys();
+        this.colorClearIcon7.Image = ImageResources.ClearColorIcon();
         this.colorClearIcon7.Location = new System.Drawing.Point(167, 233);
         this.colorClearIcon7.Name = StringResolver.ResolveString(-1728903701);
         this.colorClearIcon7.Size = new System.Drawing.Size(16, 16);
@@ -2011,7 +2011,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorPickIcon7
         // 
         this.colorPickIcon7.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorPickIcon7.Image = ImageResources.hyt();
+        this.colorPickIcon7.Image = ImageResources.PickColorIcon();
         this.colorPickIcon7.Location = new System.Drawing.Point(147, 233);
         this.colorPickIcon7.Name = StringResolver.ResolveString(-1728903727);
         this.colorPickIcon7.Size = new System.Drawing.Size(16, 16);
@@ -2054,7 +2054,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorClearIcon8
         // 
         this.colorClearIcon8.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorClearIcon8.Image = ImageResources.hys();
+        this.colorClearIcon8.Image = ImageResources.ClearColorIcon();
         this.colorClearIcon8.Location = new System.Drawing.Point(167, 257);
         this.colorClearIcon8.Name = StringResolver.ResolveString(-1728903836);
         this.colorClearIcon8.Size = new System.Drawing.Size(16, 16);
@@ -2065,7 +2065,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorPickIcon5
         // 
         this.colorPickIcon5.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorPickIcon5.Image = ImageResources.hyt();
+        this.colorPickIcon5.Image = ImageResources.PickColorIcon();
         this.colorPickIcon5.Location = new System.Drawing.Point(147, 185);
         this.colorPickIcon5.Name = StringResolver.ResolveString(-1728903862);
         this.colorPickIcon5.Size = new System.Drawing.Size(16, 16);
@@ -2076,7 +2076,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorPickIcon8
         // 
         this.colorPickIcon8.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorPickIcon8.Image = ImageResources.hyt();
+        this.colorPickIcon8.Image = ImageResources.PickColorIcon();
         this.colorPickIcon8.Location = new System.Drawing.Point(147, 257);
         this.colorPickIcon8.Name = StringResolver.ResolveString(-1728902492);
         this.colorPickIcon8.Size = new System.Drawing.Size(16, 16);
@@ -2087,7 +2087,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorClearIcon5
         // 
         this.colorClearIcon5.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorClearIcon5.Image = ImageResources.hys();
+        this.colorClearIcon5.Image = ImageResources.ClearColorIcon();
         this.colorClearIcon5.Location = new System.Drawing.Point(167, 185);
         this.colorClearIcon5.Name = StringResolver.ResolveString(-1728902467);
         this.colorClearIcon5.Size = new System.Drawing.Size(16, 16);
@@ -2130,7 +2130,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorPickIcon2
         // 
         this.colorPickIcon2.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorPickIcon2.Image = ImageResources.hyt();
+        this.colorPickIcon2.Image = ImageResources.PickColorIcon();
         this.colorPickIcon2.Location = new System.Drawing.Point(147, 113);
         this.colorPickIcon2.Name = StringResolver.ResolveString(-1728960703);
         this.colorPickIcon2.Size = new System.Drawing.Size(16, 16);
@@ -2141,7 +2141,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorClearIcon2
         // 
         this.colorClearIcon2.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorClearIcon2.Image = ImageResources.hys();
+        this.colorClearIcon2.Image = ImageResources.ClearColorIcon();
         this.colorClearIcon2.Location = new System.Drawing.Point(167, 113);
         this.colorClearIcon2.Name = StringResolver.ResolveString(-1728960675);
         this.colorClearIcon2.Size = new System.Drawing.Size(16, 16);
@@ -2152,7 +2152,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorClearIcon3
         // 
         this.colorClearIcon3.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorClearIcon3.Image = ImageResources.hys();
+        this.colorClearIcon3.Image = ImageResources.ClearColorIcon();
         this.colorClearIcon3.Location = new System.Drawing.Point(167, 137);
         this.colorClearIcon3.Name = StringResolver.ResolveString(-1728902426);
         this.colorClearIcon3.Size = new System.Drawing.Size(16, 16);
@@ -2163,7 +2163,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorPickIcon3
         // 
         this.colorPickIcon3.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorPickIcon3.Image = ImageResources.hyt();
+        this.colorPickIcon3.Image = ImageResources.PickColorIcon();
         this.colorPickIcon3.Location = new System.Drawing.Point(147, 137);
         this.colorPickIcon3.Name = StringResolver.ResolveString(-1728902444);
         this.colorPickIcon3.Size = new System.Drawing.Size(16, 16);
@@ -2291,7 +2291,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorClearIcon4
         // 
         this.colorClearIcon4.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorClearIcon4.Image = ImageResources.hys();
+        this.colorClearIcon4.Image = ImageResources.ClearColorIcon();
         this.colorClearIcon4.Location = new System.Drawing.Point(167, 161);
         this.colorClearIcon4.Name = StringResolver.ResolveString(-1728911248);
         this.colorClearIcon4.Size = new System.Drawing.Size(16, 16);
@@ -2302,7 +2302,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorPickIcon1
         // 
         this.colorPickIcon1.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorPickIcon1.Image = ImageResources.hyt();
+        this.colorPickIcon1.Image = ImageResources.PickColorIcon();
         this.colorPickIcon1.Location = new System.Drawing.Point(147, 89);
         this.colorPickIcon1.Name = StringResolver.ResolveString(-1728910934);
         this.colorPickIcon1.Size = new System.Drawing.Size(16, 16);
@@ -2313,7 +2313,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorPickIcon4
         // 
         this.colorPickIcon4.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorPickIcon4.Image = ImageResources.hyt();
+        this.colorPickIcon4.Image = ImageResources.PickColorIcon();
         this.colorPickIcon4.Location = new System.Drawing.Point(147, 161);
         this.colorPickIcon4.Name = StringResolver.ResolveString(-1728910974);
         this.colorPickIcon4.Size = new System.Drawing.Size(16, 16);
@@ -2324,7 +2324,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // colorClearIcon1
         // 
         this.colorClearIcon1.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.colorClearIcon1.Image = ImageResources.hys();
+        this.colorClearIcon1.Image = ImageResources.ClearColorIcon();
         this.colorClearIcon1.Location = new System.Drawing.Point(167, 89);
         this.colorClearIcon1.Name = StringResolver.ResolveString(-1728910875);
         this.colorClearIcon1.Size = new System.Drawing.Size(16, 16);
@@ -2490,7 +2490,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // 
         // templatePicture9
         // 
-        this.templatePicture9.Image = ImageResources.hxk();
+        this.templatePicture9.Image = ImageResources.GetStylePreview9();
         this.templatePicture9.Location = new System.Drawing.Point(483, 39);
         this.templatePicture9.Name = StringResolver.ResolveString(-1728919753);
         this.templatePicture9.Size = new System.Drawing.Size(50, 50);
@@ -2510,7 +2510,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // 
         // templatePicture8
         // 
-        this.templatePicture8.Image = ImageResources.hxi();
+        this.templatePicture8.Image = ImageResources.GetStylePreview8();
         this.templatePicture8.Location = new System.Drawing.Point(424, 39);
         this.templatePicture8.Name = StringResolver.ResolveString(-1728919803);
         this.templatePicture8.Size = new System.Drawing.Size(50, 50);
@@ -2530,7 +2530,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // 
         // templatePicture7
         // 
-        this.templatePicture7.Image = ImageResources.hxg();
+        this.templatePicture7.Image = ImageResources.GetStylePreview7();
         this.templatePicture7.Location = new System.Drawing.Point(362, 39);
         this.templatePicture7.Name = StringResolver.ResolveString(-1728919789);
         this.templatePicture7.Size = new System.Drawing.Size(50, 50);
@@ -2550,7 +2550,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // 
         // templatePicture6
         // 
-        this.templatePicture6.Image = ImageResources.hxe();
+        this.templatePicture6.Image = ImageResources.GetStylePreview6();
         this.templatePicture6.Location = new System.Drawing.Point(301, 39);
         this.templatePicture6.Name = StringResolver.ResolveString(-1728931884);
         this.templatePicture6.Size = new System.Drawing.Size(50, 50);
@@ -2570,7 +2570,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // 
         // templatePicture5
         // 
-        this.templatePicture5.Image = ImageResources.hxc();
+        this.templatePicture5.Image = ImageResources.GetStylePreview5();
         this.templatePicture5.Location = new System.Drawing.Point(244, 39);
         this.templatePicture5.Name = StringResolver.ResolveString(-1728932044);
         this.templatePicture5.Size = new System.Drawing.Size(50, 50);
@@ -2590,7 +2590,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // 
         // templatePicture4
         // 
-        this.templatePicture4.Image = ImageResources.hxa();
+        this.templatePicture4.Image = ImageResources.GetStylePreview4();
         this.templatePicture4.Location = new System.Drawing.Point(185, 39);
         this.templatePicture4.Name = StringResolver.ResolveString(-1728932012);
         this.templatePicture4.Size = new System.Drawing.Size(50, 50);
@@ -2610,7 +2610,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // 
         // templatePicture3
         // 
-        this.templatePicture3.Image = ImageResources.hwy();
+        this.templatePicture3.Image = ImageResources.GetStylePreview3();
         this.templatePicture3.Location = new System.Drawing.Point(126, 39);
         this.templatePicture3.Name = StringResolver.ResolveString(-1728931852);
         this.templatePicture3.Size = new System.Drawing.Size(50, 50);
@@ -2630,7 +2630,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // 
         // templatePicture2
         // 
-        this.templatePicture2.Image = ImageResources.hww();
+        this.templatePicture2.Image = ImageResources.GetStylePreview2();
         this.templatePicture2.Location = new System.Drawing.Point(67, 39);
         this.templatePicture2.Name = StringResolver.ResolveString(-1728931980);
         this.templatePicture2.Size = new System.Drawing.Size(50, 50);
@@ -2650,7 +2650,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // 
         // templatePicture1
         // 
-        this.templatePicture1.Image = ImageResources.hwq();
+        this.templatePicture1.Image = ImageResources.GetStylePreview1();
         this.templatePicture1.Location = new System.Drawing.Point(8, 39);
         this.templatePicture1.Name = StringResolver.ResolveString(-1728932076);
         this.templatePicture1.Size = new System.Drawing.Size(50, 50);
@@ -2756,10 +2756,10 @@ public sealed class ConfigForm : HtmlEditorForm {
     }
     private void ConfigForm_Load(object sender, System.EventArgs e) {
         Text =
-            StringResolver.ResolveString(-1728902650) + AppInfo.ct +
-            StringResolver.ResolveString(-1728910304) + AppInfo.cv +
-            StringResolver.ResolveString(-1728936311) + AppInfo.cx +
-            StringResolver.ResolveString(-1728936311) + AppInfo.cu;
+            StringResolver.ResolveString(-1728902650) + AppInfo.ProductName +
+            StringResolver.ResolveString(-1728910304) + AppInfo.Version +
+            StringResolver.ResolveString(-1728936311) + AppInfo.BuildDate +
+            StringResolver.ResolveString(-1728936311) + AppInfo.Edition;
         GroupCount = 9;
         WireEvents();
         ShowGroups(InitialGroupCount);
@@ -2919,7 +2919,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         customFirstBox.Text = vebArrayALl[13];
         customSecondBox.Text = vebArrayALl[14];
         for (int i = 1; i <= GroupCount; i++) {
-            string[] vebArrayArea = Utilities.ifz(vebArrayVary[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+            string[] vebArrayArea = Utilities.Split(vebArrayVary[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
             (Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0] as TextBox).Text = vebArrayArea[0];
             (Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0] as TextBox).Text = vebArrayArea[1];
             (Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0] as TextBox).Text = vebArrayArea[2];
@@ -2975,7 +2975,7 @@ public sealed class ConfigForm : HtmlEditorForm {
             firstPart = templateNames[0];
             secondPart = templateNames[1];
         }
-        if (!Utilities.cg(widthBox.Text)) {
+        if (!Utilities.IsNumeric(widthBox.Text)) {
             widthBox.Text = StringResolver.ResolveString(-1728909895);
         }
         int width = Convert.ToInt32(widthBox.Text);
@@ -2983,7 +2983,7 @@ public sealed class ConfigForm : HtmlEditorForm {
             widthBox.Text = StringResolver.ResolveString(-1728909895);
             width = 750;
         }
-        string randomId = Utilities.cf(10000, 99999).ToString();
+        string randomId = Utilities.RandomNumber(10000, 99999).ToString();
         for (int i = 1; i <= groupCountInput.Value; i++) {
             string areaTitle = (Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0] as TextBox).Text;
             string areaImage = (Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0] as TextBox).Text;
@@ -2993,7 +2993,7 @@ public sealed class ConfigForm : HtmlEditorForm {
             if (areaImage.Length <= 7 || areaLink.Length <= 7) {
                 areaTitle = StringResolver.ResolveString(-1728908096) + i + StringResolver.ResolveString(-1728908067);
                 areaImage = GetThirdSetName(i);
-                areaLink = AppInfo.cy;
+                areaLink = AppInfo.DefaultLink;
                 areaValue1 = StringResolver.ResolveString(-1728950646);
                 areaValue2 = StringResolver.ResolveString(-1728902559);
             }
@@ -3014,7 +3014,7 @@ public sealed class ConfigForm : HtmlEditorForm {
                 StringResolver.ResolveString(-1728902683) + FirstNonEmpty(colorBox6.Text, StringResolver.ResolveString(-1728901477)) +
                 StringResolver.ResolveString(-1728901395) + areaValue1 +
                 StringResolver.ResolveString(-1728932536) +
-                (Utilities.igc(areaValue2) > 0 && width >= 800 ? StringResolver.ResolveString(-1728901572) + areaValue2 + StringResolver.ResolveString(-1728901125) : string.Empty) +
+                (Utilities.ToInt(areaValue2) > 0 && width >= 800 ? StringResolver.ResolveString(-1728901572) + areaValue2 + StringResolver.ResolveString(-1728901125) : string.Empty) +
                 StringResolver.ResolveString(-1728901156) + (width - 510) +
                 StringResolver.ResolveString(-1728901311) + areaLink +
                 StringResolver.ResolveString(-1728902000) + areaLink +

@@ -922,7 +922,7 @@ namespace TorroLin
 
         private void OnFormLoad(object sender, System.EventArgs e)
         {
-            this.Text = StringResolver.ResolveString(-1728895624) + AppInfo.ct + StringResolver.ResolveString(-1728910304) + AppInfo.cv + StringResolver.ResolveString(-1728936311) + AppInfo.cx + StringResolver.ResolveString(-1728936311) + AppInfo.cu;
+            this.Text = StringResolver.ResolveString(-1728895624) + AppInfo.ProductName + StringResolver.ResolveString(-1728910304) + AppInfo.Version + StringResolver.ResolveString(-1728936311) + AppInfo.BuildDate + StringResolver.ResolveString(-1728936311) + AppInfo.Edition;
             this.GroupCount = 8;
             this.BindControlEvents();
             this.RefreshPreview();
@@ -1028,7 +1028,7 @@ namespace TorroLin
             }
             for (int index = 1; index <= GroupCount; index++)
             {
-                string[] fields = Utilities.ifz(groupValues[index - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+                string[] fields = Utilities.Split(groupValues[index - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
                 ((System.Windows.Forms.TextBox)(this.Controls.Find(StringResolver.ResolveString(-1728910329) + index, true)[0])).Text = fields[0];
                 ((System.Windows.Forms.TextBox)(this.Controls.Find(StringResolver.ResolveString(-1728910327) + index, true)[0])).Text = fields[1];
                 ((System.Windows.Forms.TextBox)(this.Controls.Find(StringResolver.ResolveString(-1728910281) + index, true)[0])).Text = fields[2];
@@ -1112,7 +1112,7 @@ namespace TorroLin
                 if (firstImage.Length <= 7 || secondImage.Length <= 7)
                 {
                     firstImage = this.GetThirdSetName(index);
-                    secondImage = AppInfo.cy;
+                    secondImage = AppInfo.DefaultLink;
                 }
                 int topOffset = 0;
                 int leftOffset = 0;
@@ -1135,7 +1135,7 @@ namespace TorroLin
                 imagesHtml += StringResolver.ResolveString(-1728893959) + secondImage + StringResolver.ResolveString(-1728968375) + imageWidth + StringResolver.ResolveString(-1728909888) + imageHeight + StringResolver.ResolveString(-1728894163) + firstImage + StringResolver.ResolveString(-1728968375) + imageWidth + StringResolver.ResolveString(-1728909888) + imageHeight + StringResolver.ResolveString(-1728894081);
                 thumbsHtml += StringResolver.ResolveString(-1728894121) + thumbWidth + StringResolver.ResolveString(-1728909888) + thumbHeight + StringResolver.ResolveString(-1728894797) + topOffset + StringResolver.ResolveString(-1728856326) + leftOffset + StringResolver.ResolveString(-1728894830) + secondImage + StringResolver.ResolveString(-1728894743) + thumbWidth + StringResolver.ResolveString(-1728909888) + thumbHeight + StringResolver.ResolveString(-1728894163) + firstImage + StringResolver.ResolveString(-1728968375) + thumbWidth + StringResolver.ResolveString(-1728909888) + thumbHeight + StringResolver.ResolveString(-1728894081);
             }
-            int randomId = Utilities.cf(10000, 99999);
+            int randomId = Utilities.RandomNumber(10000, 99999);
             string randomText = randomId.ToString();
             this.sourceHtml = StringResolver.ResolveString(-1728894776) + totalWidth + StringResolver.ResolveString(-1728909888) + totalHeight + StringResolver.ResolveString(-1728894679) + layoutName + StringResolver.ResolveString(-1728894720) + randomText + StringResolver.ResolveString(-1728893296) + randomText + StringResolver.ResolveString(-1728893192) + randomText + StringResolver.ResolveString(-1728893433) + margin + StringResolver.ResolveString(-1728893344) + (totalWidth - margin) + StringResolver.ResolveString(-1728909888) + totalHeight + StringResolver.ResolveString(-1728968146) + thumbsHtml + StringResolver.ResolveString(-1728893328) + randomText + StringResolver.ResolveString(-1728893350) + imageWidth + StringResolver.ResolveString(-1728909888) + imageHeight + StringResolver.ResolveString(-1728893043) + offsetX + StringResolver.ResolveString(-1728892956) + offsetY + StringResolver.ResolveString(-1728968146) + imagesHtml + StringResolver.ResolveString(-1728853342);
         }

@@ -1504,7 +1504,7 @@ public sealed class SettingsPage : HtmlEditorForm {
         // firstCodePickButton
         //
         this.firstCodePickButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.firstCodePickButton.Image = ImageResources.hyt();
+        this.firstCodePickButton.Image = ImageResources.PickColorIcon();
         this.firstCodePickButton.Location = new System.Drawing.Point(147, 58);
         this.firstCodePickButton.Name = StringResolver.ResolveString(-1728850086);
         this.firstCodePickButton.Size = new System.Drawing.Size(16, 16);
@@ -1515,7 +1515,7 @@ public sealed class SettingsPage : HtmlEditorForm {
         // firstCodeClearButton
         //
         this.firstCodeClearButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.firstCodeClearButton.Image = ImageResources.hys();
+        this.firstCodeClearButton.Image = ImageResources.ClearColorIcon();
         this.firstCodeClearButton.Location = new System.Drawing.Point(167, 58);
         this.firstCodeClearButton.Name = StringResolver.ResolveString(-1728850767);
         this.firstCodeClearButton.Size = new System.Drawing.Size(16, 16);
@@ -1535,7 +1535,7 @@ public sealed class SettingsPage : HtmlEditorForm {
         // secondCodeClearButton
         //
         this.secondCodeClearButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.secondCodeClearButton.Image = ImageResources.hys();
+        this.secondCodeClearButton.Image = ImageResources.ClearColorIcon();
         this.secondCodeClearButton.Location = new System.Drawing.Point(167, 83);
         this.secondCodeClearButton.Name = StringResolver.ResolveString(-1728865881);
         this.secondCodeClearButton.Size = new System.Drawing.Size(16, 16);
@@ -1546,7 +1546,7 @@ public sealed class SettingsPage : HtmlEditorForm {
         // secondCodePickButton
         //
         this.secondCodePickButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.secondCodePickButton.Image = ImageResources.hyt();
+        this.secondCodePickButton.Image = ImageResources.PickColorIcon();
         this.secondCodePickButton.Location = new System.Drawing.Point(147, 83);
         this.secondCodePickButton.Name = StringResolver.ResolveString(-1728865909);
         this.secondCodePickButton.Size = new System.Drawing.Size(16, 16);
@@ -2137,7 +2137,7 @@ public sealed class SettingsPage : HtmlEditorForm {
 
     }
     private void OnPageLoad(object sender, System.EventArgs e) {
-        this.Text = StringResolver.ResolveString(-1728850715) + AppInfo.ct + StringResolver.ResolveString(-1728910304) + AppInfo.cv + StringResolver.ResolveString(-1728936311) + AppInfo.cx + StringResolver.ResolveString(-1728936311) + AppInfo.cu;
+        this.Text = StringResolver.ResolveString(-1728850715) + AppInfo.ProductName + StringResolver.ResolveString(-1728910304) + AppInfo.Version + StringResolver.ResolveString(-1728936311) + AppInfo.BuildDate + StringResolver.ResolveString(-1728936311) + AppInfo.Edition;
         this.SetSize(60);
 
         this.AttachHandlers();
@@ -2202,12 +2202,12 @@ public sealed class SettingsPage : HtmlEditorForm {
         this.ApplyColorValue(this.firstCodeBox, values[1]);
         this.ApplyColorValue(this.secondCodeBox, values[2]);
         for (int i = 1; i <= 3; i++) {
-            string[] parts = Utilities.ifz(groups[i - 1] + StringResolver.ResolveString(-1728868039), StringResolver.ResolveString(-1728868059));
+            string[] parts = Utilities.Split(groups[i - 1] + StringResolver.ResolveString(-1728868039), StringResolver.ResolveString(-1728868059));
             ((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728852414), true)[0]).Text = parts[0];
-            ((System.Windows.Forms.NumericUpDown)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867957), true)[0]).Value = (decimal)Utilities.igc(parts[1]);
+            ((System.Windows.Forms.NumericUpDown)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867957), true)[0]).Value = (decimal)Utilities.ToInt(parts[1]);
 
             for (int c1 = 1; c1 <= 8; c1++) {
-                string[] pair = Utilities.ifz(parts[2] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+                string[] pair = Utilities.Split(parts[2] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
                 ((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867952) + c1, true)[0]).Text = pair[0];
                 ((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867868) + c1, true)[0]).Text = pair[1];
 
@@ -2226,7 +2226,7 @@ public sealed class SettingsPage : HtmlEditorForm {
                 html += StringResolver.ResolveString(-1728850696) + this.FirstNonEmpty(this.firstCodeBox.Text, string.Empty) + StringResolver.ResolveString(-1728850500) + title + StringResolver.ResolveString(-1728850619);
                 for (int c = 1; c <= count; c++) {
                     string first = ((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867952) + c, true)[0]).Text;
-                    string second = Utilities.ci(((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867868) + c, true)[0]).Text, StringResolver.ResolveString(-1728937309));
+                    string second = Utilities.UrlEncode(((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867868) + c, true)[0]).Text, StringResolver.ResolveString(-1728937309));
                     html += StringResolver.ResolveString(-1728849007) + second + StringResolver.ResolveString(-1728866739) + second +
                         StringResolver.ResolveString(-1728849669) + this.FirstNonEmpty(this.secondCodeBox.Text, string.Empty) + StringResolver.ResolveString(-1728956788) + this.FirstNonEmpty(first, StringResolver.ResolveString(-1728956583) + c) + StringResolver.ResolveString(-1728849621);
                 }

@@ -520,7 +520,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // FourthDecreaseArrow
         // 
         this.FourthDecreaseArrow.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.FourthDecreaseArrow.Image = ImageResources.GetDecreaseArrowImage();
+        this.FourthDecreaseArrow.Image = ImageResources.PickColorIcon();
         this.FourthDecreaseArrow.Location = new System.Drawing.Point(146, 181);
         this.FourthDecreaseArrow.Name = StringResolver.ResolveString(-1728856727);
         this.FourthDecreaseArrow.Size = new System.Drawing.Size(16, 16);
@@ -531,7 +531,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // FourthIncreaseArrow
         // 
         this.FourthIncreaseArrow.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.FourthIncreaseArrow.Image = ImageResources.GetIncreaseArrowImage();
+        this.FourthIncreaseArrow.Image = ImageResources.ClearColorIcon();
         this.FourthIncreaseArrow.Location = new System.Drawing.Point(166, 181);
         this.FourthIncreaseArrow.Name = StringResolver.ResolveString(-1728856764);
         this.FourthIncreaseArrow.Size = new System.Drawing.Size(16, 16);
@@ -558,7 +558,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // PictureBox11
         // 
         this.PictureBox11.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.PictureBox11.Image = ImageResources.GetDecreaseArrowImage();
+        this.PictureBox11.Image = ImageResources.PickColorIcon();
         this.PictureBox11.Location = new System.Drawing.Point(146, 133);
         this.PictureBox11.Name = StringResolver.ResolveString(-1728855364);
         this.PictureBox11.Size = new System.Drawing.Size(16, 16);
@@ -569,7 +569,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // PictureBox12
         // 
         this.PictureBox12.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.PictureBox12.Image = ImageResources.GetIncreaseArrowImage();
+        this.PictureBox12.Image = ImageResources.ClearColorIcon();
         this.PictureBox12.Location = new System.Drawing.Point(166, 133);
         this.PictureBox12.Name = StringResolver.ResolveString(-1728855402);
         this.PictureBox12.Size = new System.Drawing.Size(16, 16);
@@ -596,7 +596,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // PictureBox13
         // 
         this.PictureBox13.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.PictureBox13.Image = ImageResources.GetDecreaseArrowImage();
+        this.PictureBox13.Image = ImageResources.PickColorIcon();
         this.PictureBox13.Location = new System.Drawing.Point(146, 230);
         this.PictureBox13.Name = StringResolver.ResolveString(-1728857440);
         this.PictureBox13.Size = new System.Drawing.Size(16, 16);
@@ -607,7 +607,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // PictureBox14
         // 
         this.PictureBox14.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.PictureBox14.Image = ImageResources.GetIncreaseArrowImage();
+        this.PictureBox14.Image = ImageResources.ClearColorIcon();
         this.PictureBox14.Location = new System.Drawing.Point(166, 230);
         this.PictureBox14.Name = StringResolver.ResolveString(-1728858794);
         this.PictureBox14.Size = new System.Drawing.Size(16, 16);
@@ -634,7 +634,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // FifthDecreaseArrow
         // 
         this.FifthDecreaseArrow.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.FifthDecreaseArrow.Image = ImageResources.GetDecreaseArrowImage();
+        this.FifthDecreaseArrow.Image = ImageResources.PickColorIcon();
         this.FifthDecreaseArrow.Location = new System.Drawing.Point(146, 205);
         this.FifthDecreaseArrow.Name = StringResolver.ResolveString(-1728951632);
         this.FifthDecreaseArrow.Size = new System.Drawing.Size(16, 16);
@@ -645,7 +645,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // FifthIncreaseArrow
         // 
         this.FifthIncreaseArrow.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.FifthIncreaseArrow.Image = ImageResources.GetIncreaseArrowImage();
+        this.FifthIncreaseArrow.Image = ImageResources.ClearColorIcon();
         this.FifthIncreaseArrow.Location = new System.Drawing.Point(166, 205);
         this.FifthIncreaseArrow.Name = StringResolver.ResolveString(-1728953000);
         this.FifthIncreaseArrow.Size = new System.Drawing.Size(16, 16);
@@ -672,7 +672,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // PictureBox03
         // 
         this.PictureBox03.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.PictureBox03.Image = ImageResources.GetDecreaseArrowImage();
+        this.PictureBox03.Image = ImageResources.PickColorIcon();
         this.PictureBox03.Location = new System.Drawing.Point(146, 157);
         this.PictureBox03.Name = StringResolver.ResolveString(-1728951590);
         this.PictureBox03.Size = new System.Drawing.Size(16, 16);
@@ -683,7 +683,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // PictureBox04
         // 
         this.PictureBox04.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.PictureBox04.Image = ImageResources.GetIncreaseArrowImage();
+        this.PictureBox04.Image = ImageResources.ClearColorIcon();
         this.PictureBox04.Location = new System.Drawing.Point(166, 157);
         this.PictureBox04.Name = StringResolver.ResolveString(-1728951613);
         this.PictureBox04.Size = new System.Drawing.Size(16, 16);
@@ -864,7 +864,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // FirstDecreaseArrow
         // 
         this.FirstDecreaseArrow.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.FirstDecreaseArrow.Image = ImageResources.GetDecreaseArrowImage();
+        this.FirstDecreaseArrow.Image = ImageResources.PickColorIcon();
         this.FirstDecreaseArrow.Location = new System.Drawing.Point(146, 109);
         this.FirstDecreaseArrow.Name = StringResolver.ResolveString(-1728939852);
         this.FirstDecreaseArrow.Size = new System.Drawing.Size(16, 16);
@@ -875,7 +875,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // FirstIncreaseArrow
         // 
         this.FirstIncreaseArrow.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.FirstIncreaseArrow.Image = ImageResources.GetIncreaseArrowImage();
+        this.FirstIncreaseArrow.Image = ImageResources.ClearColorIcon();
         this.FirstIncreaseArrow.Location = new System.Drawing.Point(166, 109);
         this.FirstIncreaseArrow.Name = StringResolver.ResolveString(-1728939172);
         this.FirstIncreaseArrow.Size = new System.Drawing.Size(16, 16);
@@ -902,7 +902,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // PictureBox07
         // 
         this.PictureBox07.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.PictureBox07.Image = ImageResources.GetDecreaseArrowImage();
+        this.PictureBox07.Image = ImageResources.PickColorIcon();
         this.PictureBox07.Location = new System.Drawing.Point(146, 254);
         this.PictureBox07.Name = StringResolver.ResolveString(-1728951741);
         this.PictureBox07.Size = new System.Drawing.Size(16, 16);
@@ -913,7 +913,7 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
         // PictureBox08
         // 
         this.PictureBox08.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.PictureBox08.Image = ImageResources.GetIncreaseArrowImage();
+        this.PictureBox08.Image = ImageResources.ClearColorIcon();
         this.PictureBox08.Location = new System.Drawing.Point(166, 254);
         this.PictureBox08.Name = StringResolver.ResolveString(-1728951700);
         this.PictureBox08.Size = new System.Drawing.Size(16, 16);

@@ -119,7 +119,7 @@ public sealed class ConfigurationForm : HtmlEditorForm
         parts[4] = StringResolver.ResolveString(-1728936311);
         parts[5] = AppInfo.Version;
         parts[6] = StringResolver.ResolveString(-1728936311);
-        parts[7] = AppInfo.BuildNumber;
+        parts[7] = AppInfo.BuildDate;
         this.Text = string.Concat(parts);
         InitialzationData();
         UpdateRowVisibility();
@@ -202,12 +202,12 @@ public sealed class ConfigurationForm : HtmlEditorForm
         zT_fxzt.Text = fields[5];
         for (int group = 1; group <= 1; group++)
         {
-            string[] parts = Utilities.SplitText(groups[group - 1] + StringResolver.ResolveString(-1728868039), StringResolver.ResolveString(-1728868059));
+            string[] parts = Utilities.Split(groups[group - 1] + StringResolver.ResolveString(-1728868039), StringResolver.ResolveString(-1728868059));
             ((NumericUpDown)this.Controls.Find(StringResolver.ResolveString(-1728867963) + group + StringResolver.ResolveString(-1728867957), true)[0]).Value = (decimal)Utilities.ToInt(parts[0]);
-            string[] items = Utilities.SplitText(parts[1] + StringResolver.ResolveString(-1728868074), StringResolver.ResolveString(-1728868056));
+            string[] items = Utilities.Split(parts[1] + StringResolver.ResolveString(-1728868074), StringResolver.ResolveString(-1728868056));
             for (int row = 1; row <= 10; row++)
             {
-                string[] cells = Utilities.SplitText(items[row - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+                string[] cells = Utilities.Split(items[row - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
                 ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + group + StringResolver.ResolveString(-1728867952) + row, true)[0]).Text = cells[0];
                 ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + group + StringResolver.ResolveString(-1728867868) + row, true)[0]).Text = cells[1];
             }
@@ -231,7 +231,7 @@ public sealed class ConfigurationForm : HtmlEditorForm
                     a = new object[] { StringResolver.ResolveString(-1728867963), t, StringResolver.ResolveString(-1728867952), j };
                     title = ((TextBox)this.Controls.Find(string.Concat(a), true)[0]).Text;
                     a = new object[] { StringResolver.ResolveString(-1728867963), t, StringResolver.ResolveString(-1728867868), j };
-                    image = Utilities.DefaultIfEmpty(((TextBox)this.Controls.Find(string.Concat(a), true)[0]).Text, StringResolver.ResolveString(-1728937309));
+                    image = Utilities.UrlEncode(((TextBox)this.Controls.Find(string.Concat(a), true)[0]).Text, StringResolver.ResolveString(-1728937309));
                     files1 = files;
                     on = new string[8];
                     on[0] = files1;
@@ -698,7 +698,7 @@ public sealed class ConfigurationForm : HtmlEditorForm
         this.firstColorLabel.TabIndex = 27;
         this.firstColorLabel.Text = StringResolver.ResolveString(-1728866206);
         this.firstColorPicker.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.firstColorPicker.Image = ImageResources.ColorPickerImage();
+        this.firstColorPicker.Image = ImageResources.PickColorIcon();
         this.firstColorPicker.Location = new System.Drawing.Point(147, 16);
         this.firstColorPicker.Name = StringResolver.ResolveString(-1728866191);
         this.firstColorPicker.Size = new System.Drawing.Size(16, 16);
@@ -706,7 +706,7 @@ public sealed class ConfigurationForm : HtmlEditorForm
         this.firstColorPicker.TabStop = false;
         this.firstColorPicker.Tag = StringResolver.ResolveString(-1728866285);
         this.firstColorClear.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.firstColorClear.Image = ImageResources.ClearImage();
+        this.firstColorClear.Image = ImageResources.ClearColorIcon();
         this.firstColorClear.Location = new System.Drawing.Point(167, 16);
         this.firstColorClear.Name = StringResolver.ResolveString(-1728866228);
         this.firstColorClear.Size = new System.Drawing.Size(16, 16);
@@ -714,7 +714,7 @@ public sealed class ConfigurationForm : HtmlEditorForm
         this.firstColorClear.TabStop = false;
         this.firstColorClear.Tag = StringResolver.ResolveString(-1728866285);
         this.secondColorClear.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.secondColorClear.Image = ImageResources.ClearImage();
+        this.secondColorClear.Image = ImageResources.ClearColorIcon();
         this.secondColorClear.Location = new System.Drawing.Point(167, 41);
         this.secondColorClear.Name = StringResolver.ResolveString(-1728865881);
         this.secondColorClear.Size = new System.Drawing.Size(16, 16);
@@ -722,7 +722,7 @@ public sealed class ConfigurationForm : HtmlEditorForm
         this.secondColorClear.TabStop = false;
         this.secondColorClear.Tag = StringResolver.ResolveString(-1728865857);
         this.secondColorPicker.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.secondColorPicker.Image = ImageResources.ColorPickerImage();
+        this.secondColorPicker.Image = ImageResources.PickColorIcon();
         this.secondColorPicker.Location = new System.Drawing.Point(147, 41);
         this.secondColorPicker.Name = StringResolver.ResolveString(-1728865909);
         this.secondColorPicker.Size = new System.Drawing.Size(16, 16);

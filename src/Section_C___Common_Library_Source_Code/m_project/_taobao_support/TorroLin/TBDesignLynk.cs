@@ -3061,14 +3061,14 @@ public sealed class ConfigurationPage : HtmlEditorForm
             StringResolver.ResolveString(-1728910304),
             AppInfo.Version,
             StringResolver.ResolveString(-1728936311),
-            AppInfo.Build,
+            AppInfo.BuildDate,
             StringResolver.ResolveString(-1728936311),
             AppInfo.Edition });
         this.GroupCount = 15;
         // 控件事件注册
         this.RegisterEventOnControl();
         // 生成模块代码并显示
-        this.ApplyLayout();
+        this.ToggleOptionalGroups();
         this.RefreshPreview();
     }
 
@@ -3304,7 +3304,7 @@ public sealed class ConfigurationPage : HtmlEditorForm
         {
             columnCount = 5;
         }
-        if (!Utilities.IsNumber(widthTextBox.Text))
+        if (!Utilities.IsNumeric(widthTextBox.Text))
         {
             widthTextBox.Text = StringResolver.ResolveString(-1728909895);
         }
@@ -3321,14 +3321,14 @@ public sealed class ConfigurationPage : HtmlEditorForm
             TBContentWidthTmp -= 2;
         }
 
-        if (!Utilities.IsNumber(borderTextBox.Text))
+        if (!Utilities.IsNumeric(borderTextBox.Text))
         {
             borderTextBox.Text = StringResolver.ResolveString(-1728933990);
         }
 
         Int32 intervalNumber = Convert.ToInt32(borderTextBox.Text);
 
-        Int32 randomId = Utilities.GetRandomNumber(10000, 99999);
+        Int32 randomId = Utilities.RandomNumber(10000, 99999);
         string idString = randomId.ToString();
         Int32 TBWeight = Convert.ToInt32(TBContentWidthTmp / columnCount);
         Int32 TBWeightTmp = TBContentWidthTmp - TBWeight * columnCount;
@@ -3357,13 +3357,13 @@ public sealed class ConfigurationPage : HtmlEditorForm
                 {
                     TBTstrA = StringResolver.ResolveString(-1728908096) + TBHTMLIndex + StringResolver.ResolveString(-1728908067);
                     TBTstrB = this.GetThirdSetName(TBHTMLIndex);
-                    TBstrD = AppInfo.DefaultItemUrl;
+                    TBstrD = AppInfo.DefaultLink;
                     TBstrE = StringResolver.ResolveString(-1728933990);
                     TBstrF = string.Empty;
                 }
                 string scThreadImageIntegral = string.Empty;
                 string rightDivIndex = StringResolver.ResolveString(-1728862906);
-                if (Utilities.ConvertToInt32(TBstrF) > 0)
+                if (Utilities.ToInt(TBstrF) > 0)
                 {
                     scThreadImageIntegral = StringResolver.ResolveString(-1728862899)
                         + this.FirstNonEmpty(this.color8TextBox.Text, StringResolver.ResolveString(-1728861452))
@@ -3444,11 +3444,11 @@ public sealed class ConfigurationPage : HtmlEditorForm
     /// </summary>
     private void OnLayoutOptionChanged(object sender, EventArgs e)
     {
-        this.ApplyLayout();
+        this.ToggleOptionalGroups();
         this.RefreshPreview();
     }
 
-    public override void ApplyLayout()
+    public override void ToggleOptionalGroups()
     {
         this.ApplyLayoutFromRadios();
     }

@@ -377,7 +377,7 @@ public sealed class DataEntryForm : HtmlEditorForm
 
     private void HtManyProduct_Load(object sender, System.EventArgs e)
     {
-        this.Text = "<" + AppInfo.ItemId + ">-" + AppInfo.UrlHint + StringResolver.ResolveString(-1728936311)
+        this.Text = "<" + AppInfo.ProductName + ">-" + AppInfo.HomePage + StringResolver.ResolveString(-1728936311)
             + AppInfo.Edition + StringResolver.ResolveString(-1728936311) + AppInfo.Version;
         GroupCount = 3;
         initGroupBoxForProductCommon();
@@ -434,7 +434,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         /*取第几组，这里都是从1开始的*/
         for (int i = 1; i <= GroupCount; i++)
         {
-            string[] props = Utilities.StringSplit(productRegion[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+            string[] props = Utilities.Split(productRegion[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
             ((TextBox)this.Controls.Find("tbRegion" + i, true)[0]).Text = props[0];
             ((TextBox)this.Controls.Find("tbProductName" + i, true)[0]).Text = props[1];
             ((TextBox)this.Controls.Find("tbProductId" + i, true)[0]).Text = props[2];
@@ -446,7 +446,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         string product_classRandom, lable, items, firstItem;
         int i;
         string productRegion, productName, productId, styleName;
-        int classNum = Utilities.getRandomNum(10000, 99999);
+        int classNum = Utilities.RandomNumber(10000, 99999);
         product_classRandom = classNum.ToString();
         lable = string.Empty;
         items = string.Empty;
@@ -462,7 +462,7 @@ public sealed class DataEntryForm : HtmlEditorForm
             {
                 productRegion = "出错 " + i + "！";
                 productName = GetFirstSetName(i);
-                productId = AppInfo.EmptyProductId;
+                productId = AppInfo.DefaultLink;
             }
 
             lable = lable + StringResolver.ResolveString(-1728964911) + productId

@@ -65,7 +65,7 @@ public sealed partial class RecordManagerControl : UserControl
     private void open()
     {
         RecordStore mdb = new RecordStore();
-        DataTable _d = mdb.UserSupplierCMB("select cfgValue from userconfig where cfgID= '012-1' OR " +
+        DataTable _d = mdb.GetTable("select cfgValue from userconfig where cfgID= '012-1' OR " +
             "cfgID='012-2' or cfgID='001-1' or cfgID='001-2' or cfgID='001-3'");
         if (cboxSupplier.Text != string.Empty)
         {
@@ -82,11 +82,11 @@ public sealed partial class RecordManagerControl : UserControl
         if (cboxSupplier.Text != string.Empty)
         {
             RecordStore mdb = new RecordStore();
-            DataRow _dr = mdb.SetInfo("SELECT * FROM userconfig  WHERE cfgValue='"
-                + mdb.entryPressplit(cboxSupplier.Text));
+            DataRow _dr = mdb.GetRow("SELECT * FROM userconfig  WHERE cfgValue='"
+                + mdb.Escape(cboxSupplier.Text));
             if (_dr != null)
             {
-                string[] strA = Utilities.spiltString(_dr["cfgID"].ToString(), "-");
+                string[] strA = Utilities.Split(_dr["cfgID"].ToString(), "-");
                 DataTable dtt = new DataTable();
                 dtt.Columns.Add("cfgValue", System.Type.GetType("System.String"));
                 DataRow drr = dtt.NewRow();
@@ -147,11 +147,11 @@ public sealed partial class RecordManagerControl : UserControl
             _allRelations = true;
             _isNewItem = true;
             RecordStore mdb = new RecordStore();
-            DataRow _dr = mdb.SetInfo("SELECT * FROM userconfig  WHERE cfgValue='"
-                + mdb.entryPressplit(cboxSupplier.Text));
+            DataRow _dr = mdb.GetRow("SELECT * FROM userconfig  WHERE cfgValue='"
+                + mdb.Escape(cboxSupplier.Text));
             if (_dr != null)
             {
-                job.SelectedValues = Utilities.spiltString(_dr["cfgID"].ToString(), "-");
+                job.SelectedValues = Utilities.Split(_dr["cfgID"].ToString(), "-");
                 chkProp.Checked = false;
                 chkOnFreeStore.Checked = false;
             }
@@ -335,7 +335,7 @@ public sealed partial class RecordManagerControl : UserControl
             return;
         }
         Hashtable ht = new Hashtable();
-        ht["cid"] = Utilities.GetTimeForJb("yyyyMMddHHmmss");
+        ht["cid"] = Utilities.FormatToday("yyyyMMddHHmmss");
         ht["addName"] = cboxSupplier.Text;
         ht["relationID"] = !_allRelations ? cboxTao.Text : "ALL";
         ht["line"] = numericUpDownField.Value;
@@ -346,7 +346,7 @@ public sealed partial class RecordManagerControl : UserControl
         ht["setRelationID"] = _SetRelationID;
         ht["setStrGUID"] = _SetStrGUID;
         RecordStore mdb = new RecordStore();
-        bool b = mdb.TB_Button_Insert("INSERT INTO `tb_plan`", ht);
+        bool b = mdb.df("tb_plan", ht);
         if (b)
         {
             MessageBox.Show("数据提交成功");
@@ -369,7 +369,7 @@ public sealed partial class RecordManagerControl : UserControl
         {
             int id = taobaoSetlist.GetSelectedId();
             RecordStore mdb = new RecordStore();
-            DataRow dr1 = mdb.SetInfo("SELECT * FROM tb_plan WHERE serialId=" + id);
+            DataRow dr1 = mdb.GetRow("SELECT * FROM tb_plan WHERE serialId=" + id);
             if (dr1 != null)
             {
                 lblHint.Text = "日志：" + dr1["cid"].ToString() + "  上次查询日期为：" + dr1["setDomain"].ToString()
@@ -391,10 +391,10 @@ public sealed partial class RecordManagerControl : UserControl
                 dtt.Columns.Add("SKU", System.Type.GetType("System.String"));
                 dtt.Columns.Add("PIC", System.Type.GetType("System.String"));
                 dtt.Columns.Add("Price", System.Type.GetType("System.String"));
-                string[] strA = Utilities.spiltString(dr1["setStrGUID"].ToString(), "|");
+                string[] strA = Utilities.Split(dr1["setStrGUID"].ToString(), "|");
                 foreach (string str in strA)
                 {
-                    string[] fields = Utilities.spiltString(str + ",,,,,,,,", ",");
+                    string[] fields = Utilities.Split(str + ",,,,,,,,", ",");
                     DataRow dr2 = dtt.NewRow();
                     dr2["RowNum"] = fields[0];
                     dr2["Info"] = fields[1];

@@ -206,10 +206,10 @@ public sealed class SettingsForm3 : HtmlEditorForm
     private void OnSettingsFormLoad( object sender, EventArgs e )
     {
         this.Text = string.Concat( new object[] {
-            StringResolver.ResolveString( -1728904484 ), AppInfo.ct,
-            StringResolver.ResolveString( -1728910304 ), AppInfo.cv,
-            StringResolver.ResolveString( -1728936311 ), AppInfo.cx,
-            StringResolver.ResolveString( -1728936311 ), AppInfo.cu } );
+            StringResolver.ResolveString( -1728904484 ), AppInfo.ProductName,
+            StringResolver.ResolveString( -1728910304 ), AppInfo.Version,
+            StringResolver.ResolveString( -1728936311 ), AppInfo.BuildDate,
+            StringResolver.ResolveString( -1728936311 ), AppInfo.Edition } );
         this.GroupCount = 18;
         this.WireEvents( );
         this.GetDescription( );
@@ -317,7 +317,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         this.ApplyColorValue( this.thirdColorTextBox, settings[4] );
         for ( int index = 1; index <= this.GroupCount; index++ )
         {
-            string[] parts = Utilities.ifz( items[index - 1] + StringResolver.ResolveString( -1728910260 ), StringResolver.ResolveString( -1728927039 ) );
+            string[] parts = Utilities.Split( items[index - 1] + StringResolver.ResolveString( -1728910260 ), StringResolver.ResolveString( -1728927039 ) );
             ( ( TextBox )this.Controls.Find( StringResolver.ResolveString( -1728910329 ) + index, true )[0] ).Text = parts[0];
             ( ( TextBox )this.Controls.Find( StringResolver.ResolveString( -1728910327 ) + index, true )[0] ).Text = parts[1];
             ( ( TextBox )this.Controls.Find( StringResolver.ResolveString( -1728910281 ) + index, true )[0] ).Text = parts[2];
@@ -409,7 +409,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
                 {
                     title = StringResolver.ResolveString( -1728908096 ) + index + StringResolver.ResolveString( -1728908067 );
                     imageUrl = this.GetFallbackValue( index );
-                    linkUrl = AppInfo.cy;
+                    linkUrl = AppInfo.DefaultLink;
                 }
                 thumbItems = string.Concat( new string[] {
                     thumbItems,
@@ -438,7 +438,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
             }
         }
 
-        string elementId = Utilities.cf( 10000, 99999 ).ToString( );
+        string elementId = Utilities.RandomNumber( 10000, 99999 ).ToString( );
         this.sourceHtml = string.Concat( new string[] {
             StringResolver.ResolveString( -1728905169 ), elementId,
             StringResolver.ResolveString( -1728905144 ), elementId,
@@ -1786,7 +1786,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // secondColorClearPicture
         // 
         this.secondColorClearPicture.Cursor = Cursors.Hand;
-        this.secondColorClearPicture.Image = (Image)ImageResources.hys();
+        this.secondColorClearPicture.Image = (Image)ImageResources.ClearColorIcon();
         this.secondColorClearPicture.Location = new Point(167, 84);
         this.secondColorClearPicture.Name = StringResolver.ResolveString(-1728910875);
         this.secondColorClearPicture.Size = new Size(16, 16);
@@ -1797,7 +1797,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // secondColorPickPicture
         // 
         this.secondColorPickPicture.Cursor = Cursors.Hand;
-        this.secondColorPickPicture.Image = (Image)ImageResources.hyt();
+        this.secondColorPickPicture.Image = (Image)ImageResources.PickColorIcon();
         this.secondColorPickPicture.Location = new Point(147, 84);
         this.secondColorPickPicture.Name = StringResolver.ResolveString(-1728910934);
         this.secondColorPickPicture.Size = new Size(16, 16);
@@ -1815,7 +1815,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // thirdColorClearPicture
         // 
         this.thirdColorClearPicture.Cursor = Cursors.Hand;
-        this.thirdColorClearPicture.Image = (Image)ImageResources.hys();
+        this.thirdColorClearPicture.Image = (Image)ImageResources.ClearColorIcon();
         this.thirdColorClearPicture.Location = new Point(167, 110);
         this.thirdColorClearPicture.Name = StringResolver.ResolveString(-1728911248);
         this.thirdColorClearPicture.Size = new Size(16, 16);
@@ -1826,7 +1826,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // thirdColorPickPicture
         // 
         this.thirdColorPickPicture.Cursor = Cursors.Hand;
-        this.thirdColorPickPicture.Image = (Image)ImageResources.hyt();
+        this.thirdColorPickPicture.Image = (Image)ImageResources.PickColorIcon();
         this.thirdColorPickPicture.Location = new Point(147, 110);
         this.thirdColorPickPicture.Name = StringResolver.ResolveString(-1728910974);
         this.thirdColorPickPicture.Size = new Size(16, 16);
@@ -1974,7 +1974,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // firstColorPickPicture
         // 
         this.firstColorPickPicture.Cursor = Cursors.Hand;
-        this.firstColorPickPicture.Image = (Image)ImageResources.hyt();
+        this.firstColorPickPicture.Image = (Image)ImageResources.PickColorIcon();
         this.firstColorPickPicture.Location = new Point(147, 58);
         this.firstColorPickPicture.Name = StringResolver.ResolveString(-1728960703);
         this.firstColorPickPicture.Size = new Size(16, 16);
@@ -1985,7 +1985,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // firstColorClearPicture
         // 
         this.firstColorClearPicture.Cursor = Cursors.Hand;
-        this.firstColorClearPicture.Image = (Image)ImageResources.hys();
+        this.firstColorClearPicture.Image = (Image)ImageResources.ClearColorIcon();
         this.firstColorClearPicture.Location = new Point(167, 58);
         this.firstColorClearPicture.Name = StringResolver.ResolveString(-1728960675);
         this.firstColorClearPicture.Size = new Size(16, 16);

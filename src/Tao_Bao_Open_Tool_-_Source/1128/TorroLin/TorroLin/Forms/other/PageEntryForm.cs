@@ -544,7 +544,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorLabel4.Text = StringResolver.ResolveString(-1728953015);
 
 		this.colorClear4.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorClear4.Image = ImageResources.ClearIcon();
+		this.colorClear4.Image = ImageResources.ClearColorIcon();
 		this.colorClear4.Location = new System.Drawing.Point(166, 112);
 		this.colorClear4.Name = StringResolver.ResolveString(-1728953000);
 		this.colorClear4.Size = new System.Drawing.Size(16, 16);
@@ -553,7 +553,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorClear4.Tag = StringResolver.ResolveString(-1728952980);
 
 		this.colorPick4.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorPick4.Image = ImageResources.PickIcon();
+		this.colorPick4.Image = ImageResources.PickColorIcon();
 		this.colorPick4.Location = new System.Drawing.Point(146, 112);
 		this.colorPick4.Name = StringResolver.ResolveString(-1728951632);
 		this.colorPick4.Size = new System.Drawing.Size(16, 16);
@@ -574,7 +574,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorLabel6.Text = StringResolver.ResolveString(-1728951564);
 
 		this.colorClear6.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorClear6.Image = ImageResources.ClearIcon();
+		this.colorClear6.Image = ImageResources.ClearColorIcon();
 		this.colorClear6.Location = new System.Drawing.Point(166, 160);
 		this.colorClear6.Name = StringResolver.ResolveString(-1728951613);
 		this.colorClear6.Size = new System.Drawing.Size(16, 16);
@@ -583,7 +583,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorClear6.Tag = StringResolver.ResolveString(-1728951672);
 
 		this.colorPick6.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorPick6.Image = ImageResources.PickIcon();
+		this.colorPick6.Image = ImageResources.PickColorIcon();
 		this.colorPick6.Location = new System.Drawing.Point(146, 160);
 		this.colorPick6.Name = StringResolver.ResolveString(-1728951590);
 		this.colorPick6.Size = new System.Drawing.Size(16, 16);
@@ -604,7 +604,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorLabel3.Text = StringResolver.ResolveString(-1728870335);
 
 		this.colorClear3.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorClear3.Image = ImageResources.ClearIcon();
+		this.colorClear3.Image = ImageResources.ClearColorIcon();
 		this.colorClear3.Location = new System.Drawing.Point(166, 88);
 		this.colorClear3.Name = StringResolver.ResolveString(-1728870306);
 		this.colorClear3.Size = new System.Drawing.Size(16, 16);
@@ -613,7 +613,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorClear3.Tag = StringResolver.ResolveString(-1728870283);
 
 		this.colorPick3.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorPick3.Image = ImageResources.PickIcon();
+		this.colorPick3.Image = ImageResources.PickColorIcon();
 		this.colorPick3.Location = new System.Drawing.Point(146, 88);
 		this.colorPick3.Name = StringResolver.ResolveString(-1728869962);
 		this.colorPick3.Size = new System.Drawing.Size(16, 16);
@@ -634,7 +634,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorLabel5.Text = StringResolver.ResolveString(-1728939187);
 
 		this.colorClear5.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorClear5.Image = ImageResources.ClearIcon();
+		this.colorClear5.Image = ImageResources.ClearColorIcon();
 		this.colorClear5.Location = new System.Drawing.Point(166, 136);
 		this.colorClear5.Name = StringResolver.ResolveString(-1728939172);
 		this.colorClear5.Size = new System.Drawing.Size(16, 16);
@@ -643,7 +643,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorClear5.Tag = StringResolver.ResolveString(-1728939168);
 
 		this.colorPick5.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorPick5.Image = ImageResources.PickIcon();
+		this.colorPick5.Image = ImageResources.PickColorIcon();
 		this.colorPick5.Location = new System.Drawing.Point(146, 136);
 		this.colorPick5.Name = StringResolver.ResolveString(-1728939852);
 		this.colorPick5.Size = new System.Drawing.Size(16, 16);
@@ -664,7 +664,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorLabel1.Text = StringResolver.ResolveString(-1728951383);
 
 		this.colorPick1.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorPick1.Image = ImageResources.PickIcon();
+		this.colorPick1.Image = ImageResources.PickColorIcon();
 		this.colorPick1.Location = new System.Drawing.Point(146, 40);
 		this.colorPick1.Name = StringResolver.ResolveString(-1728960703);
 		this.colorPick1.Size = new System.Drawing.Size(16, 16);
@@ -673,7 +673,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorPick1.Tag = StringResolver.ResolveString(-1728960655);
 
 		this.colorClear1.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorClear1.Image = ImageResources.ClearIcon();
+		this.colorClear1.Image = ImageResources.ClearColorIcon();
 		this.colorClear1.Location = new System.Drawing.Point(166, 40);
 		this.colorClear1.Name = StringResolver.ResolveString(-1728960675);
 		this.colorClear1.Size = new System.Drawing.Size(16, 16);
@@ -694,7 +694,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorLabel2.Text = StringResolver.ResolveString(-1728951718);
 
 		this.colorPick2.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorPick2.Image = ImageResources.PickIcon();
+		this.colorPick2.Image = ImageResources.PickColorIcon();
 		this.colorPick2.Location = new System.Drawing.Point(146, 64);
 		this.colorPick2.Name = StringResolver.ResolveString(-1728910934);
 		this.colorPick2.Size = new System.Drawing.Size(16, 16);
@@ -703,7 +703,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.colorPick2.Tag = StringResolver.ResolveString(-1728911337);
 
 		this.colorClear2.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.colorClear2.Image = ImageResources.ClearIcon();
+		this.colorClear2.Image = ImageResources.ClearColorIcon();
 		this.colorClear2.Location = new System.Drawing.Point(166, 64);
 		this.colorClear2.Name = StringResolver.ResolveString(-1728910875);
 		this.colorClear2.Size = new System.Drawing.Size(16, 16);
@@ -2032,7 +2032,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 	private void FormLoaded(object sender,System.EventArgs e)
 	{
 		//窗体加载
-		this.Text=StringResolver.ResolveString(-1728870000)+AppInfo.AppName+StringResolver.ResolveString(-1728910304)+AppInfo.AppVersion+StringResolver.ResolveString(-1728936311)+AppInfo.EditionName+StringResolver.ResolveString(-1728936311)+AppInfo.ReleaseDate;
+		this.Text=StringResolver.ResolveString(-1728870000)+AppInfo.ProductName+StringResolver.ResolveString(-1728910304)+AppInfo.Version+StringResolver.ResolveString(-1728936311)+AppInfo.Edition+StringResolver.ResolveString(-1728936311)+AppInfo.BuildDate;
 		GroupCount=10;
 		this.AttachHandlers();
 		ShowGroups(InitialGroupCount);
@@ -2111,7 +2111,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 		this.ApplyColorValue(this.colorText6,settings[6]);
 		for(int index=1;index <=GroupCount;index++)
 		{
-			string[] parts=Utilities.SplitText(entries[index - 1]+StringResolver.ResolveString(-1728910260),StringResolver.ResolveString(-1728927039));
+			string[] parts=Utilities.Split(entries[index - 1]+StringResolver.ResolveString(-1728910260),StringResolver.ResolveString(-1728927039));
 			((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + index,true)[0]).Text=parts[0];
 			((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + index,true)[0]).Text=parts[1];
 			((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + index,true)[0]).Text=parts[2];
@@ -2136,7 +2136,7 @@ public sealed class PageEntryForm:HtmlEditorForm
 			{
 				title=StringResolver.ResolveString(-1728908096)+index+StringResolver.ResolveString(-1728908067);
 				link=this.GetThirdSetName(index);
-				image=AppInfo.DefaultImageUrl;
+				image=AppInfo.DefaultLink;
 				option=StringResolver.ResolveString(-1728933990);
 				note=string.Empty;
 			}

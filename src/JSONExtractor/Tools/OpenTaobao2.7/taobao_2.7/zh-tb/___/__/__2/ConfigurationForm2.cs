@@ -349,7 +349,7 @@ public sealed class ConfigurationForm2 : HtmlEditorForm
 		// clearBackColorButton
 		// 
 		clearBackColorButton.Cursor = Cursors.Hand;
-		clearBackColorButton.Image = ImageResources.ClearIcon();
+		clearBackColorButton.Image = ImageResources.ClearColorIcon();
 		clearBackColorButton.Location = new Point(167, 141);
 		clearBackColorButton.Name = StringResolver.ResolveString(-1728970644);
 		clearBackColorButton.Size = new Size(16, 16);
@@ -360,7 +360,7 @@ public sealed class ConfigurationForm2 : HtmlEditorForm
 		// pickBackColorButton
 		// 
 		pickBackColorButton.Cursor = Cursors.Hand;
-		pickBackColorButton.Image = ImageResources.PickerIcon();
+		pickBackColorButton.Image = ImageResources.PickColorIcon();
 		pickBackColorButton.Location = new Point(147, 141);
 		pickBackColorButton.Name = StringResolver.ResolveString(-1728970658);
 		pickBackColorButton.Size = new Size(16, 16);
@@ -474,7 +474,7 @@ public sealed class ConfigurationForm2 : HtmlEditorForm
 		// clearThumbBorderButton
 		// 
 		clearThumbBorderButton.Cursor = Cursors.Hand;
-		clearThumbBorderButton.Image = ImageResources.ClearIcon();
+		clearThumbBorderButton.Image = ImageResources.ClearColorIcon();
 		clearThumbBorderButton.Location = new Point(167, 166);
 		clearThumbBorderButton.Name = StringResolver.ResolveString(-1728911248);
 		clearThumbBorderButton.Size = new Size(16, 16);
@@ -485,7 +485,7 @@ public sealed class ConfigurationForm2 : HtmlEditorForm
 		// pickBorderColorButton
 		// 
 		pickBorderColorButton.Cursor = Cursors.Hand;
-		pickBorderColorButton.Image = ImageResources.PickerIcon();
+		pickBorderColorButton.Image = ImageResources.PickColorIcon();
 		pickBorderColorButton.Location = new Point(147, 116);
 		pickBorderColorButton.Name = StringResolver.ResolveString(-1728910934);
 		pickBorderColorButton.Size = new Size(16, 16);
@@ -496,7 +496,7 @@ public sealed class ConfigurationForm2 : HtmlEditorForm
 		// pickThumbBorderButton
 		// 
 		pickThumbBorderButton.Cursor = Cursors.Hand;
-		pickThumbBorderButton.Image = ImageResources.PickerIcon();
+		pickThumbBorderButton.Image = ImageResources.PickColorIcon();
 		pickThumbBorderButton.Location = new Point(147, 166);
 		pickThumbBorderButton.Name = StringResolver.ResolveString(-1728910974);
 		pickThumbBorderButton.Size = new Size(16, 16);
@@ -507,7 +507,7 @@ public sealed class ConfigurationForm2 : HtmlEditorForm
 		// clearBorderColorButton
 		// 
 		clearBorderColorButton.Cursor = Cursors.Hand;
-		clearBorderColorButton.Image = ImageResources.ClearIcon();
+		clearBorderColorButton.Image = ImageResources.ClearColorIcon();
 		clearBorderColorButton.Location = new Point(167, 116);
 		clearBorderColorButton.Name = StringResolver.ResolveString(-1728910875);
 		clearBorderColorButton.Size = new Size(16, 16);
@@ -1294,7 +1294,7 @@ public sealed class ConfigurationForm2 : HtmlEditorForm
 		Text = string.Concat(new object[]
 		{
 			StringResolver.ResolveString(-1728970272),
-			AppInfo.Title,
+			AppInfo.ProductName,
 			StringResolver.ResolveString(-1728910304),
 			AppInfo.Version,
 			StringResolver.ResolveString(-1728936311),
@@ -1402,7 +1402,7 @@ public sealed class ConfigurationForm2 : HtmlEditorForm
 		string extraPrefix = StringResolver.ResolveString(-1728910327);
 		for (int i = 1; i <= GroupCount; i++)
 		{
-			string[] parts = Utilities.SplitText(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+			string[] parts = Utilities.Split(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
 			FindTextBox(firstPrefix, i).Text = parts[0];
 			FindTextBox(secondPrefix, i).Text = parts[1];
 			FindTextBox(extraPrefix, i).Text = parts[2];
@@ -1459,7 +1459,7 @@ public sealed class ConfigurationForm2 : HtmlEditorForm
 			{
 				caption = StringResolver.ResolveString(-1728908096) + i + StringResolver.ResolveString(-1728908067);
 				imageUrl = GetFirstSetName(i);
-				linkUrl = AppInfo.DefaultLinkUrl;
+				linkUrl = AppInfo.DefaultLink;
 			}
 			if (i == 1)
 			{

@@ -950,6 +950,9 @@ private void UpgradeDatabase() {
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 		this.Text = "xx出价工具";
 		this.Load += new System.EventHandler(this.MainForm_Load);
+		this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+		this.Resize += new System.EventHandler(this.MainForm_Resize);
+		this.notifyIcon.MouseClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon_MouseClick);
 		this.MouseEnter += new System.EventHandler(this.MainForm_MouseEnter);
 		this.MouseLeave += new System.EventHandler(this.MainForm_MouseLeave);
 		this.tabControl.ResumeLayout(false);

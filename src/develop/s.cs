@@ -147,7 +147,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.InitializeComponent();
     }
     private void OnEditorLoad(object sender, EventArgs e) {
-        this.Text = StringResolver.ResolveString(-1728907043) + AppInfo.ProductName + StringResolver.ResolveString(-1728910304) + AppInfo.Version + StringResolver.ResolveString(-1728936311) + AppInfo.Edition + StringResolver.ResolveString(-1728936311) + AppInfo.Subtitle;
+        this.Text = StringResolver.ResolveString(-1728907043) + AppInfo.ProductName + StringResolver.ResolveString(-1728910304) + AppInfo.Version + StringResolver.ResolveString(-1728936311) + AppInfo.Edition + StringResolver.ResolveString(-1728936311) + AppInfo.HomePage;
         this.GroupCount = 9;
         this.AttachFieldEvents();
         this.ShowGroups(this.InitialGroupCount);

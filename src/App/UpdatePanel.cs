@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 // The 基本设置 tab: the registration state MainForm pushes and the settings stored in the database.
@@ -8,14 +9,54 @@ public sealed class UpdatePanel : UserControl
 	private string userName = string.Empty;
 	private string machineCode = string.Empty;
 	private string accountInfo = string.Empty;
+	private static readonly string[] Captions = { "用户名：", "机器码：", "旺旺账号：", "授权状态：", "注册状态：" };
+	private readonly Label[] values = new Label[Captions.Length];
+	private DataGridView settingsGrid;
 
-	public void SetLicenseState(string value) { licenseState = value; }
-	public void SetRegisterState(string value) { registerState = value; }
-	public void SetUserName(string value) { userName = value; }
-	public void SetMachineCode(string value) { machineCode = value; }
-	public void SetAccountInfo(string value) { accountInfo = value; }
+	public UpdatePanel()
+	{
+		GroupBox registration = new GroupBox();
+		registration.Text = "注册信息";
+		registration.Location = new Point(10, 10);
+		registration.Size = new Size(650, 170);
+		for (int i = 0; i < Captions.Length; i++)
+		{
+			Label caption = new Label();
+			caption.Location = new Point(20, 28 + i * 27);
+			caption.AutoSize = true;
+			caption.Text = Captions[i];
+			values[i] = new Label();
+			values[i].Location = new Point(120, 28 + i * 27);
+			values[i].AutoSize = true;
+			registration.Controls.Add(caption);
+			registration.Controls.Add(values[i]);
+		}
+		GroupBox settings = new GroupBox();
+		settings.Text = "本地设置";
+		settings.Location = new Point(10, 190);
+		settings.Size = new Size(650, 320);
+		settingsGrid = new DataGridView();
+		settingsGrid.Location = new Point(10, 20);
+		settingsGrid.Size = new Size(630, 290);
+		settingsGrid.ReadOnly = true;
+		settingsGrid.AllowUserToAddRows = false;
+		settingsGrid.AllowUserToDeleteRows = false;
+		settingsGrid.RowHeadersVisible = false;
+		settingsGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+		settings.Controls.Add(settingsGrid);
+		Controls.Add(registration);
+		Controls.Add(settings);
+	}
 
+	public void SetUserName(string value) { userName = value; values[0].Text = value; }
+	public void SetMachineCode(string value) { machineCode = value; values[1].Text = value; }
+	public void SetAccountInfo(string value) { accountInfo = value; values[2].Text = value; }
+	public void SetLicenseState(string value) { licenseState = value; values[3].Text = value; }
+	public void SetRegisterState(string value) { registerState = value; values[4].Text = value; }
+
+	// the settings rows of the database (userconfig: the products the 宝贝限价 tab queries, under their third parties)
 	public void LoadSettings()
 	{
+		settingsGrid.DataSource = new RecordStore().GetTable("SELECT cfgID AS 设置项, cfgValue AS 设置值 FROM userconfig ORDER BY cfgID");
 	}
 }

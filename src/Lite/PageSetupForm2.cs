@@ -133,7 +133,7 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         userRole = size;
         accessLevel = font;
 
-        if (userRole == "Long")
+        if (userRole == StringResolver.ResolveString(-1728930882))
             IsEditable = true;
 
         InitializeComponent();
@@ -160,22 +160,22 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
     /// </summary>
     private void AddEvents() {
         for (int i = 1; i <= GroupCount; i++) {
-            this.Controls.Find("textBox_BGTitle" + i, true)[0].Leave += new System.EventHandler(this.MarkChangedField);
-            this.Controls.Find("textBox_BGTitle" + i, true)[0].Enter += new System.EventHandler(this.RememberFieldText);
+            this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0].Leave += new System.EventHandler(this.MarkChangedField);
+            this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0].Enter += new System.EventHandler(this.RememberFieldText);
 
-            this.Controls.Find("textBox_BGLink" + i, true)[0].Leave += new System.EventHandler(this.MarkChangedField);
-            this.Controls.Find("textBox_BGLink" + i, true)[0].Enter += new System.EventHandler(this.RememberFieldText);
+            this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0].Leave += new System.EventHandler(this.MarkChangedField);
+            this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0].Enter += new System.EventHandler(this.RememberFieldText);
 
-            this.Controls.Find("textBox_BGColor" + i, true)[0].Leave += new System.EventHandler(this.MarkChangedField);
-            this.Controls.Find("textBox_BGColor" + i, true)[0].Enter += new System.EventHandler(this.RememberFieldText);
+            this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0].Leave += new System.EventHandler(this.MarkChangedField);
+            this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0].Enter += new System.EventHandler(this.RememberFieldText);
 
-            this.Controls.Find("textBox_BGPic" + i, true)[0].Leave += new EventHandler(OnColorFieldLeave);
-            this.Controls.Find("textBox_BGPic" + i, true)[0].Enter += new EventHandler(RememberSourceText);
+            this.Controls.Find(StringResolver.ResolveString(-1728907216) + i, true)[0].Leave += new EventHandler(OnColorFieldLeave);
+            this.Controls.Find(StringResolver.ResolveString(-1728907216) + i, true)[0].Enter += new EventHandler(RememberSourceText);
 
-            this.Controls.Find("textBox_BGPic" + i + StringResolver.ResolveString(-1728907264), true)[0].Click += new EventHandler(PickColor);
-            this.Controls.Find("textBox_BGPic" + i + StringResolver.ResolveString(-1728907247), true)[0].Click += new EventHandler(ClearColor);
+            this.Controls.Find(StringResolver.ResolveString(-1728907216) + i + StringResolver.ResolveString(-1728907264), true)[0].Click += new EventHandler(PickColor);
+            this.Controls.Find(StringResolver.ResolveString(-1728907216) + i + StringResolver.ResolveString(-1728907247), true)[0].Click += new EventHandler(ClearColor);
 
-            this.Controls.Find("button_BGLinkQry" + i, true)[0].Click += new EventHandler(EditParameters);
+            this.Controls.Find(StringResolver.ResolveString(-1728910309) + i, true)[0].Click += new EventHandler(EditParameters);
         }
 
         numericUpDown1.ValueChanged += new EventHandler(OnGroupCountChanged);
@@ -203,15 +203,15 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
 
         for (int i = 1; i <= GroupCount; i++) {
             if (i > 1)
-                par += "_SpEcCut_";
+                par += StringResolver.ResolveString(-1728910214);
 
-            par += ((this.Controls.Find("textBox_BGTitle" + i, true)[0] as TextBox).Text
+            par += ((this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0] as TextBox).Text
                 + "|"
-                + (this.Controls.Find("textBox_BGLink" + i, true)[0] as TextBox).Text
+                + (this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0] as TextBox).Text
                 + "|"
-                + (this.Controls.Find("textBox_BGColor" + i, true)[0] as TextBox).Text
+                + (this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0] as TextBox).Text
                 + "|"
-                + (this.Controls.Find("textBox_BGPic" + i, true)[0] as TextBox).Text);
+                + (this.Controls.Find(StringResolver.ResolveString(-1728907216) + i, true)[0] as TextBox).Text);
         }
 
         return par;
@@ -226,11 +226,11 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         textBox6.Text = par[2];
         ApplyColorValue(textBox7, par[3]);
         for (int i = 1; i <= GroupCount; i++) {
-            string[] pahs = Utilities.Split(pas[i - 1] + "_SpliTer_", "|");
-            (this.Controls.Find("textBox_BGTitle" + i, true)[0] as TextBox).Text = pahs[0];
-            (this.Controls.Find("textBox_BGLink" + i, true)[0] as TextBox).Text = pahs[1];
-            (this.Controls.Find("textBox_BGColor" + i, true)[0] as TextBox).Text = pahs[2];
-            (this.Controls.Find("textBox_BGPic" + i, true)[0] as TextBox).Text = pahs[3];
+            string[] pahs = Utilities.Split(pas[i - 1] + StringResolver.ResolveString(-1728910260), "|");
+            (this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0] as TextBox).Text = pahs[0];
+            (this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0] as TextBox).Text = pahs[1];
+            (this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0] as TextBox).Text = pahs[2];
+            (this.Controls.Find(StringResolver.ResolveString(-1728907216) + i, true)[0] as TextBox).Text = pahs[3];
         }
     }
 
@@ -271,11 +271,11 @@ public sealed class PageSetupForm2 : HtmlEditorForm {
         gid = rn.ToString();
 
         for (int i = 1; i <= numericUpDown1.Value; i++) {
-            string tb1 = (this.Controls.Find("textBox_BGTitle" + i, true)[0] as TextBox).Text;
+            string tb1 = (this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0] as TextBox).Text;
 
-            string tb2 = (this.Controls.Find("textBox_BGLink" + i, true)[0] as TextBox).Text;
-            string tb3 = (this.Controls.Find("textBox_BGColor" + i, true)[0] as TextBox).Text;
-            string tb4 = (this.Controls.Find("textBox_BGPic" + i, true)[0] as TextBox).Text;
+            string tb2 = (this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0] as TextBox).Text;
+            string tb3 = (this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0] as TextBox).Text;
+            string tb4 = (this.Controls.Find(StringResolver.ResolveString(-1728907216) + i, true)[0] as TextBox).Text;
             if (tb2.Length <= 7 || tb1.Length <= 0) {
                 tb1 = "BgName_" + i + "_demo.example";
                 tb2 = GetFirstSetName(i);

@@ -10,6 +10,7 @@ namespace TorroLin
         private IContainer components;
         private GroupBox grp_Settings;
         private CheckBox chkbox_AreaMap;
+        private CheckBox chkbox_EveryMap;
         private NumericUpDown numbox_PicNumber;
         private Label lbl_HeightUnit;
         private Label lbl_WidthUnit;
@@ -153,6 +154,7 @@ namespace TorroLin
 
             numbox_PicNumber.ValueChanged += new EventHandler(OnGroupCountChanged);
             chkbox_AreaMap.CheckedChanged += new EventHandler(chkbox_isAreaMap);
+            chkbox_EveryMap.CheckedChanged += new EventHandler(textbox_refreshNodeCode);
 
             txt_Width.Leave += new EventHandler(MarkChangedField);
             txt_Width.Enter += new EventHandler(RememberFieldText);
@@ -351,6 +353,7 @@ namespace TorroLin
         {
             this.grp_Settings = new GroupBox();
             this.chkbox_AreaMap = new CheckBox();
+            this.chkbox_EveryMap = new CheckBox();
             this.numbox_PicNumber = new NumericUpDown();
             this.lbl_HeightUnit = new Label();
             this.lbl_WidthUnit = new Label();
@@ -493,6 +496,7 @@ namespace TorroLin
             // grp_Settings
             // 
             this.grp_Settings.Controls.Add(this.chkbox_AreaMap);
+            this.grp_Settings.Controls.Add(this.chkbox_EveryMap);
             this.grp_Settings.Controls.Add(this.numbox_PicNumber);
             this.grp_Settings.Controls.Add(this.lbl_HeightUnit);
             this.grp_Settings.Controls.Add(this.lbl_WidthUnit);
@@ -521,6 +525,16 @@ namespace TorroLin
             this.chkbox_AreaMap.TabIndex = 111;
             this.chkbox_AreaMap.Text = StringResolver.ResolveString(-1728910361);
             this.chkbox_AreaMap.UseVisualStyleBackColor = true;
+            // 
+            // chkbox_EveryMap
+            // 
+            this.chkbox_EveryMap.AutoSize = true;
+            this.chkbox_EveryMap.Location = new Point(143, 68);
+            this.chkbox_EveryMap.Name = "chkbox_EveryMap";
+            this.chkbox_EveryMap.Size = new Size(48, 16);
+            this.chkbox_EveryMap.TabIndex = 112;
+            this.chkbox_EveryMap.Text = "居中";
+            this.chkbox_EveryMap.UseVisualStyleBackColor = true;
             // 
             // numbox_PicNumber
             // 

@@ -276,7 +276,7 @@ public sealed class SettingsForm : HtmlEditorForm {
         } else if (columns5Radio.Checked) {
             columns = StringResolver.ResolveString(-1728911548);
         }
-        int width = Convert.ToInt32(widthTextBox.Text);
+        int width = Utilities.ToInt(widthTextBox.Text);
         if (width < 500) {
             widthTextBox.Text = StringResolver.ResolveString(-1728909895);
             width = 750;

@@ -171,7 +171,7 @@ namespace TorroLin
             userRole = role;
             accessLevel = access;
 
-            if (userRole == "标准")
+            if (userRole == StringResolver.ResolveString(-1728930882))
             {
                 IsEditable = true;
             }
@@ -205,23 +205,23 @@ namespace TorroLin
             //绑定事件
             for (int row = 1; row <= GroupCount; row++)
             {
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("qdm" + row, true)[0])).Leave += new System.EventHandler(MarkChangedField);
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("qdm" + row, true)[0])).Enter += new System.EventHandler(RememberFieldText);
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910281) + row, true)[0])).Leave += new System.EventHandler(MarkChangedField);
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910281) + row, true)[0])).Enter += new System.EventHandler(RememberFieldText);
 
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("nm" + row, true)[0])).Leave += new System.EventHandler(MarkChangedField);
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("nm" + row, true)[0])).Enter += new System.EventHandler(RememberFieldText);
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910329) + row, true)[0])).Leave += new System.EventHandler(MarkChangedField);
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910329) + row, true)[0])).Enter += new System.EventHandler(RememberFieldText);
 
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("gg" + row, true)[0])).Leave += new System.EventHandler(MarkChangedField);
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("gg" + row, true)[0])).Enter += new System.EventHandler(RememberFieldText);
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910327) + row, true)[0])).Leave += new System.EventHandler(MarkChangedField);
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910327) + row, true)[0])).Enter += new System.EventHandler(RememberFieldText);
 
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("sl" + row, true)[0])).Leave += new System.EventHandler(MarkChangedField);
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("sl" + row, true)[0])).Enter += new System.EventHandler(RememberFieldText);
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728954623) + row, true)[0])).Leave += new System.EventHandler(MarkChangedField);
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728954623) + row, true)[0])).Enter += new System.EventHandler(RememberFieldText);
 
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("bz" + row, true)[0])).Leave += new System.EventHandler(MarkChangedField);
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("bz" + row, true)[0])).Enter += new System.EventHandler(RememberFieldText);
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728954575) + row, true)[0])).Leave += new System.EventHandler(MarkChangedField);
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728954575) + row, true)[0])).Enter += new System.EventHandler(RememberFieldText);
 
 
-                ((System.Windows.Forms.Button)(this.Controls.Find("shanchu" + row, true)[0])).Click += new System.EventHandler(EditParameters);
+                ((System.Windows.Forms.Button)(this.Controls.Find(Resolve(-1728910309) + row, true)[0])).Click += new System.EventHandler(EditParameters);
 
             }
 
@@ -248,18 +248,18 @@ namespace TorroLin
 
 
             // 增加删除事件
-            orderNoDeletePicture.Click += new System.EventHandler(PickColor);
-            orderNoUpPicture.Click += new System.EventHandler(ClearColor);
-            expressDeletePicture.Click += new System.EventHandler(PickColor);
-            expressUpPicture.Click += new System.EventHandler(ClearColor);
-            receiverDeletePicture.Click += new System.EventHandler(PickColor);
-            receiverUpPicture.Click += new System.EventHandler(ClearColor);
-            mailZoneDeletePicture.Click += new System.EventHandler(PickColor);
-            mailZoneUpPicture.Click += new System.EventHandler(ClearColor);
-            orderDateDeletePicture.Click += new System.EventHandler(PickColor);
-            orderDateUpPicture.Click += new System.EventHandler(ClearColor);
-            orderIdDeletePicture.Click += new System.EventHandler(PickColor);
-            orderIdUpPicture.Click += new System.EventHandler(ClearColor);
+            orderNoUpPicture.Click += new System.EventHandler(PickColor);
+            orderNoDeletePicture.Click += new System.EventHandler(ClearColor);
+            expressUpPicture.Click += new System.EventHandler(PickColor);
+            expressDeletePicture.Click += new System.EventHandler(ClearColor);
+            receiverUpPicture.Click += new System.EventHandler(PickColor);
+            receiverDeletePicture.Click += new System.EventHandler(ClearColor);
+            mailZoneUpPicture.Click += new System.EventHandler(PickColor);
+            mailZoneDeletePicture.Click += new System.EventHandler(ClearColor);
+            orderDateUpPicture.Click += new System.EventHandler(PickColor);
+            orderDateDeletePicture.Click += new System.EventHandler(ClearColor);
+            orderIdUpPicture.Click += new System.EventHandler(PickColor);
+            orderIdDeletePicture.Click += new System.EventHandler(ClearColor);
 
         }
 
@@ -295,9 +295,9 @@ namespace TorroLin
             {
                 if (row > 1)
                 {
-                    result += @"|";
+                    result += Resolve(-1728910214);
                 }
-                result = result + ((System.Windows.Forms.TextBox)(this.Controls.Find("qdm" + row, true)[0])).Text + "|" + ((System.Windows.Forms.TextBox)(this.Controls.Find("nm" + row, true)[0])).Text + "|" + ((System.Windows.Forms.TextBox)(this.Controls.Find("gg" + row, true)[0])).Text + "|" + ((System.Windows.Forms.TextBox)(this.Controls.Find("sl" + row, true)[0])).Text + "|" + ((System.Windows.Forms.TextBox)(this.Controls.Find("bz" + row, true)[0])).Text;
+                result = result + ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910281) + row, true)[0])).Text + "|" + ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910329) + row, true)[0])).Text + "|" + ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910327) + row, true)[0])).Text + "|" + ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728954623) + row, true)[0])).Text + "|" + ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728954575) + row, true)[0])).Text;
             }
             return result;
         }
@@ -325,11 +325,11 @@ namespace TorroLin
             {
                 string[] parts = Utilities.Split(rowValues[row - 1] + Resolve(-1728910260), "|");
 
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("qdm" + row, true)[0])).Text = parts[0];
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("nm" + row, true)[0])).Text = parts[1];
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("gg" + row, true)[0])).Text = parts[2];
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("sl" + row, true)[0])).Text = parts[3];
-                ((System.Windows.Forms.TextBox)(this.Controls.Find("bz" + row, true)[0])).Text = parts[4];
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910281) + row, true)[0])).Text = parts[0];
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910329) + row, true)[0])).Text = parts[1];
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910327) + row, true)[0])).Text = parts[2];
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728954623) + row, true)[0])).Text = parts[3];
+                ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728954575) + row, true)[0])).Text = parts[4];
             }
         }
 
@@ -408,11 +408,11 @@ namespace TorroLin
 
             for (int row = 1; row <= 8; row++)
             {
-                codes[row] = ((System.Windows.Forms.TextBox)(this.Controls.Find("qdm" + row, true)[0])).Text;
-                names[row] = ((System.Windows.Forms.TextBox)(this.Controls.Find("nm" + row, true)[0])).Text;
-                specs[row] = ((System.Windows.Forms.TextBox)(this.Controls.Find("gg" + row, true)[0])).Text;
-                quantities[row] = ((System.Windows.Forms.TextBox)(this.Controls.Find("sl" + row, true)[0])).Text;
-                notes[row] = ((System.Windows.Forms.TextBox)(this.Controls.Find("bz" + row, true)[0])).Text;
+                codes[row] = ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910281) + row, true)[0])).Text;
+                names[row] = ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910329) + row, true)[0])).Text;
+                specs[row] = ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728910327) + row, true)[0])).Text;
+                quantities[row] = ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728954623) + row, true)[0])).Text;
+                notes[row] = ((System.Windows.Forms.TextBox)(this.Controls.Find(Resolve(-1728954575) + row, true)[0])).Text;
 
                 // 清除脏数据
                 if (codes[row].Length == 0 || names[row].Length <= 7 || specs[row].Length <= 7)
@@ -429,7 +429,7 @@ namespace TorroLin
                 // 汇总进货价格
                 if (Utilities.ToInt(notes[row]) > 0)
                 {
-                    summaries[row] = "[" + FirstNonEmpty(orderIdBox.Text, "进货") + "]【" + notes[row] + "】";
+                    summaries[row] = "<span style=\"color:" + FirstNonEmpty(orderIdBox.Text, "#FF0000") + "\">￥" + notes[row] + "</span>";
                 }
             }
 
@@ -846,7 +846,7 @@ namespace TorroLin
             this.groupBuyRadio.AutoSize = true;
             this.groupBuyRadio.ForeColor = System.Drawing.Color.Red;
             this.groupBuyRadio.Location = new System.Drawing.Point(55, 21);
-            this.groupBuyRadio.Name = "radioButton3";
+            this.groupBuyRadio.Name = StringResolver.ResolveString(-1728960543);
             this.groupBuyRadio.Size = new System.Drawing.Size(53, 16);
             this.groupBuyRadio.TabIndex = 35;
             this.groupBuyRadio.Text = "采购:";
@@ -858,7 +858,7 @@ namespace TorroLin
             this.taobaoRadio.AutoSize = true;
             this.taobaoRadio.ForeColor = System.Drawing.Color.Red;
             this.taobaoRadio.Location = new System.Drawing.Point(3, 21);
-            this.taobaoRadio.Name = "radioButton2";
+            this.taobaoRadio.Name = StringResolver.ResolveString(-1728960555);
             this.taobaoRadio.Size = new System.Drawing.Size(53, 16);
             this.taobaoRadio.TabIndex = 34;
             this.taobaoRadio.Text = "营江:";
@@ -1105,7 +1105,7 @@ namespace TorroLin
             this.locationGroup.Controls.Add(this.locationPattern1Label);
             this.locationGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.locationGroup.Location = new System.Drawing.Point(545, 126);
-            this.locationGroup.Name = "fahuozuobiao";
+            this.locationGroup.Name = "groupBox6";
             this.locationGroup.Size = new System.Drawing.Size(265, 117);
             this.locationGroup.TabIndex = 70;
             this.locationGroup.TabStop = false;
@@ -1114,14 +1114,14 @@ namespace TorroLin
             // location3Box
             // 
             this.location3Box.Location = new System.Drawing.Point(208, 87);
-            this.location3Box.Name = "location3";
+            this.location3Box.Name = "txtPrice6";
             this.location3Box.Size = new System.Drawing.Size(47, 21);
             this.location3Box.TabIndex = 14;
             // 
             // location1Box
             // 
             this.location1Box.Location = new System.Drawing.Point(69, 15);
-            this.location1Box.Name = "agr";
+            this.location1Box.Name = "txtTitle6";
             this.location1Box.Size = new System.Drawing.Size(162, 21);
             this.location1Box.TabIndex = 6;
             // 
@@ -1148,17 +1148,17 @@ namespace TorroLin
             // location2Box
             // 
             this.location2Box.Location = new System.Drawing.Point(69, 87);
-            this.location2Box.Name = "location2";
+            this.location2Box.Name = "txtCount6";
             this.location2Box.Size = new System.Drawing.Size(47, 21);
             this.location2Box.TabIndex = 12;
             // 
             // locationButton
             // 
             this.locationButton.Location = new System.Drawing.Point(232, 14);
-            this.locationButton.Name = "ahgr";
+            this.locationButton.Name = "btnEdit6";
             this.locationButton.Size = new System.Drawing.Size(24, 23);
             this.locationButton.TabIndex = 4;
-            this.locationButton.Tag = "agr";
+            this.locationButton.Tag = "6";
             this.locationButton.Text = "←";
             this.locationButton.UseVisualStyleBackColor = true;
             // 
@@ -1175,7 +1175,7 @@ namespace TorroLin
             // locationPattern3Box
             // 
             this.locationPattern3Box.Location = new System.Drawing.Point(69, 63);
-            this.locationPattern3Box.Name = "agx";
+            this.locationPattern3Box.Name = "txtLink6";
             this.locationPattern3Box.Size = new System.Drawing.Size(186, 21);
             this.locationPattern3Box.TabIndex = 3;
             this.locationPattern3Box.Text = "【抽象化】空格为通配";
@@ -1192,7 +1192,7 @@ namespace TorroLin
             // locationPattern1Box
             // 
             this.locationPattern1Box.Location = new System.Drawing.Point(69, 39);
-            this.locationPattern1Box.Name = "agz";
+            this.locationPattern1Box.Name = "txtImg6";
             this.locationPattern1Box.Size = new System.Drawing.Size(186, 21);
             this.locationPattern1Box.TabIndex = 1;
             this.locationPattern1Box.Text = "【抽象化】空格为通配";
@@ -1221,7 +1221,7 @@ namespace TorroLin
             this.courierGroup.Controls.Add(this.courierPattern1Label);
             this.courierGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.courierGroup.Location = new System.Drawing.Point(3, 3);
-            this.courierGroup.Name = "快递公司";
+            this.courierGroup.Name = "groupBox1";
             this.courierGroup.Size = new System.Drawing.Size(265, 117);
             this.courierGroup.TabIndex = 68;
             this.courierGroup.TabStop = false;
@@ -1230,7 +1230,7 @@ namespace TorroLin
             // courier3Box
             // 
             this.courier3Box.Location = new System.Drawing.Point(208, 87);
-            this.courier3Box.Name = "ahcd3";
+            this.courier3Box.Name = "txtPrice1";
             this.courier3Box.Size = new System.Drawing.Size(47, 21);
             this.courier3Box.TabIndex = 10;
             // 
@@ -1247,7 +1247,7 @@ namespace TorroLin
             // courier2Box
             // 
             this.courier2Box.Location = new System.Drawing.Point(69, 87);
-            this.courier2Box.Name = "ahcd2";
+            this.courier2Box.Name = "txtCount1";
             this.courier2Box.Size = new System.Drawing.Size(47, 21);
             this.courier2Box.TabIndex = 8;
             // 
@@ -1264,7 +1264,7 @@ namespace TorroLin
             // courier1Box
             // 
             this.courier1Box.Location = new System.Drawing.Point(69, 15);
-            this.courier1Box.Name = "ahcd";
+            this.courier1Box.Name = "txtTitle1";
             this.courier1Box.Size = new System.Drawing.Size(162, 21);
             this.courier1Box.TabIndex = 6;
             // 
@@ -1281,17 +1281,17 @@ namespace TorroLin
             // courierButton
             // 
             this.courierButton.Location = new System.Drawing.Point(232, 14);
-            this.courierButton.Name = "ahida";
+            this.courierButton.Name = "btnEdit1";
             this.courierButton.Size = new System.Drawing.Size(24, 23);
             this.courierButton.TabIndex = 4;
-            this.courierButton.Tag = "快递名称";
+            this.courierButton.Tag = "1";
             this.courierButton.Text = "←";
             this.courierButton.UseVisualStyleBackColor = true;
             // 
             // courierPattern3Box
             // 
             this.courierPattern3Box.Location = new System.Drawing.Point(69, 63);
-            this.courierPattern3Box.Name = "ahcdd";
+            this.courierPattern3Box.Name = "txtLink1";
             this.courierPattern3Box.Size = new System.Drawing.Size(186, 21);
             this.courierPattern3Box.TabIndex = 3;
             this.courierPattern3Box.Text = "【抽象化】空格为通配";
@@ -1308,7 +1308,7 @@ namespace TorroLin
             // courierPattern1Box
             // 
             this.courierPattern1Box.Location = new System.Drawing.Point(69, 39);
-            this.courierPattern1Box.Name = "ahcdda";
+            this.courierPattern1Box.Name = "txtImg1";
             this.courierPattern1Box.Size = new System.Drawing.Size(186, 21);
             this.courierPattern1Box.TabIndex = 1;
             this.courierPattern1Box.Text = "【抽象化】空格为通配";
@@ -1337,7 +1337,7 @@ namespace TorroLin
             this.waybillGroup.Controls.Add(this.waybillPattern1Label);
             this.waybillGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.waybillGroup.Location = new System.Drawing.Point(3, 126);
-            this.waybillGroup.Name = "运单编号";
+            this.waybillGroup.Name = "groupBox4";
             this.waybillGroup.Size = new System.Drawing.Size(265, 117);
             this.waybillGroup.TabIndex = 72;
             this.waybillGroup.TabStop = false;
@@ -1346,14 +1346,14 @@ namespace TorroLin
             // waybill3Box
             // 
             this.waybill3Box.Location = new System.Drawing.Point(208, 87);
-            this.waybill3Box.Name = "ahyd3";
+            this.waybill3Box.Name = "txtPrice4";
             this.waybill3Box.Size = new System.Drawing.Size(47, 21);
             this.waybill3Box.TabIndex = 14;
             // 
             // waybill1Box
             // 
             this.waybill1Box.Location = new System.Drawing.Point(69, 15);
-            this.waybill1Box.Name = "ahyd";
+            this.waybill1Box.Name = "txtTitle4";
             this.waybill1Box.Size = new System.Drawing.Size(162, 21);
             this.waybill1Box.TabIndex = 6;
             // 
@@ -1380,17 +1380,17 @@ namespace TorroLin
             // waybill2Box
             // 
             this.waybill2Box.Location = new System.Drawing.Point(69, 87);
-            this.waybill2Box.Name = "ahyd2";
+            this.waybill2Box.Name = "txtCount4";
             this.waybill2Box.Size = new System.Drawing.Size(47, 21);
             this.waybill2Box.TabIndex = 12;
             // 
             // waybillButton
             // 
             this.waybillButton.Location = new System.Drawing.Point(232, 14);
-            this.waybillButton.Name = "ahyda";
+            this.waybillButton.Name = "btnEdit4";
             this.waybillButton.Size = new System.Drawing.Size(24, 23);
             this.waybillButton.TabIndex = 4;
-            this.waybillButton.Tag = "运单编码";
+            this.waybillButton.Tag = "4";
             this.waybillButton.Text = "←";
             this.waybillButton.UseVisualStyleBackColor = true;
             // 
@@ -1407,7 +1407,7 @@ namespace TorroLin
             // waybillPattern3Box
             // 
             this.waybillPattern3Box.Location = new System.Drawing.Point(69, 63);
-            this.waybillPattern3Box.Name = "ahydd";
+            this.waybillPattern3Box.Name = "txtLink4";
             this.waybillPattern3Box.Size = new System.Drawing.Size(186, 21);
             this.waybillPattern3Box.TabIndex = 3;
             this.waybillPattern3Box.Text = "【抽象化】空格为通配";
@@ -1424,7 +1424,7 @@ namespace TorroLin
             // waybillPattern1Box
             // 
             this.waybillPattern1Box.Location = new System.Drawing.Point(69, 39);
-            this.waybillPattern1Box.Name = "ahydda";
+            this.waybillPattern1Box.Name = "txtImg4";
             this.waybillPattern1Box.Size = new System.Drawing.Size(186, 21);
             this.waybillPattern1Box.TabIndex = 1;
             this.waybillPattern1Box.Text = "【抽象化】空格为通配";
@@ -1453,7 +1453,7 @@ namespace TorroLin
             this.sourceGroup.Controls.Add(this.sourcePattern1Label);
             this.sourceGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.sourceGroup.Location = new System.Drawing.Point(274, 3);
-            this.sourceGroup.Name = "订单来源";
+            this.sourceGroup.Name = "groupBox2";
             this.sourceGroup.Size = new System.Drawing.Size(265, 117);
             this.sourceGroup.TabIndex = 71;
             this.sourceGroup.TabStop = false;
@@ -1462,14 +1462,14 @@ namespace TorroLin
             // source3Box
             // 
             this.source3Box.Location = new System.Drawing.Point(208, 87);
-            this.source3Box.Name = "ahrz3";
+            this.source3Box.Name = "txtPrice2";
             this.source3Box.Size = new System.Drawing.Size(47, 21);
             this.source3Box.TabIndex = 22;
             // 
             // source1Box
             // 
             this.source1Box.Location = new System.Drawing.Point(69, 15);
-            this.source1Box.Name = "ahrz";
+            this.source1Box.Name = "txtTitle2";
             this.source1Box.Size = new System.Drawing.Size(162, 21);
             this.source1Box.TabIndex = 6;
             // 
@@ -1496,17 +1496,17 @@ namespace TorroLin
             // source2Box
             // 
             this.source2Box.Location = new System.Drawing.Point(69, 87);
-            this.source2Box.Name = "ahrz2";
+            this.source2Box.Name = "txtCount2";
             this.source2Box.Size = new System.Drawing.Size(47, 21);
             this.source2Box.TabIndex = 20;
             // 
             // sourceButton
             // 
             this.sourceButton.Location = new System.Drawing.Point(232, 14);
-            this.sourceButton.Name = "ahrza";
+            this.sourceButton.Name = "btnEdit2";
             this.sourceButton.Size = new System.Drawing.Size(24, 23);
             this.sourceButton.TabIndex = 4;
-            this.sourceButton.Tag = "订单来源";
+            this.sourceButton.Tag = "2";
             this.sourceButton.Text = "←";
             this.sourceButton.UseVisualStyleBackColor = true;
             // 
@@ -1523,7 +1523,7 @@ namespace TorroLin
             // sourcePattern3Box
             // 
             this.sourcePattern3Box.Location = new System.Drawing.Point(69, 63);
-            this.sourcePattern3Box.Name = "ahrzd";
+            this.sourcePattern3Box.Name = "txtLink2";
             this.sourcePattern3Box.Size = new System.Drawing.Size(186, 21);
             this.sourcePattern3Box.TabIndex = 3;
             this.sourcePattern3Box.Text = "【抽象化】空格为通配";
@@ -1540,7 +1540,7 @@ namespace TorroLin
             // sourcePattern1Box
             // 
             this.sourcePattern1Box.Location = new System.Drawing.Point(69, 39);
-            this.sourcePattern1Box.Name = "ahrzda";
+            this.sourcePattern1Box.Name = "txtImg2";
             this.sourcePattern1Box.Size = new System.Drawing.Size(186, 21);
             this.sourcePattern1Box.TabIndex = 1;
             this.sourcePattern1Box.Text = "【抽象化】空格为通配";
@@ -1581,7 +1581,7 @@ namespace TorroLin
             this.orderFlagGroup.Controls.Add(this.orderFlag2dBox);
             this.orderFlagGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.orderFlagGroup.Location = new System.Drawing.Point(3, 249);
-            this.orderFlagGroup.Name = "订单取号";
+            this.orderFlagGroup.Name = "groupBox7";
             this.orderFlagGroup.Size = new System.Drawing.Size(265, 117);
             this.orderFlagGroup.TabIndex = 69;
             this.orderFlagGroup.TabStop = false;
@@ -1590,21 +1590,21 @@ namespace TorroLin
             // orderFlag2Box
             // 
             this.orderFlag2Box.Location = new System.Drawing.Point(69, 87);
-            this.orderFlag2Box.Name = "ahzy3";
+            this.orderFlag2Box.Name = "txtCount7";
             this.orderFlag2Box.Size = new System.Drawing.Size(47, 21);
             this.orderFlag2Box.TabIndex = 26;
             // 
             // orderFlag3dBox
             // 
             this.orderFlag3dBox.Location = new System.Drawing.Point(208, 87);
-            this.orderFlag3dBox.Name = "ahzy3x2";
+            this.orderFlag3dBox.Name = "txtPrice7";
             this.orderFlag3dBox.Size = new System.Drawing.Size(47, 21);
             this.orderFlag3dBox.TabIndex = 38;
             // 
             // orderFlag1Box
             // 
             this.orderFlag1Box.Location = new System.Drawing.Point(69, 15);
-            this.orderFlag1Box.Name = "ahzy";
+            this.orderFlag1Box.Name = "txtTitle7";
             this.orderFlag1Box.Size = new System.Drawing.Size(162, 21);
             this.orderFlag1Box.TabIndex = 6;
             // 
@@ -1645,10 +1645,10 @@ namespace TorroLin
             // orderFlagButton
             // 
             this.orderFlagButton.Location = new System.Drawing.Point(232, 14);
-            this.orderFlagButton.Name = "ahzya";
+            this.orderFlagButton.Name = "btnEdit7";
             this.orderFlagButton.Size = new System.Drawing.Size(24, 23);
             this.orderFlagButton.TabIndex = 4;
-            this.orderFlagButton.Tag = "订单标识";
+            this.orderFlagButton.Tag = "7";
             this.orderFlagButton.Text = "←";
             this.orderFlagButton.UseVisualStyleBackColor = true;
             // 
@@ -1665,7 +1665,7 @@ namespace TorroLin
             // orderFlagPattern3Box
             // 
             this.orderFlagPattern3Box.Location = new System.Drawing.Point(69, 63);
-            this.orderFlagPattern3Box.Name = "ahzyd";
+            this.orderFlagPattern3Box.Name = "txtLink7";
             this.orderFlagPattern3Box.Size = new System.Drawing.Size(186, 21);
             this.orderFlagPattern3Box.TabIndex = 3;
             this.orderFlagPattern3Box.Text = "【抽象化】空格为通配";
@@ -1691,7 +1691,7 @@ namespace TorroLin
             // orderFlagPattern1Box
             // 
             this.orderFlagPattern1Box.Location = new System.Drawing.Point(69, 39);
-            this.orderFlagPattern1Box.Name = "ahzyda";
+            this.orderFlagPattern1Box.Name = "txtImg7";
             this.orderFlagPattern1Box.Size = new System.Drawing.Size(186, 21);
             this.orderFlagPattern1Box.TabIndex = 1;
             this.orderFlagPattern1Box.Text = "【抽象化】空格为通配";
@@ -1805,7 +1805,7 @@ namespace TorroLin
             this.orderNumberGroup.Controls.Add(this.orderNumber3bBox);
             this.orderNumberGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.orderNumberGroup.Location = new System.Drawing.Point(274, 249);
-            this.orderNumberGroup.Name = "订单号";
+            this.orderNumberGroup.Name = "groupBox8";
             this.orderNumberGroup.Size = new System.Drawing.Size(265, 117);
             this.orderNumberGroup.TabIndex = 74;
             this.orderNumberGroup.TabStop = false;
@@ -1814,21 +1814,21 @@ namespace TorroLin
             // orderNumber2Box
             // 
             this.orderNumber2Box.Location = new System.Drawing.Point(69, 87);
-            this.orderNumber2Box.Name = "ahssdd3";
+            this.orderNumber2Box.Name = "txtCount8";
             this.orderNumber2Box.Size = new System.Drawing.Size(47, 21);
             this.orderNumber2Box.TabIndex = 42;
             // 
             // orderNumber3dBox
             // 
             this.orderNumber3dBox.Location = new System.Drawing.Point(208, 87);
-            this.orderNumber3dBox.Name = "ahssdd3x2";
+            this.orderNumber3dBox.Name = "txtPrice8";
             this.orderNumber3dBox.Size = new System.Drawing.Size(47, 21);
             this.orderNumber3dBox.TabIndex = 54;
             // 
             // orderNumber1Box
             // 
             this.orderNumber1Box.Location = new System.Drawing.Point(69, 15);
-            this.orderNumber1Box.Name = "ahssdd";
+            this.orderNumber1Box.Name = "txtTitle8";
             this.orderNumber1Box.Size = new System.Drawing.Size(162, 21);
             this.orderNumber1Box.TabIndex = 6;
             // 
@@ -1869,10 +1869,10 @@ namespace TorroLin
             // orderNumberButton
             // 
             this.orderNumberButton.Location = new System.Drawing.Point(232, 14);
-            this.orderNumberButton.Name = "ahssdda";
+            this.orderNumberButton.Name = "btnEdit8";
             this.orderNumberButton.Size = new System.Drawing.Size(24, 23);
             this.orderNumberButton.TabIndex = 4;
-            this.orderNumberButton.Tag = "订单号";
+            this.orderNumberButton.Tag = "8";
             this.orderNumberButton.Text = "←";
             this.orderNumberButton.UseVisualStyleBackColor = true;
             // 
@@ -1889,7 +1889,7 @@ namespace TorroLin
             // orderNumberPattern3Box
             // 
             this.orderNumberPattern3Box.Location = new System.Drawing.Point(69, 63);
-            this.orderNumberPattern3Box.Name = "ahssddd";
+            this.orderNumberPattern3Box.Name = "txtLink8";
             this.orderNumberPattern3Box.Size = new System.Drawing.Size(186, 21);
             this.orderNumberPattern3Box.TabIndex = 3;
             this.orderNumberPattern3Box.Text = "【抽象化】空格为通配";
@@ -1915,7 +1915,7 @@ namespace TorroLin
             // orderNumberPattern1Box
             // 
             this.orderNumberPattern1Box.Location = new System.Drawing.Point(69, 39);
-            this.orderNumberPattern1Box.Name = "ahssddda";
+            this.orderNumberPattern1Box.Name = "txtImg8";
             this.orderNumberPattern1Box.Size = new System.Drawing.Size(186, 21);
             this.orderNumberPattern1Box.TabIndex = 1;
             this.orderNumberPattern1Box.Text = "【抽象化】空格为通配";
@@ -2017,7 +2017,7 @@ namespace TorroLin
             this.orderTimeGroup.Controls.Add(this.orderTimePattern1Label);
             this.orderTimeGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.orderTimeGroup.Location = new System.Drawing.Point(274, 126);
-            this.orderTimeGroup.Name = "订单时间";
+            this.orderTimeGroup.Name = "groupBox5";
             this.orderTimeGroup.Size = new System.Drawing.Size(265, 117);
             this.orderTimeGroup.TabIndex = 73;
             this.orderTimeGroup.TabStop = false;
@@ -2026,14 +2026,14 @@ namespace TorroLin
             // orderTime3Box
             // 
             this.orderTime3Box.Location = new System.Drawing.Point(208, 87);
-            this.orderTime3Box.Name = "ahr3";
+            this.orderTime3Box.Name = "txtPrice5";
             this.orderTime3Box.Size = new System.Drawing.Size(47, 21);
             this.orderTime3Box.TabIndex = 14;
             // 
             // orderTime1Box
             // 
             this.orderTime1Box.Location = new System.Drawing.Point(69, 15);
-            this.orderTime1Box.Name = "ahr";
+            this.orderTime1Box.Name = "txtTitle5";
             this.orderTime1Box.Size = new System.Drawing.Size(162, 21);
             this.orderTime1Box.TabIndex = 6;
             // 
@@ -2060,17 +2060,17 @@ namespace TorroLin
             // orderTime2Box
             // 
             this.orderTime2Box.Location = new System.Drawing.Point(69, 87);
-            this.orderTime2Box.Name = "ahr2";
+            this.orderTime2Box.Name = "txtCount5";
             this.orderTime2Box.Size = new System.Drawing.Size(47, 21);
             this.orderTime2Box.TabIndex = 12;
             // 
             // orderTimeButton
             // 
             this.orderTimeButton.Location = new System.Drawing.Point(232, 14);
-            this.orderTimeButton.Name = "ahra";
+            this.orderTimeButton.Name = "btnEdit5";
             this.orderTimeButton.Size = new System.Drawing.Size(24, 23);
             this.orderTimeButton.TabIndex = 4;
-            this.orderTimeButton.Tag = "订单时间";
+            this.orderTimeButton.Tag = "5";
             this.orderTimeButton.Text = "←";
             this.orderTimeButton.UseVisualStyleBackColor = true;
             // 
@@ -2087,7 +2087,7 @@ namespace TorroLin
             // orderTimePattern3Box
             // 
             this.orderTimePattern3Box.Location = new System.Drawing.Point(69, 63);
-            this.orderTimePattern3Box.Name = "ahrd";
+            this.orderTimePattern3Box.Name = "txtLink5";
             this.orderTimePattern3Box.Size = new System.Drawing.Size(186, 21);
             this.orderTimePattern3Box.TabIndex = 3;
             this.orderTimePattern3Box.Text = "【抽象化】空格为通配";
@@ -2104,7 +2104,7 @@ namespace TorroLin
             // orderTimePattern1Box
             // 
             this.orderTimePattern1Box.Location = new System.Drawing.Point(69, 39);
-            this.orderTimePattern1Box.Name = "ahrda";
+            this.orderTimePattern1Box.Name = "txtImg5";
             this.orderTimePattern1Box.Size = new System.Drawing.Size(186, 21);
             this.orderTimePattern1Box.TabIndex = 1;
             this.orderTimePattern1Box.Text = "【抽象化】空格为通配";
@@ -2133,7 +2133,7 @@ namespace TorroLin
             this.orderIdRuleGroup.Controls.Add(this.orderIdPattern1Label);
             this.orderIdRuleGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.orderIdRuleGroup.Location = new System.Drawing.Point(545, 3);
-            this.orderIdRuleGroup.Name = "订单ID";
+            this.orderIdRuleGroup.Name = "groupBox3";
             this.orderIdRuleGroup.Size = new System.Drawing.Size(265, 117);
             this.orderIdRuleGroup.TabIndex = 75;
             this.orderIdRuleGroup.TabStop = false;
@@ -2142,14 +2142,14 @@ namespace TorroLin
             // orderIdRule3Box
             // 
             this.orderIdRule3Box.Location = new System.Drawing.Point(208, 87);
-            this.orderIdRule3Box.Name = "ahhh3";
+            this.orderIdRule3Box.Name = "txtPrice3";
             this.orderIdRule3Box.Size = new System.Drawing.Size(47, 21);
             this.orderIdRule3Box.TabIndex = 14;
             // 
             // orderIdRule1Box
             // 
             this.orderIdRule1Box.Location = new System.Drawing.Point(69, 15);
-            this.orderIdRule1Box.Name = "ahhh";
+            this.orderIdRule1Box.Name = "txtTitle3";
             this.orderIdRule1Box.Size = new System.Drawing.Size(162, 21);
             this.orderIdRule1Box.TabIndex = 6;
             // 
@@ -2176,17 +2176,17 @@ namespace TorroLin
             // orderIdRule2Box
             // 
             this.orderIdRule2Box.Location = new System.Drawing.Point(69, 87);
-            this.orderIdRule2Box.Name = "ahhh2";
+            this.orderIdRule2Box.Name = "txtCount3";
             this.orderIdRule2Box.Size = new System.Drawing.Size(47, 21);
             this.orderIdRule2Box.TabIndex = 12;
             // 
             // orderIdRuleButton
             // 
             this.orderIdRuleButton.Location = new System.Drawing.Point(232, 14);
-            this.orderIdRuleButton.Name = "ahhha";
+            this.orderIdRuleButton.Name = "btnEdit3";
             this.orderIdRuleButton.Size = new System.Drawing.Size(24, 23);
             this.orderIdRuleButton.TabIndex = 4;
-            this.orderIdRuleButton.Tag = "ID";
+            this.orderIdRuleButton.Tag = "3";
             this.orderIdRuleButton.Text = "←";
             this.orderIdRuleButton.UseVisualStyleBackColor = true;
             // 
@@ -2203,7 +2203,7 @@ namespace TorroLin
             // orderIdPattern3Box
             // 
             this.orderIdPattern3Box.Location = new System.Drawing.Point(69, 63);
-            this.orderIdPattern3Box.Name = "ahhhd";
+            this.orderIdPattern3Box.Name = "txtLink3";
             this.orderIdPattern3Box.Size = new System.Drawing.Size(186, 21);
             this.orderIdPattern3Box.TabIndex = 3;
             this.orderIdPattern3Box.Text = "【抽象化】空格为通配";
@@ -2220,7 +2220,7 @@ namespace TorroLin
             // orderIdPattern1Box
             // 
             this.orderIdPattern1Box.Location = new System.Drawing.Point(69, 39);
-            this.orderIdPattern1Box.Name = "ahhhda";
+            this.orderIdPattern1Box.Name = "txtImg3";
             this.orderIdPattern1Box.Size = new System.Drawing.Size(186, 21);
             this.orderIdPattern1Box.TabIndex = 1;
             this.orderIdPattern1Box.Text = "【抽象化】空格为通配";

@@ -1595,12 +1595,12 @@ public sealed class SettingsPage2 : HtmlEditorForm
 	public override string GetTitle()
 	{
 		int width;
+		if (Utilities.IsNumeric(txtPageWidth.Text) == false) { txtPageWidth.Text = StringResolver.ResolveString(-1728909895); }
 		width = System.Convert.ToInt32(txtPageWidth.Text);
 		if (width < 500) {
 			txtPageWidth.Text = StringResolver.ResolveString(-1728909895);
 			width = 750;
 		}
-		width = width - 2;
 		string title;
 		title = numGroupCount.Value + StringResolver.ResolveString(-1728927039) + width + StringResolver.ResolveString(-1728927039) + txtCenterWidth.Text + StringResolver.ResolveString(-1728927039) + txtBorderStyle.Text + StringResolver.ResolveString(-1728927039) + txtBackColor.Text + StringResolver.ResolveString(-1728927039) + txtMainColor.Text + StringResolver.ResolveString(-1728927039) + txtSubColor.Text + StringResolver.ResolveString(-1728927039) + txtCaption1.Text + StringResolver.ResolveString(-1728927039) + txtCaption2.Text;
 		return title;

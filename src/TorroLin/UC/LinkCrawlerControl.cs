@@ -213,7 +213,7 @@ public sealed partial class LinkCrawlerControl : UserControl
 
     private void grid_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
     {
-        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, this.rowNumberBrush, new Rectangle(e.RowBounds.X, e.RowBounds.Y, this.dgvResults.RowHeadersWidth, e.RowBounds.Height), this.rowNumberFormat);
+        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? this.dgvResults.Font, this.rowNumberBrush, new Rectangle(e.RowBounds.X, e.RowBounds.Y, this.dgvResults.RowHeadersWidth, e.RowBounds.Height), this.rowNumberFormat);
     }
 
     private void save(object sender, EventArgs e)
@@ -494,6 +494,46 @@ public sealed partial class LinkCrawlerControl : UserControl
         public int depth;
         public DataTable resultTable;
         public LinkCrawlerControl owner;
+
+        // the thread's entry: crawl each source link in the job's mode and depth, then show the table
+        public void bcw()
+        {
+            this.owner.strVisited = string.Empty;
+            this.owner.strResult = string.Empty;
+            foreach (string source in this.links)
+            {
+                string url = source.Trim();
+                if (url.Length == 0)
+                {
+                    continue;
+                }
+                if (this.mode != 2)
+                {
+                    this.owner.crawlLinks(ref this.resultTable, url, this.depth, 1, this.includeFilter);
+                }
+                if (this.mode != 1)
+                {
+                    this.owner.crawlGroupLinks(ref this.resultTable, url, this.depth, 1, this.includeFilter);
+                }
+            }
+            this.owner.strResult = this.owner.strVisited;
+            this.owner.Invoke(new CrawlAction(this.showResult));
+        }
+
+        private void showResult()
+        {
+            foreach (DataGridViewColumn column in this.owner.dgvResults.Columns)
+            {
+                if (this.resultTable.Columns.Contains(column.Name))
+                {
+                    column.DataPropertyName = column.Name;
+                }
+            }
+            this.owner.dgvResults.DataSource = this.resultTable;
+            this.owner.updateRowHeaderWidth();
+            this.owner.picLoading.Visible = false;
+            this.owner.btnStart.Enabled = true;
+        }
     }
 
     private delegate void CrawlAction();

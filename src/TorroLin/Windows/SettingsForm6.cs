@@ -240,9 +240,9 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         this.ApplyColorValue(this.colorTextBox7, values[7]);
         this.ApplyColorValue(this.colorTextBox8, values[8]);
 
-        this.itemCountUpDown.Value = Utilities.ToInt(values[9]);
-        this.slideCountUpDown.Value = Utilities.ToInt(values[10]);
-        this.tickerCountUpDown.Value = Utilities.ToInt(values[11]);
+        this.itemCountUpDown.Value = Math.Max(this.itemCountUpDown.Minimum, Math.Min(this.itemCountUpDown.Maximum, Utilities.ToInt(values[9])));
+        this.slideCountUpDown.Value = Math.Max(this.slideCountUpDown.Minimum, Math.Min(this.slideCountUpDown.Maximum, Utilities.ToInt(values[10])));
+        this.tickerCountUpDown.Value = Math.Max(this.tickerCountUpDown.Minimum, Math.Min(this.tickerCountUpDown.Maximum, Utilities.ToInt(values[11])));
         this.slideExtraTextBox.Text = values[12];
 
         string[] items = Utilities.Split(groups[0] + StringResolver.ResolveString(-1728958033), StringResolver.ResolveString(-1728958372));

@@ -1993,7 +1993,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
                 description = description + StringResolver.ResolveString(-1728910214);
             }
 
-            description = description + ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910281) + index, true)[0]).Text + StringResolver.ResolveString(-1728927039) + ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + index, true)[0]).Text + StringResolver.ResolveString(-1728927039) + ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910327) + index, true)[0]).Text + StringResolver.ResolveString(-1728927039) + ((TextBox)Controls.Find(StringResolver.ResolveString(-1728954623) + index, true)[0]).Text;
+            description = description + ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910281) + index, true)[0]).Text + StringResolver.ResolveString(-1728927039) + ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + index, true)[0]).Text + StringResolver.ResolveString(-1728927039) + ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910327) + index, true)[0]).Text + StringResolver.ResolveString(-1728927039) + ((TextBox)Controls.Find(StringResolver.ResolveString(-1728860718) + index, true)[0]).Text + StringResolver.ResolveString(-1728927039) + ((TextBox)Controls.Find(StringResolver.ResolveString(-1728954623) + index, true)[0]).Text;
         }
 
         return description;
@@ -2072,6 +2072,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
             ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910281) + index, true)[0]).Text = parts[0];
             ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + index, true)[0]).Text = parts[1];
             ((TextBox)Controls.Find(StringResolver.ResolveString(-1728910327) + index, true)[0]).Text = parts[2];
+            ((TextBox)Controls.Find(StringResolver.ResolveString(-1728860718) + index, true)[0]).Text = parts[3];
             ((TextBox)Controls.Find(StringResolver.ResolveString(-1728954623) + index, true)[0]).Text = parts[4];
         }
     }

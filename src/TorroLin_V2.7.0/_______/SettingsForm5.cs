@@ -1795,7 +1795,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         if (w_kaWei < 100)
         {
             txt_KIsW.Text = "300";
-            w_kaWei = 100;
+            w_kaWei = 300;
         }
 
         // 检查内部空白间隔是否数字

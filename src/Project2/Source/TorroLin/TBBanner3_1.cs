@@ -253,6 +253,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 	private GroupBox arrowStyleGroup;
 
 	private CheckBox wideLayoutCheckBox;
+	private CheckBox cap;
 
 	private ComboBox choiceComboBox;
 
@@ -389,6 +390,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.choiceComboBox = new ComboBox();
 		this.choiceLabel = new Label();
 		this.wideLayoutCheckBox = new CheckBox();
+		this.cap = new CheckBox();
 		this.secondColorClearPicture = new PictureBox();
 		this.secondColorPickPicture = new PictureBox();
 		this.secondColorTextBox = new TextBox();
@@ -1015,6 +1017,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.settingsGroup.Controls.Add(this.choiceComboBox);
 		this.settingsGroup.Controls.Add(this.choiceLabel);
 		this.settingsGroup.Controls.Add(this.wideLayoutCheckBox);
+		this.settingsGroup.Controls.Add(this.cap);
 		this.settingsGroup.Controls.Add(this.secondColorClearPicture);
 		this.settingsGroup.Controls.Add(this.secondColorPickPicture);
 		this.settingsGroup.Controls.Add(this.secondColorTextBox);
@@ -1095,6 +1098,13 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.wideLayoutCheckBox.TabIndex = 111;
 		this.wideLayoutCheckBox.Text = StringResolver.ResolveString(-1728910361);
 		this.wideLayoutCheckBox.UseVisualStyleBackColor = true;
+		this.cap.AutoSize = true;
+		this.cap.Location = new Point(143, 138);
+		this.cap.Name = "cap";
+		this.cap.Size = new Size(48, 16);
+		this.cap.TabIndex = 113;
+		this.cap.Text = "居中";
+		this.cap.UseVisualStyleBackColor = true;
 		this.secondColorClearPicture.Cursor = Cursors.Hand;
 		this.secondColorClearPicture.Image = ImageResources.ClearColorIcon();
 		this.secondColorClearPicture.Location = new Point(167, 187);
@@ -1594,6 +1604,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		}
 		this.itemCountUpDown.ValueChanged += this.OnGroupCountChanged;
 		this.wideLayoutCheckBox.CheckedChanged += this.OnWideLayoutChanged;
+		this.cap.CheckedChanged += this.OnRefreshRequested;
 		this.arrowsShowRadio.CheckedChanged += this.OnArrowOptionChanged;
 		this.arrowsHideRadio.CheckedChanged += this.OnArrowOptionChanged;
 		this.modeFirstRadio.CheckedChanged += this.OnArrowOptionChanged;

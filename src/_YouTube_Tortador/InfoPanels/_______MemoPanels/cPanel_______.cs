@@ -2190,7 +2190,8 @@ public sealed class SettingsPage : HtmlEditorForm {
 
             if (i > 1) { description += StringResolver.ResolveString(-1728910214); }
             description += ((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728852414), true)[0]).Text + StringResolver.ResolveString(-1728868059) + ((System.Windows.Forms.NumericUpDown)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867957), true)[0]).Text + StringResolver.ResolveString(-1728868059);
-            for (int c = 1; c <= 5; c++) {
+            for (int c = 1; c <= 8; c++) {
+                if (c > 1) { description += StringResolver.ResolveString(-1728868056); }
                 description += ((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867952) + c, true)[0]).Text + StringResolver.ResolveString(-1728927039) + ((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867868) + c, true)[0]).Text;
             }
         }
@@ -2205,9 +2206,9 @@ public sealed class SettingsPage : HtmlEditorForm {
             string[] parts = Utilities.Split(groups[i - 1] + StringResolver.ResolveString(-1728868039), StringResolver.ResolveString(-1728868059));
             ((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728852414), true)[0]).Text = parts[0];
             ((System.Windows.Forms.NumericUpDown)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867957), true)[0]).Value = (decimal)Utilities.ToInt(parts[1]);
-
+            string[] rows = Utilities.Split(parts[2] + StringResolver.ResolveString(-1728868074), StringResolver.ResolveString(-1728868056));
             for (int c1 = 1; c1 <= 8; c1++) {
-                string[] pair = Utilities.Split(parts[2] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+                string[] pair = Utilities.Split(rows[c1 - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
                 ((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867952) + c1, true)[0]).Text = pair[0];
                 ((System.Windows.Forms.TextBox)this.Controls.Find(StringResolver.ResolveString(-1728867963) + i + StringResolver.ResolveString(-1728867868) + c1, true)[0]).Text = pair[1];
 

@@ -3168,15 +3168,11 @@ public sealed class ConfigurationPage : HtmlEditorForm
         }
 
         // 内容宽度
-        Int32 TBContentWidth = Convert.ToInt32(widthTextBox.Text);
+        Int32 TBContentWidth = Utilities.ToInt(widthTextBox.Text);
         if (TBContentWidth < 500)
         {
             widthTextBox.Text = StringResolver.ResolveString(-1728909895);
             TBContentWidth = 750;
-        }
-        if (this.color2TextBox.Text != string.Empty)
-        {
-            TBContentWidth -= 2;
         }
         string htmlString;
 

@@ -29,6 +29,7 @@ public sealed class DataEntryForm : HtmlEditorForm
     private System.Windows.Forms.TextBox tbRegion3;
     private System.Windows.Forms.Label label14;
     private System.Windows.Forms.Label l_msg;
+    private System.Windows.Forms.CheckBox styleCheckBox;
 
     public DataEntryForm(string session, string role, string level) : base()
     {
@@ -81,6 +82,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         this.tbRegion3 = new System.Windows.Forms.TextBox();
         this.label14 = new System.Windows.Forms.Label();
         this.l_msg = new System.Windows.Forms.Label();
+        this.styleCheckBox = new System.Windows.Forms.CheckBox();
         this.optionsPanel.SuspendLayout();
         this.sourceTab.SuspendLayout();
         this.groupBox1.SuspendLayout();
@@ -95,6 +97,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         // optionsPanel
         //
         this.optionsPanel.Controls.Add(this.l_msg);
+        this.optionsPanel.Controls.Add(this.styleCheckBox);
         this.optionsPanel.Controls.Add(this.groupBox1);
         this.optionsPanel.Controls.Add(this.groupBox2);
         this.optionsPanel.Controls.Add(this.groupBox3);
@@ -126,7 +129,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         // tbProductId1
         //
         this.tbProductId1.Location = new System.Drawing.Point(69, 63);
-        this.tbProductId1.Name = "tbProductId1";
+        this.tbProductId1.Name = "txtLink1";
         this.tbProductId1.Size = new System.Drawing.Size(186, 21);
         this.tbProductId1.TabIndex = 6;
         //
@@ -153,7 +156,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         // tbProductName1
         //
         this.tbProductName1.Location = new System.Drawing.Point(69, 39);
-        this.tbProductName1.Name = "tbProductName1";
+        this.tbProductName1.Name = "txtImg1";
         this.tbProductName1.Size = new System.Drawing.Size(186, 21);
         this.tbProductName1.TabIndex = 3;
         this.tbProductName1.Text = StringResolver.ResolveString(-1728928473);
@@ -171,7 +174,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         // tbRegion1
         //
         this.tbRegion1.Location = new System.Drawing.Point(69, 15);
-        this.tbRegion1.Name = "tbRegion1";
+        this.tbRegion1.Name = "txtTitle1";
         this.tbRegion1.Size = new System.Drawing.Size(162, 21);
         this.tbRegion1.TabIndex = 1;
         this.tbRegion1.Text = StringResolver.ResolveString(-1728928473);
@@ -206,7 +209,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         // tbProductId2
         //
         this.tbProductId2.Location = new System.Drawing.Point(69, 63);
-        this.tbProductId2.Name = "tbProductId2";
+        this.tbProductId2.Name = "txtLink2";
         this.tbProductId2.Size = new System.Drawing.Size(186, 21);
         this.tbProductId2.TabIndex = 6;
         //
@@ -233,7 +236,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         // tbProductName2
         //
         this.tbProductName2.Location = new System.Drawing.Point(69, 39);
-        this.tbProductName2.Name = "tbProductName2";
+        this.tbProductName2.Name = "txtImg2";
         this.tbProductName2.Size = new System.Drawing.Size(186, 21);
         this.tbProductName2.TabIndex = 3;
         this.tbProductName2.Text = StringResolver.ResolveString(-1728928473);
@@ -251,7 +254,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         // tbRegion2
         //
         this.tbRegion2.Location = new System.Drawing.Point(69, 15);
-        this.tbRegion2.Name = "tbRegion2";
+        this.tbRegion2.Name = "txtTitle2";
         this.tbRegion2.Size = new System.Drawing.Size(162, 21);
         this.tbRegion2.TabIndex = 1;
         this.tbRegion2.Text = StringResolver.ResolveString(-1728928473);
@@ -286,7 +289,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         // tbProductId3
         //
         this.tbProductId3.Location = new System.Drawing.Point(69, 63);
-        this.tbProductId3.Name = "tbProductId3";
+        this.tbProductId3.Name = "txtLink3";
         this.tbProductId3.Size = new System.Drawing.Size(186, 21);
         this.tbProductId3.TabIndex = 6;
         //
@@ -313,7 +316,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         // tbProductName3
         //
         this.tbProductName3.Location = new System.Drawing.Point(69, 39);
-        this.tbProductName3.Name = "tbProductName3";
+        this.tbProductName3.Name = "txtImg3";
         this.tbProductName3.Size = new System.Drawing.Size(186, 21);
         this.tbProductName3.TabIndex = 3;
         this.tbProductName3.Text = StringResolver.ResolveString(-1728928473);
@@ -331,7 +334,7 @@ public sealed class DataEntryForm : HtmlEditorForm
         // tbRegion3
         //
         this.tbRegion3.Location = new System.Drawing.Point(69, 15);
-        this.tbRegion3.Name = "tbRegion3";
+        this.tbRegion3.Name = "txtTitle3";
         this.tbRegion3.Size = new System.Drawing.Size(162, 21);
         this.tbRegion3.TabIndex = 1;
         this.tbRegion3.Text = StringResolver.ResolveString(-1728928473);
@@ -355,6 +358,16 @@ public sealed class DataEntryForm : HtmlEditorForm
         this.l_msg.Size = new System.Drawing.Size(527, 12);
         this.l_msg.TabIndex = 91;
         this.l_msg.Text = "填写类Html, 点击..搜索产品，点击搜索进行编码识别，不要放置重复的产品，放置的产品要均有图片可展示";
+        //
+        // styleCheckBox
+        //
+        this.styleCheckBox.AutoSize = true;
+        this.styleCheckBox.Location = new System.Drawing.Point(10, 135);
+        this.styleCheckBox.Name = "styleCheckBox";
+        this.styleCheckBox.Size = new System.Drawing.Size(96, 16);
+        this.styleCheckBox.TabIndex = 92;
+        this.styleCheckBox.Text = "使用红色风格";
+        this.styleCheckBox.UseVisualStyleBackColor = true;
         //
         // DataEntryForm
         //
@@ -388,14 +401,15 @@ public sealed class DataEntryForm : HtmlEditorForm
     {
         for (int i = 1; i <= GroupCount; i++)
         {
-            ((TextBox)this.Controls.Find("tbRegion" + i, true)[0]).Leave += new System.EventHandler(MarkChangedField);
-            ((TextBox)this.Controls.Find("tbRegion" + i, true)[0]).Enter += new System.EventHandler(RememberFieldText);
-            ((TextBox)this.Controls.Find("tbProductName" + i, true)[0]).Leave += new System.EventHandler(MarkChangedField);
-            ((TextBox)this.Controls.Find("tbProductName" + i, true)[0]).Enter += new System.EventHandler(RememberFieldText);
-            ((TextBox)this.Controls.Find("tbProductId" + i, true)[0]).Leave += new System.EventHandler(MarkChangedField);
-            ((TextBox)this.Controls.Find("tbProductId" + i, true)[0]).Enter += new System.EventHandler(RememberFieldText);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Leave += new System.EventHandler(MarkChangedField);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Enter += new System.EventHandler(RememberFieldText);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Leave += new System.EventHandler(MarkChangedField);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Enter += new System.EventHandler(RememberFieldText);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0]).Leave += new System.EventHandler(MarkChangedField);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0]).Enter += new System.EventHandler(RememberFieldText);
             ((Button)this.Controls.Find("btnShowProductName" + i, true)[0]).Click += new System.EventHandler(EditParameters);
         }
+        styleCheckBox.CheckedChanged += new System.EventHandler(OnRefreshRequested);
     }
 
     public override string GetTitle()
@@ -415,11 +429,11 @@ public sealed class DataEntryForm : HtmlEditorForm
         {
             if (i > 1)
             {
-                result += "\r\n";
+                result += StringResolver.ResolveString(-1728910214);
             }
-            result += ((TextBox)this.Controls.Find("tbRegion" + i, true)[0]).Text + StringResolver.ResolveString(-1728927039)
-                + ((TextBox)this.Controls.Find("tbProductName" + i, true)[0]).Text + StringResolver.ResolveString(-1728927039)
-                + ((TextBox)this.Controls.Find("tbProductId" + i, true)[0]).Text;
+            result += ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Text + StringResolver.ResolveString(-1728927039)
+                + ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Text + StringResolver.ResolveString(-1728927039)
+                + ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0]).Text;
         }
         return result;
     }
@@ -435,9 +449,9 @@ public sealed class DataEntryForm : HtmlEditorForm
         for (int i = 1; i <= GroupCount; i++)
         {
             string[] props = Utilities.Split(productRegion[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
-            ((TextBox)this.Controls.Find("tbRegion" + i, true)[0]).Text = props[0];
-            ((TextBox)this.Controls.Find("tbProductName" + i, true)[0]).Text = props[1];
-            ((TextBox)this.Controls.Find("tbProductId" + i, true)[0]).Text = props[2];
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Text = props[0];
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Text = props[1];
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0]).Text = props[2];
         }
     }
 
@@ -454,9 +468,9 @@ public sealed class DataEntryForm : HtmlEditorForm
 
         for (i = 1; i <= GroupCount; i++)
         {
-            productRegion = ((TextBox)this.Controls.Find("tbRegion" + i, true)[0]).Text;
-            productName = ((TextBox)this.Controls.Find("tbProductName" + i, true)[0]).Text;
-            productId = ((TextBox)this.Controls.Find("tbProductId" + i, true)[0]).Text;
+            productRegion = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Text;
+            productName = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Text;
+            productId = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0]).Text;
 
             if (productName.Length <= 7)
             {

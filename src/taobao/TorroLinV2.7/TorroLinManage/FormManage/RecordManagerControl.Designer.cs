@@ -375,7 +375,7 @@ partial class RecordManagerControl
         this.btnQuery.TabIndex = 18;
         this.btnQuery.Text = "查询条件列表";
         this.btnQuery.UseVisualStyleBackColor = true;
-        this.btnQuery.Click += new System.EventHandler(this.btnSave_Click);
+        this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
         // 
         // btnSave
         // 
@@ -386,7 +386,7 @@ partial class RecordManagerControl
         this.btnSave.TabIndex = 19;
         this.btnSave.Text = "储存查询条件";
         this.btnSave.UseVisualStyleBackColor = true;
-        this.btnSave.Click += new System.EventHandler(this.btnQuery_Click);
+        this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
         // 
         // linkTaobaoListing
         // 

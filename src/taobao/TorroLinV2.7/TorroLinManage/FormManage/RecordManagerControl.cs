@@ -83,7 +83,7 @@ public sealed partial class RecordManagerControl : UserControl
         {
             RecordStore mdb = new RecordStore();
             DataRow _dr = mdb.GetRow("SELECT * FROM userconfig  WHERE cfgValue='"
-                + mdb.Escape(cboxSupplier.Text));
+                + mdb.Escape(cboxSupplier.Text) + "'");
             if (_dr != null)
             {
                 string[] strA = Utilities.Split(_dr["cfgID"].ToString(), "-");
@@ -148,7 +148,7 @@ public sealed partial class RecordManagerControl : UserControl
             _isNewItem = true;
             RecordStore mdb = new RecordStore();
             DataRow _dr = mdb.GetRow("SELECT * FROM userconfig  WHERE cfgValue='"
-                + mdb.Escape(cboxSupplier.Text));
+                + mdb.Escape(cboxSupplier.Text) + "'");
             if (_dr != null)
             {
                 job.SelectedValues = Utilities.Split(_dr["cfgID"].ToString(), "-");
@@ -294,7 +294,7 @@ public sealed partial class RecordManagerControl : UserControl
     private void dgv_RowPostPaint_1(object sender, DataGridViewRowPostPaintEventArgs e)
     {
         e.Graphics.DrawString((e.RowIndex + 1).ToString(),
-                                 e.InheritedRowStyle.Font,
+                                 e.InheritedRowStyle.Font ?? dgv.Font,
                                  myBrush,
                                  new Rectangle(e.RowBounds.X, e.RowBounds.Y,
                                      dgv.RowHeadersWidth, e.RowBounds.Height), centerFormat);
@@ -434,7 +434,100 @@ public sealed partial class RecordManagerControl : UserControl
         public string StatusMessage;
         public bool isComplete;
         public RecordManagerControl OwnerForm;
+
+        // 线程入口：逐个第三方到淘宝查询商品列表，填进结果表，最后在界面线程交给表格
+        public void Run()
+        {
+            TotalCount = SelectedValues.Length;
+            //模式 3、4 为 POST，其余为 GET
+            int mode = Utilities.ToInt(Utilities.Split(OutputFormat, "-")[0], 1);
+            foreach (string value in SelectedValues)
+            {
+                if (value.Trim() == string.Empty)
+                {
+                    SkippedCount++;
+                    continue;
+                }
+                DateTime asked = DateTime.Now;
+                string data = "seller=" + Utilities.UrlEncode(value.Trim(), "utf-8") + "&mode=" + mode;
+                string page = (mode == 3 || mode == 4) ? Utilities.Post(ListingsUrl, data) : Utilities.GetPage(ListingsUrl + "?" + data);
+                string interval = (DateTime.Now - asked).TotalSeconds.ToString("0.00");
+                if (page.IndexOf("<ul id=\"listings\"") == -1)
+                {
+                    ErrorCount++;
+                    StatusMessage = OutputFormat + "  第三方[" + value + "]查询失败";
+                }
+                else
+                {
+                    string[] items = Utilities.Split(page, "<li class=\"item\"");
+                    for (int i = 1; i < items.Length; i++)
+                    {
+                        string item = items[i];
+                        string url = Utilities.cf(item, "<a class=\"title\" href=\"", "\"", false, false);
+                        string shop = Utilities.cf(item, "<a class=\"shop\" href=\"", "\"", false, false);
+                        string pic = Utilities.cf(item, "<img class=\"pic\" src=\"", "\"", false, false);
+                        DataRow dr = ResultTable.NewRow();
+                        dr["RowNum"] = (ResultTable.Rows.Count + 1).ToString();
+                        dr["Info"] = System.Web.HttpUtility.HtmlDecode(Utilities.cf(item, shop + "\">", "</a>", false, false))
+                            + " ¥" + Utilities.cf(item, "<em class=\"price\">", "</em>", false, false);
+                        dr["Interval"] = interval;
+                        dr["Title"] = System.Web.HttpUtility.HtmlDecode(Utilities.cf(item, url + "\">", "</a>", false, false));
+                        //销量列：商品ID-销量，点击时取 ID 查销量
+                        dr["Sales"] = Utilities.cf(item, "data-id=\"", "\"", false, false) + "-" + Utilities.cf(item, "<span class=\"sales\">", "</span>", false, false);
+                        dr["URL"] = System.Web.HttpUtility.HtmlDecode(url);
+                        dr["SKU"] = System.Web.HttpUtility.HtmlDecode(shop);
+                        dr["PIC"] = dr["URL"];
+                        //表格把 Price 列当作图片地址预览
+                        dr["Price"] = pic == string.Empty ? string.Empty : new Uri(new Uri(ListingsUrl), System.Web.HttpUtility.HtmlDecode(pic)).ToString();
+                        ResultTable.Rows.Add(dr);
+                    }
+                    ProcessedCount++;
+                    StatusMessage = OutputFormat + "  第三方[" + value + "]：" + (items.Length - 1) + "件商品";
+                }
+                OwnerForm.Invoke(new WorkerAction(ShowProgress));
+            }
+            isComplete = true;
+            StatusMessage = OutputFormat + "  完成：共" + ResultTable.Rows.Count + "件商品，查询" + ProcessedCount + "/" + TotalCount
+                + "个第三方，失败" + ErrorCount + "个，跳过" + SkippedCount + "个";
+            OwnerForm.Invoke(new WorkerAction(ShowResult));
+        }
+
+        private void ShowProgress()
+        {
+            OwnerForm.lblHint.Text = "日志：" + StatusMessage;
+        }
+
+        private void ShowResult()
+        {
+            foreach (DataGridViewColumn column in OwnerForm.dgv.Columns)
+            {
+                if (ResultTable.Columns.Contains(column.Name))
+                    column.DataPropertyName = column.Name;
+            }
+            OwnerForm.dgv.DataSource = ResultTable;
+            OwnerForm.UpdateRowHeadersWidth();
+            OwnerForm.pboxExpand.Visible = false;
+            OwnerForm.btnExec.Enabled = true;
+            OwnerForm.btnNewItem.Enabled = true;
+            OwnerForm.lblHint.Text = "日志：" + StatusMessage;
+            //储存查询条件时用：查询日期、结果概况、结果行（字段以,分隔，行以|分隔）
+            string rows = string.Empty;
+            foreach (DataRow dr in ResultTable.Rows)
+            {
+                string fields = string.Empty;
+                foreach (DataColumn dc in ResultTable.Columns)
+                    fields += (dc.Ordinal == 0 ? string.Empty : ",") + dr[dc].ToString().Replace(",", "，").Replace("|", "｜");
+                rows += (rows == string.Empty ? string.Empty : "|") + fields;
+            }
+            OwnerForm._SetDomain = Utilities.FormatToday("yyyy-MM-dd HH:mm:ss");
+            OwnerForm._SetRelationID = "共" + ResultTable.Rows.Count + "件商品，失败" + ErrorCount + "个";
+            OwnerForm._SetStrGUID = rows;
+            OwnerForm._isAuthor = true;
+        }
     }
+
+    //淘宝商品列表的地址
+    private static string ListingsUrl = "http://localhost:8088/listings";
 
     private delegate void WorkerAction();
 }

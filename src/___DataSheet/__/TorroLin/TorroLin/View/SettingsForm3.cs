@@ -187,7 +187,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         this.sessionId = sessionId;
         this.userRole = userRole;
         this.accessLevel = accessLevel;
-        this.IsEditable = true;
+        this.IsEditable = userRole == StringResolver.ResolveString( -1728930882 );
         this.InitializeComponent( );
     }
 
@@ -213,6 +213,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         this.GroupCount = 18;
         this.WireEvents( );
         this.GetDescription( );
+        this.ToggleOptionalGroups( );
         this.RefreshPreview( );
     }
 

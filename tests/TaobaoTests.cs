@@ -26,7 +26,11 @@ public sealed class TaobaoStandIn : IDisposable
 		ProcessStartInfo start = new ProcessStartInfo("python3", "stubs/taobao/server.py " + Port);
 		start.WorkingDirectory = root;
 		start.UseShellExecute = false;
+		start.RedirectStandardOutput = true;
+		start.RedirectStandardError = true;
 		server = Process.Start(start);
+		server.BeginOutputReadLine();
+		server.BeginErrorReadLine();
 		for (int i = 0; i < 50 && Utilities.GetPage("http://localhost:" + Port + "/search?q=x") == string.Empty; i++) Thread.Sleep(100);
 	}
 

@@ -52,6 +52,7 @@ public sealed class RecordPickerForm : Form
     private Button selectAllButton;
     private Button invertButton;
     private ComboBox moveGroupComboBox;
+    private Button groupManagerButton;
     private DataGridViewTextBoxColumn idColumn;
     private DataGridViewTextBoxColumn linkColumn;
     private DataGridViewTextBoxColumn imageUrlColumn;
@@ -168,7 +169,7 @@ public sealed class RecordPickerForm : Form
         //关联数据集,不关联的话,就不能记录数据集1数据
         if (dt != null)
         {
-            this.recordGrid.Columns[StringResolver.ResolveString(-1728934233)].DataPropertyName = StringResolver.ResolveString(-1728889268);
+            this.recordGrid.Columns[StringResolver.ResolveString(-1728935473)].DataPropertyName = StringResolver.ResolveString(-1728889268);
             this.recordGrid.Columns[StringResolver.ResolveString(-1728889264)].DataPropertyName = StringResolver.ResolveString(-1728891061);
             this.recordGrid.Columns[StringResolver.ResolveString(-1728888922)].DataPropertyName = StringResolver.ResolveString(-1728890916);
             this.recordGrid.Columns[StringResolver.ResolveString(-1728914611)].DataPropertyName = StringResolver.ResolveString(-1728891042);
@@ -179,6 +180,7 @@ public sealed class RecordPickerForm : Form
             this.recordGrid.Columns[StringResolver.ResolveString(-1728930972)].DataPropertyName = StringResolver.ResolveString(-1728890057);
             this.recordGrid.Columns[StringResolver.ResolveString(-1728935659)].DataPropertyName = StringResolver.ResolveString(-1728891743);
             this.recordGrid.Columns[StringResolver.ResolveString(-1728935618)].DataPropertyName = StringResolver.ResolveString(-1728891725);
+            this.recordGrid.DataSource = null; this.recordGrid.DataSource = dt;//按列名重新绑定
 
             //定义关联操作,显示加入按钮,隐藏删除按钮
             if (this.mode == StringResolver.ResolveString(-1728847725))
@@ -288,7 +290,7 @@ public sealed class RecordPickerForm : Form
     private void OnGridRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
     {
         //将行列中的数据绘制在行标题单元格上
-        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, this.rowNumberBrush, new Rectangle(e.RowBounds.X, e.RowBounds.Y, this.recordGrid.RowHeadersWidth, e.RowBounds.Height), this.rowNumberFormat);
+        e.Graphics.DrawString((e.RowIndex + 1).ToString(), (e.InheritedRowStyle.Font ?? this.recordGrid.Font), this.rowNumberBrush, new Rectangle(e.RowBounds.X, e.RowBounds.Y, this.recordGrid.RowHeadersWidth, e.RowBounds.Height), this.rowNumberFormat);
     }
     #endregion
     #endregion
@@ -389,7 +391,7 @@ public sealed class RecordPickerForm : Form
         }
         else
         {
-            DataRow dr = l.GetRow(StringResolver.ResolveString(-1728890355) + l.Escape(this.groupFilterComboBox.Text));
+            DataRow dr = l.GetRow(StringResolver.ResolveString(-1728890355) + l.Escape(this.groupFilterComboBox.Text) + "'");
             if (dr != null)
             {
                 this.groupId = Convert.ToInt32(dr[StringResolver.ResolveString(-1728890297)]);
@@ -397,6 +399,16 @@ public sealed class RecordPickerForm : Form
         }
         l.Execute(StringResolver.ResolveString(-1728889033) + groupId + StringResolver.ResolveString(-1728847266));
         this.LoadRecords();
+    }
+    #endregion
+    #region 分组管理
+    private void OnGroupManagerClick(object sender, EventArgs e)
+    {
+        EntryEditorForm2 groupForm = new EntryEditorForm2(this.url, this.platform, this.site);
+        if (groupForm.ShowDialog() == DialogResult.OK)
+        {
+            this.LoadGroups();
+        }
     }
     #endregion
     #region 转移
@@ -422,7 +434,7 @@ public sealed class RecordPickerForm : Form
             return;
         }
 
-        DataRow dr = l.GetRow(StringResolver.ResolveString(-1728890355) + l.Escape(this.moveGroupComboBox.Text));
+        DataRow dr = l.GetRow(StringResolver.ResolveString(-1728890355) + l.Escape(this.moveGroupComboBox.Text) + "'");
         if (dr != null)
         {
             groupint = Convert.ToInt32(dr[StringResolver.ResolveString(-1728890297)]);
@@ -487,6 +499,7 @@ public sealed class RecordPickerForm : Form
         this.selectAllButton = new Button();
         this.invertButton = new Button();
         this.moveGroupComboBox = new ComboBox();
+        this.groupManagerButton = new Button();
         this.idColumn = new DataGridViewTextBoxColumn();
         this.linkColumn = new DataGridViewTextBoxColumn();
         this.imageUrlColumn = new DataGridViewTextBoxColumn();
@@ -669,6 +682,16 @@ public sealed class RecordPickerForm : Form
         this.moveGroupComboBox.Text = StringResolver.ResolveString(-1728888880);
         this.moveGroupComboBox.SelectedIndexChanged += new EventHandler(this.OnMoveGroupChanged);
         //
+        // groupManagerButton
+        //
+        this.groupManagerButton.Location = new Point(850, 1);
+        this.groupManagerButton.Name = "groupManagerButton";
+        this.groupManagerButton.Size = new Size(75, 23);
+        this.groupManagerButton.TabIndex = 32;
+        this.groupManagerButton.Text = "分组管理";
+        this.groupManagerButton.UseVisualStyleBackColor = true;
+        this.groupManagerButton.Click += new EventHandler(this.OnGroupManagerClick);
+        //
         // idColumn
         //
         this.idColumn.Frozen = true;
@@ -801,6 +824,7 @@ public sealed class RecordPickerForm : Form
         this.AutoScaleMode = AutoScaleMode.Font;
         this.AutoScroll = true;
         this.ClientSize = new Size(1065, 502);
+        this.Controls.Add(this.groupManagerButton);
         this.Controls.Add(this.moveGroupComboBox);
         this.Controls.Add(this.invertButton);
         this.Controls.Add(this.selectAllButton);

@@ -617,7 +617,7 @@ public class HtmlEditorForm : Form
 			int num = searchForm.GetSelectedId();
 			RecordStore store = new RecordStore();
 			DataTable dataTable = store.GetTable(StringResolver.ResolveString(-1728847710) + num);
-			if (dataTable != null)
+			if (dataTable != null && dataTable.Rows.Count > 0)
 			{
 				string[] array = Utilities.Split(dataTable.Rows[0][StringResolver.ResolveString(-1728846999)].ToString() ?? string.Empty, StringResolver.ResolveString(-1728927039));
 				string[] array2 = Utilities.Split(dataTable.Rows[0][StringResolver.ResolveString(-1728846984)].ToString() ?? string.Empty, StringResolver.ResolveString(-1728910214));

@@ -326,6 +326,7 @@ public sealed class EntryEditorForm2 : System.Windows.Forms.Form {
             entriesGrid.Columns[StringResolver.ResolveString(-1728932688)].DataPropertyName = StringResolver.ResolveString(-1728890331);
             entriesGrid.Columns[StringResolver.ResolveString(-1728935659)].DataPropertyName = StringResolver.ResolveString(-1728888134);
             entriesGrid.Columns[StringResolver.ResolveString(-1728935572)].DataPropertyName = StringResolver.ResolveString(-1728888180);
+            entriesGrid.DataSource = null; entriesGrid.DataSource = table;
             for (rowIndex = 0; rowIndex < entriesGrid.Rows.Count; rowIndex++) {
                 rowNumber = rowIndex + 1;
                 entriesGrid.Rows[rowIndex].Cells[StringResolver.ResolveString(-1728935615)].Value = rowNumber.ToString();

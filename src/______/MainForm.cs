@@ -413,7 +413,7 @@ private void UpgradeDatabase() {
 			string page = Utilities.GetPage(StringResolver.ResolveString(-1728881444), StringResolver.ResolveString(-1728881664));
 			if (page.IndexOf(StringResolver.ResolveString(-1728881645))!=-1){
 			string[] fields = new string[3];
-			fields = System.Text.RegularExpressions.Regex.Split(page, StringResolver.ResolveString(-1728937661), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+			fields = System.Text.RegularExpressions.Regex.Split(page + "\r\n\r\n\r\n", StringResolver.ResolveString(-1728937661), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
   
 			if(Utilities.IsValidDate(fields[3])) promoDate = fields[3];  

@@ -6,7 +6,7 @@ so an account or link added there is answered at once):
                                            data-uid of a member without a shop; UTF-8
   GET /shop/<uid>.htm                      the account's credit page: id, since-date, location, certifications,
                                            credit, level picture, good rate and the rating table; UTF-8
-  GET /img/<seller|buyer>-<level>.png      a credit level picture
+  GET /img/<seller|buyer>-<level>.png      a credit level picture (linked as http://127.0.0.1:<port>/img/...)
   GET /links?url=<link, UTF-8-encoded>     the link's related links as JSON (价格排序); UTF-8
   GET /tk?url=<link, GBK-encoded>          the link's commission rate and group links (价格排序); GBK
 The 宝贝限价 listings live in listings.py (another tab's part): when it is there, every request is offered to its
@@ -103,7 +103,7 @@ def rating_rows(base, uid, ratings):
     return '\n'.join(rows)
 
 
-def credit_page(base, nick, account):
+def credit_page(base, pictures, nick, account):
     uid = text(account['uid'])
     kind = account['type']
     since = chinese_date(since_date(account['since']))
@@ -121,7 +121,7 @@ def credit_page(base, nick, account):
     if kind == 'seller':
         credit = good - bad
         parts.append('<div class="shop-rate">\n<ul class="credit"><li>卖家信用：<a href="%s/shop/%s.htm"><em>%d</em></a>'
-                     '<img src="%s/img/seller-%d.png" /></li></ul>' % (base, uid, credit, base, level(credit)))
+                     '<img src="%s/img/seller-%d.png" /></li></ul>' % (base, uid, credit, pictures, level(credit)))
         parts.append('<p class="rate">好评率：<em>\r\n%s\r\n</em></p>' % good_rate(ratings))
         parts.append('<table class="rate-table"><thead><tr><th>作为卖家</th><th>好评</th><th>中评</th><th>差评</th></tr></thead>\n'
                      '<tbody class="rate-summary">\n%s\n</tbody></table>\n</div>' % rating_rows(base, uid, ratings))
@@ -129,9 +129,9 @@ def credit_page(base, nick, account):
         credit = good - bad
         seller_credit = int(account.get('seller_credit', 0))
         parts.append('<div class="buyer-credit">买家信用：<em>%d</em><img src="%s/img/buyer-%d.png" /></div>'
-                     % (credit, base, level(credit)))
+                     % (credit, pictures, level(credit)))
         parts.append('<ul class="levels"><li class="level">卖家信用：<em>%d</em><img src="%s/img/seller-%d.png" /></li></ul>'
-                     % (seller_credit, base, level(seller_credit)))
+                     % (seller_credit, pictures, level(seller_credit)))
         parts.append('<p class="rate">好评率：<em>\r\n%s\r\n</em></p>' % good_rate(ratings))
         parts.append('<table class="rate-table"><thead><tr><th>作为买家</th><th>好评</th><th>中评</th><th>差评</th></tr></thead>\n'
                      '<tbody class="rate-summary">\n%s\n</tbody><tfoot class="buyer"><tr><td colspan="4">以上是作为买家收到的评价</td></tr>'
@@ -196,6 +196,8 @@ class Handler(BaseHTTPRequestHandler):
                 self.send(*answer)
                 return
         base = 'http://localhost:%d' % self.server.server_address[1]
+        # level pictures come from another host name, as Taobao's came from its image servers
+        pictures = 'http://127.0.0.1:%d' % self.server.server_address[1]
         path = parts.path
         if path == '/search':
             nick = parse_qs(parts.query, encoding='gbk').get('q', [''])[0].strip()
@@ -204,7 +206,7 @@ class Handler(BaseHTTPRequestHandler):
             uid = path[len('/shop/'):-len('.htm')]
             for nick, account in load()['accounts'].items():
                 if account['uid'] == uid:
-                    self.send(200, 'text/html; charset=utf-8', credit_page(base, nick, account).encode('utf-8'))
+                    self.send(200, 'text/html; charset=utf-8', credit_page(base, pictures, nick, account).encode('utf-8'))
                     return
             self.send(404, 'text/html; charset=utf-8', page('没有找到', '<p>没有这个用户。</p>').encode('utf-8'))
         elif path.startswith('/img/') and path.endswith('.png'):

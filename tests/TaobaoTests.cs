@@ -194,7 +194,7 @@ public class TaobaoTests : IClassFixture<TaobaoStandIn>
 		Form host = Host(control);
 		try
 		{
-			SetText(control, "txtSource", "http://item.example.com/a\r\nhttp://item.example.com/x");
+			SetText(control, "txtSource", "http://item.example.com/a\nhttp://item.example.com/x");
 			((RadioButton)TestSupport.Get(control, "rbMode3")).Checked = true;
 			((NumericUpDown)TestSupport.Get(control, "numDepth")).Value = 2;
 			((CheckBox)TestSupport.Get(control, "chkIncludeFilter")).Checked = true;

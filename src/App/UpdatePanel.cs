@@ -1,3 +1,4 @@
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -54,9 +55,22 @@ public sealed class UpdatePanel : UserControl
 	public void SetLicenseState(string value) { licenseState = value; values[3].Text = value; }
 	public void SetRegisterState(string value) { registerState = value; values[4].Text = value; }
 
-	// the settings rows of the database (userconfig: the products the 宝贝限价 tab queries, under their third parties)
+	// the settings stored in the database: the settings row (design forms' preview mode, product library group)
+	// and userconfig (the products the 宝贝限价 tab queries, under the cfgID that names their third parties)
 	public void LoadSettings()
 	{
-		settingsGrid.DataSource = new RecordStore().GetTable("SELECT cfgID AS 设置项, cfgValue AS 设置值 FROM userconfig ORDER BY cfgID");
+		RecordStore store = new RecordStore();
+		DataTable shown = new DataTable();
+		shown.Columns.Add("设置项", typeof(string));
+		shown.Columns.Add("设置值", typeof(string));
+		DataRow setting = store.GetRow("SELECT viewmode, pickgroup FROM tb_setting WHERE id=1");
+		if (setting != null)
+		{
+			shown.Rows.Add("预览模式", setting["viewmode"].ToString());
+			shown.Rows.Add("商品库分组", setting["pickgroup"].ToString());
+		}
+		foreach (DataRow row in store.GetTable("SELECT cfgID, cfgValue FROM userconfig ORDER BY cfgID").Rows)
+			shown.Rows.Add("宝贝限价商品 " + row["cfgID"], row["cfgValue"].ToString());
+		settingsGrid.DataSource = shown;
 	}
 }

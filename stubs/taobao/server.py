@@ -7,7 +7,7 @@ so an account or link added there is answered at once):
   GET /shop/<uid>.htm                      the account's credit page: id, since-date, location, certifications,
                                            credit, level picture, good rate and the rating table; UTF-8
   GET /img/<seller|buyer>-<level>.png      a credit level picture (linked as http://127.0.0.1:<port>/img/...)
-  GET /links?url=<link, UTF-8-encoded>     the link's related links as JSON (价格排序); UTF-8
+  GET /links?url=<link, UTF-8-encoded>     the link's related links as JSON, one a line (价格排序); UTF-8
   GET /tk?url=<link, GBK-encoded>          the link's commission rate and group links (价格排序); GBK
 The 宝贝限价 listings live in listings.py (another tab's part): when it is there, every request is offered to its
 handle(method, path, query, body) first.
@@ -157,7 +157,7 @@ def picture(kind, grade, size=16):
 
 def links_json(url, data):
     entry = data['links'].get(url, {})
-    return json.dumps({'url': url, 'links': entry.get('related', [])}, ensure_ascii=False)
+    return json.dumps({'url': url, 'links': entry.get('related', [])}, ensure_ascii=False, indent=1)
 
 
 def promotion_page(base, url, data):
@@ -171,7 +171,7 @@ def promotion_page(base, url, data):
     items = ''.join('<li><a href="%s/tk?url=%s&amp;view=detail">%s</a></li>\n'
                     % (base, quote(g, safe='', encoding='gbk'), g.replace('<', '%3C').replace('>', '%3E')) for g in groups)
     return ('<!DOCTYPE html>\n<html><head><meta charset="gbk"><title>推广详情</title></head><body>\n'
-            '<h1>%s</h1>\n%s\n<ul class="group-links">\n%s</ul>\n</body></html>\n' % (text(url), commission, items))
+            '<h1>%s</h1>\n%s\n<ol class="group-links">\n%s</ol>\n</body></html>\n' % (text(url), commission, items))
 
 
 class Handler(BaseHTTPRequestHandler):

@@ -500,7 +500,8 @@ public sealed partial class LinkCrawlerControl : UserControl
         {
             this.owner.strVisited = string.Empty;
             this.owner.strResult = string.Empty;
-            foreach (string source in this.links)
+            // one link a line; Mono's TextBox ends its lines with a bare '\n'
+            foreach (string source in string.Join("\n", this.links).Split('\n'))
             {
                 string url = source.Trim();
                 if (url.Length == 0)

@@ -83,6 +83,8 @@ CREATE TABLE userconfig (
   cfgID VARCHAR(20) PRIMARY KEY,
   cfgValue VARCHAR(255) DEFAULT ''
 );
+INSERT INTO userconfig (cfgID, cfgValue) VALUES ('012-1', '纯棉四件套'), ('012-2', '记忆棉枕头'),
+  ('001-1', '无线蓝牙耳机'), ('001-2', '快充数据线'), ('001-3', '移动电源');
 CREATE TABLE tb_plan (
   serialId INTEGER PRIMARY KEY AUTOINCREMENT,
   cid TEXT,

@@ -3,64 +3,13 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
+using static FormTest;
 
 // Seven design forms of the 动态压价 tab: 百叶窗轮播 (LabelSheetForm), 圆角宝贝网格 (LabelSheetForm2), 四列宝贝 (LabelSheetForm3),
 // 送货单 (LabelSheetForm4), 编号列表 (PageEntryForm), 选项卡面板 (PageSetupForm2) and 缩略图轮播 (BatchSettingsForm):
 // HTML from the inputs, references, groups, fallbacks, colours.
 public class Forms10Tests
 {
-	private static readonly string Unregistered = StringResolver.ResolveString(-1728927000);
-
-	private static TextBox Box(Form form, string name)
-	{
-		return (TextBox)form.Controls.Find(name, true)[0];
-	}
-
-	private static T Field<T>(Form form, string name)
-	{
-		return (T)TestSupport.Get(form, name);
-	}
-
-	// a form opened the way HomePanel opens it, its Load run
-	private static T Open<T>(T form) where T : Form
-	{
-		form.Show();
-		Application.DoEvents();
-		return form;
-	}
-
-	// every tag closed in order (img and br are void), so the block drops into a page as it is
-	private static void AssertWellFormed(string html)
-	{
-		Stack<string> open = new Stack<string>();
-		foreach (Match tag in Regex.Matches(html, @"<(/?)([a-zA-Z0-9]+)[^>]*?(/?)>"))
-		{
-			string name = tag.Groups[2].Value.ToLowerInvariant();
-			if (name == "img" || name == "br" || tag.Groups[3].Value == "/") continue;
-			if (tag.Groups[1].Value == string.Empty) open.Push(name);
-			else Assert.True(open.Count > 0 && open.Pop() == name, "unbalanced </" + name + "> in " + html);
-		}
-		Assert.Empty(open);
-	}
-
-	// the block with the random element id masked, to compare two renderings
-	private static string Masked(string html)
-	{
-		return Regex.Replace(html, @"\d{5}(?!\d)", "#");
-	}
-
-	// what SaveReference stores and LoadReference gives back: the settings split by '|', the items by '_CUT_'
-	private static void SaveAndLoad(HtmlEditorForm saved, HtmlEditorForm loaded)
-	{
-		string title = saved.GetTitle();
-		string description = saved.GetDescription();
-		loaded.ApplyLoadedValues(Utilities.Split(title, StringResolver.ResolveString(-1728927039)), Utilities.Split(description, StringResolver.ResolveString(-1728910214)));
-	}
-
-	private static int Count(string html, string part)
-	{
-		return Regex.Matches(html, Regex.Escape(part)).Count;
-	}
 
 	private static void Items(Form form, int count, string tag)
 	{
@@ -77,10 +26,10 @@ public class Forms10Tests
 	{
 		using (TorroLin.LabelSheetForm form = new TorroLin.LabelSheetForm("s", Unregistered, "1"))
 		{
-			Field<NumericUpDown>(form, "numbox_PicNumber").Value = 3;
-			Field<TextBox>(form, "txt_Width").Text = "722";
-			Field<TextBox>(form, "txt_Height").Text = "320";
-			Field<TextBox>(form, "txt_BorderSize").Text = "#FF0000";
+			Get<NumericUpDown>(form, "numbox_PicNumber").Value = 3;
+			Get<TextBox>(form, "txt_Width").Text = "722";
+			Get<TextBox>(form, "txt_Height").Text = "320";
+			Get<TextBox>(form, "txt_BorderSize").Text = "#FF0000";
 			Items(form, 4, "b");
 			form.PrepareRender();
 			string html = form.sourceHtml;
@@ -104,12 +53,12 @@ public class Forms10Tests
 	{
 		using (TorroLin.LabelSheetForm2 form = new TorroLin.LabelSheetForm2("s", Unregistered, "1"))
 		{
-			Field<RadioButton>(form, "rows1Radio").Checked = true;
-			Field<RadioButton>(form, "cols3Radio").Checked = true;
-			Field<TextBox>(form, "widthBox").Text = "900";
-			Field<TextBox>(form, "radiusBox").Text = "6";
-			Field<TextBox>(form, "color8Box").Text = "#00FF00";
-			Field<TextBox>(form, "sizeBox").Text = "18";
+			Get<RadioButton>(form, "rows1Radio").Checked = true;
+			Get<RadioButton>(form, "cols3Radio").Checked = true;
+			Get<TextBox>(form, "widthBox").Text = "900";
+			Get<TextBox>(form, "radiusBox").Text = "6";
+			Get<TextBox>(form, "color8Box").Text = "#00FF00";
+			Get<TextBox>(form, "sizeBox").Text = "18";
 			for (int i = 1; i <= 5; i++)
 			{
 				Box(form, "txtImg" + i).Text = "http://img.example.com/g" + i + ".jpg";
@@ -139,10 +88,10 @@ public class Forms10Tests
 	{
 		using (LabelSheetForm3 form = new LabelSheetForm3("s", Unregistered, "1"))
 		{
-			Field<TextBox>(form, "widthBox").Text = "950";
-			Field<TextBox>(form, "heightBox").Text = "300";
-			Field<TextBox>(form, "gapBox").Text = "6";
-			Field<TextBox>(form, "textColorBox").Text = "#EEEEEE";
+			Get<TextBox>(form, "widthBox").Text = "950";
+			Get<TextBox>(form, "heightBox").Text = "300";
+			Get<TextBox>(form, "gapBox").Text = "6";
+			Get<TextBox>(form, "textColorBox").Text = "#EEEEEE";
 			Items(form, 12, "c");
 			Box(form, "txtColor11").Text = "#ABCDEF";
 			form.PrepareRender();
@@ -155,7 +104,7 @@ public class Forms10Tests
 				Assert.Contains("href=\"http://item.example.com/?c=" + i + "\" target=\"_blank\" title=\"c标题" + i + "\"", html);
 			Assert.Contains("width:66px;height:30px;background:#ABCDEF;", html);
 			Assert.Contains("width:66px;height:30px;background:" + StringResolver.ResolveString(-1728893590) + ";", html);
-			Assert.Equal("230x300", Field<Label>(form, "sizeInfoLabel").Text);
+			Assert.Equal("230x300", Get<Label>(form, "sizeInfoLabel").Text);
 		}
 	}
 
@@ -172,8 +121,8 @@ public class Forms10Tests
 				Box(form, "txtCount" + i).Text = "库存" + i;
 				Box(form, "txtPrice" + i).Text = (10 + i).ToString();
 			}
-			Field<TextBox>(form, "expressBox").Text = "#112233";
-			Field<TextBox>(form, "orderIdBox").Text = "#CC0000";
+			Get<TextBox>(form, "expressBox").Text = "#112233";
+			Get<TextBox>(form, "orderIdBox").Text = "#CC0000";
 			form.PrepareRender();
 			string html = form.sourceHtml;
 
@@ -197,8 +146,8 @@ public class Forms10Tests
 		using (PageEntryForm form = new PageEntryForm("s", Unregistered, "1"))
 		{
 			form.GroupCount = 10;
-			Field<NumericUpDown>(form, "groupCountInput").Value = 4;
-			Field<TextBox>(form, "colorText3").Text = "#0000FF";
+			Get<NumericUpDown>(form, "groupCountInput").Value = 4;
+			Get<TextBox>(form, "colorText3").Text = "#0000FF";
 			for (int i = 1; i <= 5; i++)
 			{
 				Box(form, "txtTitle" + i).Text = "条目" + i;
@@ -230,9 +179,9 @@ public class Forms10Tests
 	{
 		using (PageSetupForm2 form = new PageSetupForm2("s", Unregistered, "1"))
 		{
-			Field<NumericUpDown>(form, "numericUpDown1").Value = 3;
-			Field<TextBox>(form, "textBox2").Text = "600";
-			Field<TextBox>(form, "textBox6").Text = "250";
+			Get<NumericUpDown>(form, "numericUpDown1").Value = 3;
+			Get<TextBox>(form, "textBox2").Text = "600";
+			Get<TextBox>(form, "textBox6").Text = "250";
 			Items(form, 3, "t");
 			Box(form, "txtColor2").Text = "#FF00FF";
 			form.PrepareRender();
@@ -256,15 +205,15 @@ public class Forms10Tests
 	{
 		using (BatchSettingsForm form = new BatchSettingsForm("s", Unregistered, "1"))
 		{
-			Field<NumericUpDown>(form, "itemCountUpDown").Value = 2;
-			Field<TextBox>(form, "widthTextBox").Text = "800";
-			Field<TextBox>(form, "heightTextBox").Text = "350";
-			Field<TextBox>(form, "extraHeightTextBox").Text = "60";
-			Field<TextBox>(form, "thirdColorTextBox").Text = "#00FFFF";
-			Field<RadioButton>(form, "customStyleRadio").Checked = true;
-			Field<TextBox>(form, "customFirstArrowTextBox").Text = "http://img.example.com/left.png";
-			Field<TextBox>(form, "customSecondArrowTextBox").Text = "http://img.example.com/right.png";
-			Field<ComboBox>(form, "choiceComboBox").Text = StringResolver.ResolveString(-1728910728);
+			Get<NumericUpDown>(form, "itemCountUpDown").Value = 2;
+			Get<TextBox>(form, "widthTextBox").Text = "800";
+			Get<TextBox>(form, "heightTextBox").Text = "350";
+			Get<TextBox>(form, "extraHeightTextBox").Text = "60";
+			Get<TextBox>(form, "thirdColorTextBox").Text = "#00FFFF";
+			Get<RadioButton>(form, "customStyleRadio").Checked = true;
+			Get<TextBox>(form, "customFirstArrowTextBox").Text = "http://img.example.com/left.png";
+			Get<TextBox>(form, "customSecondArrowTextBox").Text = "http://img.example.com/right.png";
+			Get<ComboBox>(form, "choiceComboBox").Text = StringResolver.ResolveString(-1728910728);
 			Items(form, 3, "s");
 			form.PrepareRender();
 			string html = form.sourceHtml;
@@ -292,12 +241,12 @@ public class Forms10Tests
 		using (TorroLin.LabelSheetForm loaded = new TorroLin.LabelSheetForm("s", Unregistered, "1"))
 		{
 			saved.GroupCount = loaded.GroupCount = 9;
-			Field<NumericUpDown>(saved, "numbox_PicNumber").Value = 5;
-			Field<CheckBox>(saved, "chkbox_AreaMap").Checked = true;
-			Field<TextBox>(saved, "txt_Height").Text = "400";
+			Get<NumericUpDown>(saved, "numbox_PicNumber").Value = 5;
+			Get<CheckBox>(saved, "chkbox_AreaMap").Checked = true;
+			Get<TextBox>(saved, "txt_Height").Text = "400";
 			Items(saved, 9, "r");
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
 			Assert.Contains("r5.jpg", loaded.sourceHtml);
 			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
@@ -306,13 +255,13 @@ public class Forms10Tests
 		using (TorroLin.LabelSheetForm2 loaded = new TorroLin.LabelSheetForm2("s", Unregistered, "1"))
 		{
 			saved.GroupCount = loaded.GroupCount = 15;
-			Field<RadioButton>(saved, "rows3Radio").Checked = true;
-			Field<RadioButton>(saved, "cols5Radio").Checked = true;
-			Field<TextBox>(saved, "color3Box").Text = "#010203";
+			Get<RadioButton>(saved, "rows3Radio").Checked = true;
+			Get<RadioButton>(saved, "cols5Radio").Checked = true;
+			Get<TextBox>(saved, "color3Box").Text = "#010203";
 			Items(saved, 15, "q");
 			Box(saved, "txtPrice15").Text = "99";
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
 			Assert.Contains("q15.jpg", loaded.sourceHtml);
 			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
@@ -321,11 +270,11 @@ public class Forms10Tests
 		using (LabelSheetForm3 loaded = new LabelSheetForm3("s", Unregistered, "1"))
 		{
 			saved.GroupCount = loaded.GroupCount = 12;
-			Field<TextBox>(saved, "borderColorBox").Text = "#123123";
+			Get<TextBox>(saved, "borderColorBox").Text = "#123123";
 			Items(saved, 12, "p");
 			Box(saved, "txtColor12").Text = "#321321";
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
 			Assert.Contains("#321321", loaded.sourceHtml);
 			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
@@ -334,14 +283,14 @@ public class Forms10Tests
 		using (TorroLin.LabelSheetForm4 loaded = new TorroLin.LabelSheetForm4("s", Unregistered, "1"))
 		{
 			saved.GroupCount = loaded.GroupCount = 8;
-			Field<RadioButton>(saved, "returnRadio").Checked = true;
-			Field<TextBox>(saved, "receiverBox").Text = "#EEEEEE";
+			Get<RadioButton>(saved, "returnRadio").Checked = true;
+			Get<TextBox>(saved, "receiverBox").Text = "#EEEEEE";
 			Items(saved, 8, "o");
 			Box(saved, "txtPrice8").Text = "88";
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
-			Assert.True(Field<RadioButton>(loaded, "returnRadio").Checked);
+			Assert.True(Get<RadioButton>(loaded, "returnRadio").Checked);
 			Assert.Contains("o8.jpg", loaded.sourceHtml);
 			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
@@ -349,11 +298,11 @@ public class Forms10Tests
 		using (PageEntryForm loaded = new PageEntryForm("s", Unregistered, "1"))
 		{
 			saved.GroupCount = loaded.GroupCount = 10;
-			Field<NumericUpDown>(saved, "groupCountInput").Value = 6;
-			Field<TextBox>(saved, "colorText6").Text = "#654321";
+			Get<NumericUpDown>(saved, "groupCountInput").Value = 6;
+			Get<TextBox>(saved, "colorText6").Text = "#654321";
 			Items(saved, 10, "n");
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
 			Assert.Contains("n6.jpg", loaded.sourceHtml);
 			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
@@ -362,12 +311,12 @@ public class Forms10Tests
 		using (PageSetupForm2 loaded = new PageSetupForm2("s", Unregistered, "1"))
 		{
 			saved.GroupCount = loaded.GroupCount = 9;
-			Field<NumericUpDown>(saved, "numericUpDown1").Value = 9;
-			Field<TextBox>(saved, "textBox7").Text = "#0F0F0F";
+			Get<NumericUpDown>(saved, "numericUpDown1").Value = 9;
+			Get<TextBox>(saved, "textBox7").Text = "#0F0F0F";
 			Items(saved, 9, "m");
 			Box(saved, "txtColor9").Text = "#909090";
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
 			Assert.Equal("m标题9", Box(loaded, "txtTitle9").Text);
 			Assert.Equal("#909090", Box(loaded, "txtColor9").Text);
@@ -377,16 +326,16 @@ public class Forms10Tests
 		using (BatchSettingsForm loaded = new BatchSettingsForm("s", Unregistered, "1"))
 		{
 			saved.GroupCount = loaded.GroupCount = 9;
-			Field<NumericUpDown>(saved, "itemCountUpDown").Value = 4;
-			Field<RadioButton>(saved, "style7Radio").Checked = true;
-			Field<RadioButton>(saved, "modeSecondRadio").Checked = true;
-			Field<TextBox>(saved, "secondColorTextBox").Text = "#ABABAB";
-			Field<ComboBox>(saved, "choiceComboBox").Text = StringResolver.ResolveString(-1728910775);
+			Get<NumericUpDown>(saved, "itemCountUpDown").Value = 4;
+			Get<RadioButton>(saved, "style7Radio").Checked = true;
+			Get<RadioButton>(saved, "modeSecondRadio").Checked = true;
+			Get<TextBox>(saved, "secondColorTextBox").Text = "#ABABAB";
+			Get<ComboBox>(saved, "choiceComboBox").Text = StringResolver.ResolveString(-1728910775);
 			Items(saved, 9, "k");
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
-			Assert.True(Field<RadioButton>(loaded, "style7Radio").Checked);
+			Assert.True(Get<RadioButton>(loaded, "style7Radio").Checked);
 			Assert.Contains("k4.jpg", loaded.sourceHtml);
 			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
@@ -398,50 +347,50 @@ public class Forms10Tests
 		using (TorroLin.LabelSheetForm form = Open(new TorroLin.LabelSheetForm("s", Unregistered, "1")))
 		{
 			for (int i = 1; i <= 9; i++) Assert.Equal(i <= 3, form.Controls.Find("groupBox" + i, true)[0].Visible);
-			Field<NumericUpDown>(form, "numbox_PicNumber").Value = 6;
+			Get<NumericUpDown>(form, "numbox_PicNumber").Value = 6;
 			for (int i = 1; i <= 9; i++) Assert.Equal(i <= 6, form.Controls.Find("groupBox" + i, true)[0].Visible);
 			Assert.Contains(form.GetFirstSetName(6), form.sourceHtml);
 		}
 		using (TorroLin.LabelSheetForm2 form = Open(new TorroLin.LabelSheetForm2("s", Unregistered, "1")))
 		{
 			for (int i = 1; i <= 15; i++) Assert.Equal(i % 5 != 0 && i <= 10, form.Controls.Find("groupBox" + i, true)[0].Visible);
-			Field<RadioButton>(form, "rows3Radio").Checked = true;
-			Field<RadioButton>(form, "cols3Radio").Checked = true;
+			Get<RadioButton>(form, "rows3Radio").Checked = true;
+			Get<RadioButton>(form, "cols3Radio").Checked = true;
 			for (int i = 1; i <= 15; i++) Assert.Equal(i % 5 >= 1 && i % 5 <= 3, form.Controls.Find("groupBox" + i, true)[0].Visible);
 			Assert.Equal(9, Count(form.sourceHtml, "class=\"g\""));
 		}
 		using (PageSetupForm2 form = Open(new PageSetupForm2("s", Unregistered, "1")))
 		{
 			for (int i = 1; i <= 9; i++) Assert.Equal(i <= 4, form.Controls.Find("groupBox" + i, true)[0].Visible);
-			Field<NumericUpDown>(form, "numericUpDown1").Value = 2;
+			Get<NumericUpDown>(form, "numericUpDown1").Value = 2;
 			for (int i = 1; i <= 9; i++) Assert.Equal(i <= 2, form.Controls.Find("groupBox" + i, true)[0].Visible);
 			Assert.Equal(2, Count(form.sourceHtml, "<li style=\"float:left;margin:0 0 0 10px;"));
 		}
 		using (PageEntryForm form = Open(new PageEntryForm("s", Unregistered, "1")))
 		{
-			Field<NumericUpDown>(form, "groupCountInput").Value = 7;
+			Get<NumericUpDown>(form, "groupCountInput").Value = 7;
 			for (int i = 1; i <= 10; i++) Assert.Equal(i <= 7, form.Controls.Find("groupBox" + i, true)[0].Visible);
 			Assert.Equal(7, Count(form.sourceHtml, "<h3 "));
 		}
 		using (BatchSettingsForm form = Open(new BatchSettingsForm("s", Unregistered, "1")))
 		{
-			Field<NumericUpDown>(form, "itemCountUpDown").Value = 5;
+			Get<NumericUpDown>(form, "itemCountUpDown").Value = 5;
 			for (int i = 1; i <= 9; i++) Assert.Equal(i <= 5, form.Controls.Find("groupBox" + i, true)[0].Visible);
 			Assert.Contains("ks-switchable-prev-btn", form.sourceHtml);
-			Field<RadioButton>(form, "arrowsHideRadio").Checked = true;
-			Assert.False(Field<GroupBox>(form, "arrowStyleGroup").Visible);
+			Get<RadioButton>(form, "arrowsHideRadio").Checked = true;
+			Assert.False(Get<GroupBox>(form, "arrowStyleGroup").Visible);
 			Assert.DoesNotContain("ks-switchable-prev-btn", form.sourceHtml);
 		}
 		using (TorroLin.LabelSheetForm4 form = Open(new TorroLin.LabelSheetForm4("s", Unregistered, "1")))
 		{
 			for (int i = 1; i <= 8; i++) Assert.True(form.Controls.Find("groupBox" + i, true)[0].Visible);
-			RadioButton retail = Field<RadioButton>(form, "retailRadio");
-			RadioButton wide = Field<RadioButton>(form, "returnRadio");
+			RadioButton retail = Get<RadioButton>(form, "retailRadio");
+			RadioButton wide = Get<RadioButton>(form, "returnRadio");
 			wide.Checked = true;
 			Assert.Contains("width:448px; height:421px;", form.sourceHtml);
-			string refusal = TestSupport.AnswerNextModal(delegate { Field<RadioButton>(form, "groupBuyRadio").Checked = true; }, DialogResult.OK);
+			string refusal = TestSupport.AnswerNextModal(delegate { Get<RadioButton>(form, "groupBuyRadio").Checked = true; }, DialogResult.OK);
 			Assert.NotNull(refusal);
-			Assert.False(Field<RadioButton>(form, "groupBuyRadio").Checked);
+			Assert.False(Get<RadioButton>(form, "groupBuyRadio").Checked);
 		}
 	}
 
@@ -450,37 +399,37 @@ public class Forms10Tests
 	{
 		using (BatchSettingsForm form = new BatchSettingsForm("s", Unregistered, "1"))
 		{
-			Field<TextBox>(form, "widthTextBox").Text = "宽";
-			Field<TextBox>(form, "heightTextBox").Text = "50";
-			Field<TextBox>(form, "extraHeightTextBox").Text = "x";
+			Get<TextBox>(form, "widthTextBox").Text = "宽";
+			Get<TextBox>(form, "heightTextBox").Text = "50";
+			Get<TextBox>(form, "extraHeightTextBox").Text = "x";
 			Box(form, "txtImg1").Text = "http://";
 			form.PrepareRender();
-			Assert.Equal("750", Field<TextBox>(form, "widthTextBox").Text);
-			Assert.Equal("100", Field<TextBox>(form, "heightTextBox").Text);
-			Assert.Equal(StringResolver.ResolveString(-1728933990), Field<TextBox>(form, "extraHeightTextBox").Text);
+			Assert.Equal("750", Get<TextBox>(form, "widthTextBox").Text);
+			Assert.Equal("100", Get<TextBox>(form, "heightTextBox").Text);
+			Assert.Equal(StringResolver.ResolveString(-1728933990), Get<TextBox>(form, "extraHeightTextBox").Text);
 			Assert.Contains("title=\"" + StringResolver.ResolveString(-1728908096) + "1" + StringResolver.ResolveString(-1728908067) + "\"", form.sourceHtml);
 			Assert.Contains("src=\"" + form.GetFirstSetName(1) + "\"", form.sourceHtml);
 			Assert.Contains("href=\"" + AppInfo.DefaultLink + "\"", form.sourceHtml);
 		}
 		using (TorroLin.LabelSheetForm form = Open(new TorroLin.LabelSheetForm("s", Unregistered, "1")))
 		{
-			Field<CheckBox>(form, "chkbox_AreaMap").Checked = true;
-			Assert.Equal("1920", Field<TextBox>(form, "txt_Width").Text);
+			Get<CheckBox>(form, "chkbox_AreaMap").Checked = true;
+			Assert.Equal("1920", Get<TextBox>(form, "txt_Width").Text);
 			Assert.Contains("<div style=\"margin-left:0;width:1920px;", form.sourceHtml);
-			Field<CheckBox>(form, "chkbox_EveryMap").Checked = true;
+			Get<CheckBox>(form, "chkbox_EveryMap").Checked = true;
 			Assert.Contains("<div style=\"margin-left:-485px;width:1920px;", form.sourceHtml);
-			Field<TextBox>(form, "txt_Width").Text = "300";
+			Get<TextBox>(form, "txt_Width").Text = "300";
 			form.PrepareRender();
-			Assert.Equal("750", Field<TextBox>(form, "txt_Width").Text);
+			Assert.Equal("750", Get<TextBox>(form, "txt_Width").Text);
 		}
 		using (TorroLin.LabelSheetForm2 form = new TorroLin.LabelSheetForm2("s", Unregistered, "1"))
 		{
-			Field<TextBox>(form, "widthBox").Text = "abc";
-			Field<TextBox>(form, "radiusBox").Text = "abc";
+			Get<TextBox>(form, "widthBox").Text = "abc";
+			Get<TextBox>(form, "radiusBox").Text = "abc";
 			Box(form, "txtImg1").Text = "http://img.example.com/no-link.jpg";
 			form.PrepareRender();
-			Assert.Equal("750", Field<TextBox>(form, "widthBox").Text);
-			Assert.Equal(StringResolver.ResolveString(-1728933990), Field<TextBox>(form, "radiusBox").Text);
+			Assert.Equal("750", Get<TextBox>(form, "widthBox").Text);
+			Assert.Equal(StringResolver.ResolveString(-1728933990), Get<TextBox>(form, "radiusBox").Text);
 			Assert.DoesNotContain("no-link", form.sourceHtml);
 			Assert.Contains("src=\"" + form.GetThirdSetName(1) + "\"", form.sourceHtml);
 			Assert.Contains("href=\"" + AppInfo.HomePage + "\"", form.sourceHtml);
@@ -530,9 +479,9 @@ public class Forms10Tests
 		}
 		using (TorroLin.LabelSheetForm4 form = Open(new TorroLin.LabelSheetForm4("s", Unregistered, "1")))
 		{
-			TextBox express = Field<TextBox>(form, "expressBox");
+			TextBox express = Get<TextBox>(form, "expressBox");
 			express.Text = "#00FF00";
-			TestSupport.Call(Field<PictureBox>(form, "expressDeletePicture"), "OnClick", EventArgs.Empty);
+			TestSupport.Call(Get<PictureBox>(form, "expressDeletePicture"), "OnClick", EventArgs.Empty);
 			Assert.Equal(string.Empty, express.Text);
 			TestSupport.Call(form, "RememberSourceText", express, EventArgs.Empty);
 			express.Text = "#12";
@@ -541,7 +490,7 @@ public class Forms10Tests
 		}
 		using (BatchSettingsForm form = Open(new BatchSettingsForm("s", Unregistered, "1")))
 		{
-			TextBox second = Field<TextBox>(form, "secondColorTextBox");
+			TextBox second = Get<TextBox>(form, "secondColorTextBox");
 			TestSupport.Call(form, "RememberSourceText", second, EventArgs.Empty);
 			second.Text = "#GGGGGG";
 			string refusal = TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "OnColorFieldLeave", second, EventArgs.Empty); }, DialogResult.OK);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
+using static FormTest;
 
 // Issue 11's design forms: ConfigForm (area carousel with a thumbnail bar), ConfigurationForm (customer-service
 // contacts between two side images) and ConfigurationForm3 (grid of items with hover images and three bars).
@@ -26,20 +27,6 @@ public class Forms11Tests
 	private static ConfigurationForm Contacts() { return Open<ConfigurationForm>(21); }
 	private static ConfigurationForm3 Grid() { return Open<ConfigurationForm3>(22); }
 
-	private static T Get<T>(Control form, string field) { return (T)TestSupport.Get(form, field); }
-
-	private static TextBox Field(Control form, int prefix, int n)
-	{
-		return Named<TextBox>(form, StringResolver.ResolveString(prefix) + n);
-	}
-
-	private static T Named<T>(Control form, string name) where T : Control
-	{
-		Control[] found = form.Controls.Find(name, true);
-		Assert.True(found.Length == 1 && found[0] is T, name + " names " + found.Length + " controls");
-		return (T)found[0];
-	}
-
 	private static void Item(Control form, int n, string title)
 	{
 		Field(form, Title, n).Text = title;
@@ -47,35 +34,6 @@ public class Forms11Tests
 		Field(form, Link, n).Text = "https://item.example.com/" + n;
 		Field(form, Price, n).Text = n + "8.50";
 		Field(form, Count, n).Text = (n + 10).ToString();
-	}
-
-	// PrepareRender's block, checked to be well-formed: every tag closed in order, the voids excepted
-	private static string Html(HtmlEditorForm form)
-	{
-		form.PrepareRender();
-		string html = Regex.Replace(form.sourceHtml, "<style[^>]*>.*?</style>", string.Empty);
-		Stack<string> open = new Stack<string>();
-		foreach (Match tag in Regex.Matches(html, "<(/?)([a-zA-Z][a-zA-Z0-9]*)((?:[^>\"]|\"[^\"]*\")*)>"))
-		{
-			string name = tag.Groups[2].Value.ToLower();
-			if (tag.Groups[1].Value == "/")
-			{
-				Assert.True(open.Count > 0 && open.Peek() == name, "</" + name + "> closes " + (open.Count > 0 ? open.Peek() : "nothing") + " in " + form.sourceHtml);
-				open.Pop();
-			}
-			else if (!tag.Groups[3].Value.EndsWith("/") && name != "img" && name != "br")
-			{
-				open.Push(name);
-			}
-		}
-		Assert.True(open.Count == 0, "unclosed " + string.Join(",", open) + " in " + form.sourceHtml);
-		return form.sourceHtml;
-	}
-
-	// the random id that names the block's classes changes with every build
-	private static string Masked(string html)
-	{
-		return Regex.Replace(html, "(?<![0-9])[0-9]{5}(?![0-9])", "#");
 	}
 
 	private static void Contains(string html, params string[] parts)
@@ -154,17 +112,6 @@ public class Forms11Tests
 			Assert.DoesNotContain("宝贝6的", html);
 			Assert.Equal("258x258", Get<Label>(form, "Label152").Text);
 		}
-	}
-
-	// what the base's SaveReference stores and LoadReference hands back: settings split on "|", items on "_CUT_"
-	private static void SaveAndLoad<T>(T saved, T loaded) where T : HtmlEditorForm
-	{
-		string html = Masked(Html(saved));
-		loaded.ApplyLoadedValues(Utilities.Split(saved.GetTitle(), StringResolver.ResolveString(-1728927039)),
-			Utilities.Split(saved.GetDescription(), StringResolver.ResolveString(-1728910214)));
-		Assert.Equal(saved.GetTitle(), loaded.GetTitle());
-		Assert.Equal(saved.GetDescription(), loaded.GetDescription());
-		Assert.Equal(html, Masked(Html(loaded)));
 	}
 
 	[Fact]

@@ -3,63 +3,12 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
+using static FormTest;
 
 // The first four design forms of the 动态压价 tab: 单宝贝展示 (ConfigForm2), 宝贝列表 (ConfigurationForm2),
 // 大图加八缩略图 (SettingsForm4) and 手风琴轮播 (EntryEditorForm): HTML from the inputs, references, groups, colours.
 public class Forms3Tests
 {
-	private static readonly string Unregistered = StringResolver.ResolveString(-1728927000);
-
-	private static TextBox Box(Form form, string name)
-	{
-		return (TextBox)form.Controls.Find(name, true)[0];
-	}
-
-	private static T Field<T>(Form form, string name)
-	{
-		return (T)TestSupport.Get(form, name);
-	}
-
-	// a form opened the way HomePanel opens it, its Load run
-	private static T Open<T>(T form) where T : Form
-	{
-		form.Show();
-		Application.DoEvents();
-		return form;
-	}
-
-	// every tag closed in order (img and br are void), so the block drops into a page as it is
-	private static void AssertWellFormed(string html)
-	{
-		Stack<string> open = new Stack<string>();
-		foreach (Match tag in Regex.Matches(html, @"<(/?)([a-zA-Z]+)[^>]*?(/?)>"))
-		{
-			string name = tag.Groups[2].Value.ToLowerInvariant();
-			if (name == "img" || name == "br" || tag.Groups[3].Value == "/") continue;
-			if (tag.Groups[1].Value == string.Empty) open.Push(name);
-			else Assert.True(open.Count > 0 && open.Pop() == name, "unbalanced </" + name + "> in " + html);
-		}
-		Assert.Empty(open);
-	}
-
-	// the block with the random element id masked, to compare two renderings
-	private static string Masked(string html)
-	{
-		return Regex.Replace(html, @"(?<=[A-Za-z_])\d{5}(?!\d)", "#");
-	}
-
-	// what SaveReference stores and LoadReference gives back: the settings split by '|', the items by '_CUT_'
-	private static void SaveAndLoad(HtmlEditorForm saved, HtmlEditorForm loaded)
-	{
-		string title = saved.GetTitle();
-		string description = saved.GetDescription();
-		loaded.ApplyLoadedValues(Utilities.Split(title, StringResolver.ResolveString(-1728927039)), Utilities.Split(description, StringResolver.ResolveString(-1728910214)));
-	}
-
-	private static int Count(string html, string part)
-	{
-		return Regex.Matches(html, Regex.Escape(part)).Count;
-	}
 
 	[Fact]
 	public void SingleItemShowPutsEveryInputInItsPlace()
@@ -70,12 +19,12 @@ public class Forms3Tests
 			Box(form, "txtImg").Text = "http://img.example.com/main.jpg";
 			Box(form, "txtLink").Text = "http://item.example.com/item.htm?id=1";
 			Box(form, "txtPrice").Text = "59.90";
-			Field<TextBox>(form, "originalPriceTextBox").Text = "119.80";
-			Field<TextBox>(form, "headingTextBox").Text = "今日特价";
-			Field<TextBox>(form, "countTextBox").Text = "12";
-			Field<TextBox>(form, "addressIdTextBox").Text = "小店掌柜";
-			Field<TextBox>(form, "areaIdTextBox").Text = "778899";
-			Field<TextBox>(form, "alternateImageTextBox").Text = "http://img.example.com/back.jpg";
+			Get<TextBox>(form, "originalPriceTextBox").Text = "119.80";
+			Get<TextBox>(form, "headingTextBox").Text = "今日特价";
+			Get<TextBox>(form, "countTextBox").Text = "12";
+			Get<TextBox>(form, "addressIdTextBox").Text = "小店掌柜";
+			Get<TextBox>(form, "areaIdTextBox").Text = "778899";
+			Get<TextBox>(form, "alternateImageTextBox").Text = "http://img.example.com/back.jpg";
 			form.PrepareRender();
 			string html = form.sourceHtml;
 
@@ -99,11 +48,11 @@ public class Forms3Tests
 	{
 		using (ConfigurationForm2 form = new ConfigurationForm2("s", Unregistered, "1"))
 		{
-			Field<NumericUpDown>(form, "groupCountUpDown").Value = 3;
-			Field<TextBox>(form, "widthText").Text = "800";
-			Field<TextBox>(form, "heightText").Text = "300";
-			Field<TextBox>(form, "borderColorText").Text = "#FF0000";
-			Field<TextBox>(form, "backColorText").Text = "#00FF00";
+			Get<NumericUpDown>(form, "groupCountUpDown").Value = 3;
+			Get<TextBox>(form, "widthText").Text = "800";
+			Get<TextBox>(form, "heightText").Text = "300";
+			Get<TextBox>(form, "borderColorText").Text = "#FF0000";
+			Get<TextBox>(form, "backColorText").Text = "#00FF00";
 			for (int i = 1; i <= 4; i++)
 			{
 				Box(form, "txtTitle" + i).Text = "标题" + i;
@@ -139,7 +88,7 @@ public class Forms3Tests
 				Box(form, "txtImg" + i).Text = "http://img.example.com/b" + i + ".jpg";
 				Box(form, "txtLink" + i).Text = "http://item.example.com/?b=" + i;
 			}
-			Field<RadioButton>(form, "width790Option").Checked = true;
+			Get<RadioButton>(form, "width790Option").Checked = true;
 			form.PrepareRender();
 			string html = form.sourceHtml;
 
@@ -151,7 +100,7 @@ public class Forms3Tests
 				Assert.Contains("src=\"http://img.example.com/b" + i + ".jpg\" style=\"width:519px;height:372px;", html);
 				Assert.Contains("src=\"http://img.example.com/b" + i + ".jpg\" style=\"width:115px;height:82px;", html);
 			}
-			Assert.Equal("519x372", Field<Label>(form, "sizeValueLabel").Text);
+			Assert.Equal("519x372", Get<Label>(form, "sizeValueLabel").Text);
 		}
 	}
 
@@ -160,10 +109,10 @@ public class Forms3Tests
 	{
 		using (EntryEditorForm form = new EntryEditorForm("s", Unregistered, "1"))
 		{
-			Field<NumericUpDown>(form, "groupCountUpDown").Value = 3;
-			Field<TextBox>(form, "widthTextBox").Text = "760";
-			Field<TextBox>(form, "heightTextBox").Text = "320";
-			Field<TextBox>(form, "textColorTextBox").Text = "#FFFF00";
+			Get<NumericUpDown>(form, "groupCountUpDown").Value = 3;
+			Get<TextBox>(form, "widthTextBox").Text = "760";
+			Get<TextBox>(form, "heightTextBox").Text = "320";
+			Get<TextBox>(form, "textColorTextBox").Text = "#FFFF00";
 			for (int i = 1; i <= 3; i++)
 			{
 				Box(form, "txtTitle" + i).Text = "春装" + i;
@@ -184,7 +133,7 @@ public class Forms3Tests
 			}
 			Assert.Contains("background:#123456;", html);
 			Assert.Equal(3, Count(html, "color:#FFFF00;"));
-			Assert.Equal("667x320", Field<Label>(form, "itemSizeValueLabel").Text);
+			Assert.Equal("667x320", Get<Label>(form, "itemSizeValueLabel").Text);
 		}
 	}
 
@@ -198,11 +147,11 @@ public class Forms3Tests
 			Box(saved, "txtImg").Text = "http://img.example.com/s.jpg";
 			Box(saved, "txtLink").Text = "http://item.example.com/?s=1";
 			Box(saved, "txtPrice").Text = "88";
-			Field<TextBox>(saved, "originalPriceTextBox").Text = "100";
-			Field<TextBox>(saved, "countTextBox").Text = "5";
-			Field<TextBox>(saved, "addressIdTextBox").Text = "掌柜";
+			Get<TextBox>(saved, "originalPriceTextBox").Text = "100";
+			Get<TextBox>(saved, "countTextBox").Text = "5";
+			Get<TextBox>(saved, "addressIdTextBox").Text = "掌柜";
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
 			Assert.Contains("保存的宝贝", loaded.sourceHtml);
 			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
@@ -211,10 +160,10 @@ public class Forms3Tests
 		using (ConfigurationForm2 loaded = new ConfigurationForm2("s", Unregistered, "1"))
 		{
 			saved.GroupCount = loaded.GroupCount = 9;
-			Field<NumericUpDown>(saved, "groupCountUpDown").Value = 5;
-			Field<TextBox>(saved, "widthText").Text = "900";
-			Field<TextBox>(saved, "thumbBorderText").Text = "#0000FF";
-			Field<ComboBox>(saved, "layoutCombo").Text = StringResolver.ResolveString(-1728910729);
+			Get<NumericUpDown>(saved, "groupCountUpDown").Value = 5;
+			Get<TextBox>(saved, "widthText").Text = "900";
+			Get<TextBox>(saved, "thumbBorderText").Text = "#0000FF";
+			Get<ComboBox>(saved, "layoutCombo").Text = StringResolver.ResolveString(-1728910729);
 			for (int i = 1; i <= 9; i++)
 			{
 				Box(saved, "txtTitle" + i).Text = "组" + i;
@@ -222,7 +171,7 @@ public class Forms3Tests
 				Box(saved, "txtLink" + i).Text = "http://item.example.com/?g=" + i;
 			}
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
 			Assert.Contains("g5.jpg", loaded.sourceHtml);
 			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
@@ -231,7 +180,7 @@ public class Forms3Tests
 		using (TorroLin.SettingsForm4 loaded = new TorroLin.SettingsForm4("s", Unregistered, "1"))
 		{
 			saved.GroupCount = loaded.GroupCount = 8;
-			Field<RadioButton>(saved, "width990Option").Checked = true;
+			Get<RadioButton>(saved, "width990Option").Checked = true;
 			for (int i = 1; i <= 8; i++)
 			{
 				Box(saved, "txtTitle" + i).Text = "八" + i;
@@ -239,9 +188,9 @@ public class Forms3Tests
 				Box(saved, "txtLink" + i).Text = "http://item.example.com/?e=" + i;
 			}
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
-			Assert.True(Field<RadioButton>(loaded, "width990Option").Checked);
+			Assert.True(Get<RadioButton>(loaded, "width990Option").Checked);
 			Assert.Equal("八8", Box(loaded, "txtTitle8").Text);
 			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
@@ -249,8 +198,8 @@ public class Forms3Tests
 		using (EntryEditorForm loaded = new EntryEditorForm("s", Unregistered, "1"))
 		{
 			saved.GroupCount = loaded.GroupCount = 9;
-			Field<NumericUpDown>(saved, "groupCountUpDown").Value = 4;
-			Field<TextBox>(saved, "borderColorTextBox").Text = "#333333";
+			Get<NumericUpDown>(saved, "groupCountUpDown").Value = 4;
+			Get<TextBox>(saved, "borderColorTextBox").Text = "#333333";
 			for (int i = 1; i <= 9; i++)
 			{
 				Box(saved, "txtTitle" + i).Text = "琴" + i;
@@ -259,7 +208,7 @@ public class Forms3Tests
 				Box(saved, "txtColor" + i).Text = "#00000" + i;
 			}
 			saved.PrepareRender();
-			SaveAndLoad(saved, loaded);
+			Load(saved, loaded);
 			loaded.PrepareRender();
 			Assert.Contains("#000004", loaded.sourceHtml);
 			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
@@ -273,21 +222,21 @@ public class Forms3Tests
 		using (ConfigurationForm2 form = Open(new ConfigurationForm2("s", Unregistered, "1")))
 		{
 			for (int i = 1; i <= 9; i++) Assert.Equal(i <= 4, form.Controls.Find("groupBox" + i, true)[0].Visible);
-			Field<NumericUpDown>(form, "groupCountUpDown").Value = 7;
+			Get<NumericUpDown>(form, "groupCountUpDown").Value = 7;
 			for (int i = 1; i <= 9; i++) Assert.Equal(i <= 7, form.Controls.Find("groupBox" + i, true)[0].Visible);
 			Assert.Equal(7 * 2, Count(form.sourceHtml, "href=\"" + AppInfo.DefaultLink + "\""));
 		}
 		using (EntryEditorForm form = Open(new EntryEditorForm("s", Unregistered, "1")))
 		{
 			for (int i = 1; i <= 9; i++) Assert.Equal(i <= 3, form.Controls.Find("groupBox" + i, true)[0].Visible);
-			Field<NumericUpDown>(form, "groupCountUpDown").Value = 2;
+			Get<NumericUpDown>(form, "groupCountUpDown").Value = 2;
 			for (int i = 1; i <= 9; i++) Assert.Equal(i <= 2, form.Controls.Find("groupBox" + i, true)[0].Visible);
 			Assert.Equal(2, Count(form.sourceHtml, "<img "));
 		}
 		using (TorroLin.SettingsForm4 form = Open(new TorroLin.SettingsForm4("s", Unregistered, "1")))
 		{
-			RadioButton narrow = Field<RadioButton>(form, "width750Option");
-			RadioButton tmall = Field<RadioButton>(form, "width790Option");
+			RadioButton narrow = Get<RadioButton>(form, "width750Option");
+			RadioButton tmall = Get<RadioButton>(form, "width790Option");
 			string refusal = TestSupport.AnswerNextModal(delegate { tmall.Checked = true; }, DialogResult.OK);
 			Assert.NotNull(refusal);
 			Assert.True(narrow.Checked);
@@ -296,9 +245,9 @@ public class Forms3Tests
 		}
 		using (ConfigForm2 form = Open(new ConfigForm2("s", Unregistered, "1")))
 		{
-			RadioButton tmall = Field<RadioButton>(form, "secondModeRadioButton");
+			RadioButton tmall = Get<RadioButton>(form, "secondModeRadioButton");
 			Assert.NotNull(TestSupport.AnswerNextModal(delegate { tmall.Checked = true; }, DialogResult.OK));
-			Assert.True(Field<RadioButton>(form, "firstModeRadioButton").Checked);
+			Assert.True(Get<RadioButton>(form, "firstModeRadioButton").Checked);
 			Assert.StartsWith("<div style=\"width:732px;", form.sourceHtml);
 		}
 	}
@@ -308,10 +257,10 @@ public class Forms3Tests
 	{
 		using (EntryEditorForm form = new EntryEditorForm("s", Unregistered, "1"))
 		{
-			Field<TextBox>(form, "widthTextBox").Text = "480";
+			Get<TextBox>(form, "widthTextBox").Text = "480";
 			Box(form, "txtImg1").Text = "http://";
 			form.PrepareRender();
-			Assert.Equal("750", Field<TextBox>(form, "widthTextBox").Text);
+			Assert.Equal("750", Get<TextBox>(form, "widthTextBox").Text);
 			Assert.Contains(form.GetFirstSetName(1), form.sourceHtml);
 			Assert.Contains("href=\"" + AppInfo.DefaultLink + "\"", form.sourceHtml);
 			string sample = StringResolver.ResolveString(-1728908096) + "1" + StringResolver.ResolveString(-1728908067);
@@ -319,11 +268,11 @@ public class Forms3Tests
 		}
 		using (ConfigurationForm2 form = new ConfigurationForm2("s", Unregistered, "1"))
 		{
-			Field<TextBox>(form, "widthText").Text = "宽";
-			Field<TextBox>(form, "heightText").Text = "20";
+			Get<TextBox>(form, "widthText").Text = "宽";
+			Get<TextBox>(form, "heightText").Text = "20";
 			form.PrepareRender();
-			Assert.Equal("750", Field<TextBox>(form, "widthText").Text);
-			Assert.Equal("100", Field<TextBox>(form, "heightText").Text);
+			Assert.Equal("750", Get<TextBox>(form, "widthText").Text);
+			Assert.Equal("100", Get<TextBox>(form, "heightText").Text);
 			Assert.Contains("src=\"" + form.GetFirstSetName(1) + "\" width=\"750\"", form.sourceHtml);
 		}
 		using (TorroLin.SettingsForm4 form = new TorroLin.SettingsForm4("s", Unregistered, "1"))
@@ -340,8 +289,8 @@ public class Forms3Tests
 			Box(form, "txtImg").Text = "http://img.example.com/i.jpg";
 			Box(form, "txtLink").Text = "http://item.example.com/";
 			Box(form, "txtPrice").Text = "45";
-			Field<TextBox>(form, "countTextBox").Text = "0";
-			Field<TextBox>(form, "alternateImageTextBox").Text = string.Empty;
+			Get<TextBox>(form, "countTextBox").Text = "0";
+			Get<TextBox>(form, "alternateImageTextBox").Text = string.Empty;
 			form.PrepareRender();
 			Assert.Contains(">45<span>.00</span>", form.sourceHtml);
 			Assert.Contains(">30<", form.sourceHtml);
@@ -378,7 +327,7 @@ public class Forms3Tests
 			PictureBox pick = (PictureBox)form.Controls.Find("txtColor2" + StringResolver.ResolveString(-1728907264), true)[0];
 			Assert.NotNull(TestSupport.AnswerNextModal(delegate { form.PickColor(pick, EventArgs.Empty); }, DialogResult.OK));
 			Assert.Matches("^#[0-9A-F]{6}$", colour.Text);
-			Assert.Equal(Field<ColorDialog>(form, "colorPicker").Color.ToArgb(), colour.BackColor.ToArgb());
+			Assert.Equal(Get<ColorDialog>(form, "colorPicker").Color.ToArgb(), colour.BackColor.ToArgb());
 
 			PictureBox clear = (PictureBox)form.Controls.Find("txtColor2" + StringResolver.ResolveString(-1728907247), true)[0];
 			form.ClearColor(clear, EventArgs.Empty);
@@ -389,13 +338,13 @@ public class Forms3Tests
 		{
 			foreach (string picture in new string[] { "clearBackColorButton", "clearBorderColorButton", "clearThumbBorderButton" })
 			{
-				PictureBox clear = Field<PictureBox>(form, picture);
+				PictureBox clear = Get<PictureBox>(form, picture);
 				TextBox colour = Box(form, clear.Tag.ToString());
 				colour.Text = "#FFFFFF";
 				form.ClearColor(clear, EventArgs.Empty);
 				Assert.Equal(string.Empty, colour.Text);
 			}
-			TextBox border = Field<TextBox>(form, "borderColorText");
+			TextBox border = Get<TextBox>(form, "borderColorText");
 			TestSupport.Call(form, "RememberSourceText", border, EventArgs.Empty);
 			int before = border.BackColor.ToArgb();
 			border.Text = "red#00";

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
+using static FormTest;
 
 // Issue 8's design forms: ConfigurationForm4 (slide banner), ConfigurationPage (product grid), SettingsForm (scrolling
 // box with side images), SettingsForm3 (main image list with thumbnails) and DataEntryForm (3-item block).
@@ -11,13 +12,10 @@ public class Forms8Tests
 	private const int Title = -1728910281, Image = -1728910329, Link = -1728910327, SecondImage = -1728860718;
 	private const int Count = -1728954623, Price = -1728954575, Group = -1728870379;
 
-	// opened as HomePanel opens it, unregistered (the licence in force here)
-	private static T Open<T>(T form) where T : HtmlEditorForm
+	// each test starts from the template database, unregistered (the licence in force here)
+	public Forms8Tests()
 	{
 		TestSupport.FreshDatabase();
-		form.Show();
-		Application.DoEvents();
-		return form;
 	}
 
 	private static ConfigurationForm4 Banner() { return Open(new ConfigurationForm4("s", StringResolver.ResolveString(-1728927000), string.Empty)); }
@@ -26,19 +24,10 @@ public class Forms8Tests
 	private static SettingsForm3 List() { return Open(new SettingsForm3("s", StringResolver.ResolveString(-1728927000), string.Empty)); }
 	private static DataEntryForm Block() { return Open(new DataEntryForm("s", StringResolver.ResolveString(-1728927000), string.Empty)); }
 
-	private static T Get<T>(Control form, string field) { return (T)TestSupport.Get(form, field); }
-
 	// the title an empty item falls back to
 	private static string Sample(int n) { return StringResolver.ResolveString(-1728908096) + n + StringResolver.ResolveString(-1728908067); }
 
 	private static string Setting(HtmlEditorForm form, int index) { return Utilities.Split(form.GetTitle(), StringResolver.ResolveString(-1728927039))[index]; }
-
-	private static TextBox Field(Control form, int prefix, int n)
-	{
-		Control[] found = form.Controls.Find(StringResolver.ResolveString(prefix) + n, true);
-		Assert.True(found.Length == 1, StringResolver.ResolveString(prefix) + n + " names " + found.Length + " controls");
-		return (TextBox)found[0];
-	}
 
 	private static void Item(Control form, int n, string title, bool withPriceAndCount = false)
 	{
@@ -50,46 +39,6 @@ public class Forms8Tests
 			Field(form, Price, n).Text = n + "8.50";
 			Field(form, Count, n).Text = (n + 1).ToString();
 		}
-	}
-
-	// PrepareRender's block, checked to be well-formed: every tag closed in order, the voids excepted
-	private static string Html(HtmlEditorForm form)
-	{
-		form.PrepareRender();
-		string html = Regex.Replace(form.sourceHtml, "<!--.*?-->|<style[^>]*>.*?</style>", string.Empty);
-		Stack<string> open = new Stack<string>();
-		foreach (Match tag in Regex.Matches(html, "<(/?)([a-zA-Z][a-zA-Z0-9]*)((?:[^>\"]|\"[^\"]*\")*)>"))
-		{
-			string name = tag.Groups[2].Value.ToLower();
-			if (tag.Groups[1].Value == "/")
-			{
-				Assert.True(open.Count > 0 && open.Peek() == name, "</" + name + "> closes " + (open.Count > 0 ? open.Peek() : "nothing") + " in " + form.sourceHtml);
-				open.Pop();
-			}
-			else if (!tag.Groups[3].Value.EndsWith("/") && name != "img" && name != "br" && name != "input")
-			{
-				open.Push(name);
-			}
-		}
-		Assert.True(open.Count == 0, "unclosed " + string.Join(",", open) + " in " + form.sourceHtml);
-		return form.sourceHtml;
-	}
-
-	private static string Masked(string html)
-	{
-		return Regex.Replace(html, "(?<![0-9])[0-9]{5}(?![0-9])", "#");
-	}
-
-	// what the base's SaveReference stores and LoadReference hands back: settings split on "|", items on "_CUT_"
-	private static string SaveAndLoad<T>(T saved, T loaded) where T : HtmlEditorForm
-	{
-		string html = Masked(Html(saved));
-		loaded.ApplyLoadedValues(Utilities.Split(saved.GetTitle(), StringResolver.ResolveString(-1728927039)),
-			Utilities.Split(saved.GetDescription(), StringResolver.ResolveString(-1728910214)));
-		Assert.Equal(saved.GetTitle(), loaded.GetTitle());
-		Assert.Equal(saved.GetDescription(), loaded.GetDescription());
-		Assert.Equal(html, Masked(Html(loaded)));
-		return html;
 	}
 
 	[Fact]

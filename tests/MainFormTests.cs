@@ -106,7 +106,7 @@ public class MainFormTests
 			TextBox[] fields = (TextBox[])TestSupport.Get(registration, "fields");
 			foreach (TextBox field in fields) field.Text = string.Empty;
 			string refusal = TestSupport.AnswerNextModal(delegate { TestSupport.Call(registration, "OnOk", null, EventArgs.Empty); }, DialogResult.OK);
-			Assert.NotNull(refusal);
+			Assert.Contains("请填写", refusal);
 			Assert.NotEqual(DialogResult.OK, registration.DialogResult);
 
 			string[] values = { "张三", "13800000000", "zhangsan", "ABCD-1234-EFGH" };

@@ -62,11 +62,11 @@ public class CodeGeneratorTests
 			TextBox code = (TextBox)TestSupport.Get(panel, copy[1]);
 			Clipboard.SetDataObject("before");
 			code.Text = "abcd";
-			TabsTests.Answer(delegate { TestSupport.Call(panel, copy[0], null, EventArgs.Empty); });
+			TestSupport.AnswerNextModal(delegate { TestSupport.Call(panel, copy[0], null, EventArgs.Empty); });
 			Assert.Equal("before", Clipboard.GetText());
 
 			code.Text = "abcde";
-			TabsTests.Answer(delegate { TestSupport.Call(panel, copy[0], null, EventArgs.Empty); });
+			TestSupport.AnswerNextModal(delegate { TestSupport.Call(panel, copy[0], null, EventArgs.Empty); });
 			Assert.Equal("abcde", Clipboard.GetText());
 		}
 	}
@@ -86,14 +86,8 @@ public class TabsTests : IDisposable
 		probe.Start();
 		port = ((IPEndPoint)probe.LocalEndpoint).Port;
 		probe.Stop();
-		string root = AppDomain.CurrentDomain.BaseDirectory;
-		while (!File.Exists(Path.Combine(root, "Program.csproj"))) root = Path.GetDirectoryName(root);
-		ProcessStartInfo start = new ProcessStartInfo("python3", "stubs/taobao/server.py " + port);
-		start.WorkingDirectory = root;
-		start.UseShellExecute = false;
-		server = Process.Start(start);
+		server = TestSupport.StartStandIn(port);
 		ListingsUrl = "http://localhost:" + port + "/listings";
-		for (int i = 0; i < 50 && Utilities.GetPage("http://localhost:" + port + "/listings?seller=1") == string.Empty; i++) Thread.Sleep(100);
 		host.Controls.Add(control);
 		control.SetAccessLevel("未注册");
 	}
@@ -115,29 +109,6 @@ public class TabsTests : IDisposable
 		return (T)TestSupport.Get(control, name);
 	}
 
-	// answers the message box (or dialog) the action opens; returns the message, null when none opened
-	public static string Answer(Action action)
-	{
-		string message = null;
-		System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-		timer.Interval = 100;
-		timer.Tick += delegate
-		{
-			foreach (Form form in Application.OpenForms)
-				if (form.Modal)
-				{
-					FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-					message = text == null ? form.Text : (string)text.GetValue(form);
-					timer.Stop();
-					form.Close();
-					return;
-				}
-		};
-		timer.Start();
-		try { action(); }
-		finally { timer.Stop(); timer.Dispose(); }
-		return message;
-	}
 
 	private void Execute(string product, string thirdParty, string method)
 	{
@@ -211,10 +182,10 @@ public class TabsTests : IDisposable
 	{
 		host.Show();
 		Field<ComboBox>("cboxSupplier").Text = string.Empty;
-		Assert.Equal("请选择商品", Answer(delegate { TestSupport.Call(control, "btnExec_Click", Field<Button>("btnExec"), EventArgs.Empty); }));
+		Assert.Equal("请选择商品", TestSupport.AnswerNextModal(delegate { TestSupport.Call(control, "btnExec_Click", Field<Button>("btnExec"), EventArgs.Empty); }));
 		Field<ComboBox>("cboxSupplier").Text = "快充数据线";
 		Field<ComboBox>("cboxTao").Text = string.Empty;
-		Assert.Equal("请选择第三方", Answer(delegate { TestSupport.Call(control, "btnExec_Click", Field<Button>("btnExec"), EventArgs.Empty); }));
+		Assert.Equal("请选择第三方", TestSupport.AnswerNextModal(delegate { TestSupport.Call(control, "btnExec_Click", Field<Button>("btnExec"), EventArgs.Empty); }));
 		Assert.True(Field<Button>("btnExec").Enabled);
 		Assert.False(Field<PictureBox>("pboxExpand").Visible);
 	}
@@ -224,9 +195,9 @@ public class TabsTests : IDisposable
 	{
 		host.Show();
 		Field<ComboBox>("cboxSupplier").Text = "快充数据线";
-		Assert.Equal(AppInfo.Promission, Answer(delegate { TestSupport.Call(control, "btnExec_Click", Field<Button>("btnNewItem"), EventArgs.Empty); }));
-		Assert.Equal(AppInfo.Promission, Answer(delegate { TestSupport.Call(control, "linkTaobaoListing_LinkClicked", null, null); }));
-		Assert.Equal(AppInfo.Promission, Answer(delegate { TestSupport.Call(control, "btnQuery_Click", null, EventArgs.Empty); }));
+		Assert.Equal(AppInfo.Promission, TestSupport.AnswerNextModal(delegate { TestSupport.Call(control, "btnExec_Click", Field<Button>("btnNewItem"), EventArgs.Empty); }));
+		Assert.Equal(AppInfo.Promission, TestSupport.AnswerNextModal(delegate { TestSupport.Call(control, "linkTaobaoListing_LinkClicked", null, null); }));
+		Assert.Equal(AppInfo.Promission, TestSupport.AnswerNextModal(delegate { TestSupport.Call(control, "btnQuery_Click", null, EventArgs.Empty); }));
 	}
 
 	[Fact]

@@ -21,17 +21,7 @@ public sealed class TaobaoStandIn : IDisposable
 		try { probe.Start(); }
 		catch (SocketException) { throw new InvalidOperationException("port " + Port + " is taken: stop what listens there first"); }
 		probe.Stop();
-		string root = AppDomain.CurrentDomain.BaseDirectory;
-		while (!File.Exists(Path.Combine(root, "Program.csproj"))) root = Path.GetDirectoryName(root);
-		ProcessStartInfo start = new ProcessStartInfo("python3", "stubs/taobao/server.py " + Port);
-		start.WorkingDirectory = root;
-		start.UseShellExecute = false;
-		start.RedirectStandardOutput = true;
-		start.RedirectStandardError = true;
-		server = Process.Start(start);
-		server.BeginOutputReadLine();
-		server.BeginErrorReadLine();
-		for (int i = 0; i < 50 && Utilities.GetPage("http://localhost:" + Port + "/search?q=x") == string.Empty; i++) Thread.Sleep(100);
+		server = TestSupport.StartStandIn(Port);
 	}
 
 	public void Dispose()
@@ -57,30 +47,6 @@ public class TaobaoTests : IClassFixture<TaobaoStandIn>
 	private static void SetText(Control control, string name, string text)
 	{
 		((Control)TestSupport.Get(control, name)).Text = text;
-	}
-
-	// closes the message box the action opens; returns its message, null when none opened
-	private static string Answer(Action action)
-	{
-		string message = null;
-		System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-		timer.Interval = 100;
-		timer.Tick += delegate
-		{
-			foreach (Form form in Application.OpenForms)
-				if (form.Modal)
-				{
-					FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-					message = text == null ? form.Text : (string)text.GetValue(form);
-					timer.Stop();
-					form.Close();
-					return;
-				}
-		};
-		timer.Start();
-		try { action(); }
-		finally { timer.Stop(); timer.Dispose(); }
-		return message;
 	}
 
 	private static IdentityCheckControl Lookup(string account)
@@ -167,13 +133,13 @@ public class TaobaoTests : IClassFixture<TaobaoStandIn>
 
 		SetText(control, "shopIdValueLabel", "untouched");
 		SetText(control, "accountTextBox", string.Empty);
-		Assert.Equal(S(-1728917171), Answer(click));
+		Assert.Equal(S(-1728917171), TestSupport.AnswerNextModal(click));
 		SetText(control, "accountTextBox", "laowang" + S(-1728915804) + "mail.com");
-		Assert.Equal(S(-1728915796), Answer(click));
+		Assert.Equal(S(-1728915796), TestSupport.AnswerNextModal(click));
 		Assert.Equal("untouched", Text(control, "shopIdValueLabel"));
 
 		SetText(control, "accountTextBox", "没有这个人");
-		Assert.Equal(S(-1728915527), Answer(click));
+		Assert.Equal(S(-1728915527), TestSupport.AnswerNextModal(click));
 		Assert.Equal(S(-1728919198), Text(control, "shopIdValueLabel"));
 		Assert.Equal(string.Empty, TestSupport.Get(control, "currentShopId"));
 	}
@@ -243,7 +209,7 @@ public class TaobaoTests : IClassFixture<TaobaoStandIn>
 		{
 			SetText(control, "txtSource", " \r\n ");
 			Button start = (Button)TestSupport.Get(control, "btnStart");
-			Assert.Equal(S(-1728932864), Answer(delegate { TestSupport.Call(control, "query", start, EventArgs.Empty); }));
+			Assert.Equal(S(-1728932864), TestSupport.AnswerNextModal(delegate { TestSupport.Call(control, "query", start, EventArgs.Empty); }));
 			Assert.True(start.Enabled);
 			Assert.False(((PictureBox)TestSupport.Get(control, "picLoading")).Visible);
 			Assert.Null(((DataGridView)TestSupport.Get(control, "dgvResults")).DataSource);

@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.Threading;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -53,13 +55,13 @@ public static class TestSupport
 		throw new MissingMethodException(target.GetType().Name, name);
 	}
 
-	// answers the next modal window (a message box or a dialog) that opens while action runs; returns its text
-	public static string AnswerNextModal(Action action, DialogResult answer)
+	// answers the next modal window (a message box or a dialog) that opens while action runs;
+	// returns a message box's message, or a dialog's title and texts; null when none opened
+	public static string AnswerNextModal(Action action, DialogResult answer = DialogResult.Cancel)
 	{
 		string seen = null;
-		Timer timer = new Timer();
-		timer.Interval = 200;
-		int before = Application.OpenForms.Count;
+		System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+		timer.Interval = 100;
 		timer.Tick += delegate
 		{
 			for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
@@ -67,7 +69,8 @@ public static class TestSupport
 				Form form = Application.OpenForms[i];
 				if (form.Modal)
 				{
-					seen = form.Text + "\n" + TextOf(form);
+					FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+					seen = message != null ? (string)message.GetValue(form) : form.Text + "\n" + TextOf(form);
 					timer.Stop();
 					form.DialogResult = answer;
 					form.Close();
@@ -79,6 +82,23 @@ public static class TestSupport
 		try { action(); }
 		finally { timer.Stop(); timer.Dispose(); }
 		return seen;
+	}
+
+	// the Taobao stand-in (stubs/taobao/server.py) on that port, answering once this returns
+	public static Process StartStandIn(int port)
+	{
+		string root = AppDomain.CurrentDomain.BaseDirectory;
+		while (!File.Exists(Path.Combine(root, "Program.csproj"))) root = Path.GetDirectoryName(root);
+		ProcessStartInfo start = new ProcessStartInfo("python3", "stubs/taobao/server.py " + port);
+		start.WorkingDirectory = root;
+		start.UseShellExecute = false;
+		start.RedirectStandardOutput = true;
+		start.RedirectStandardError = true;
+		Process server = Process.Start(start);
+		server.BeginOutputReadLine();
+		server.BeginErrorReadLine();
+		for (int i = 0; i < 50 && Utilities.GetPage("http://localhost:" + port + "/search?q=x") == string.Empty; i++) Thread.Sleep(100);
+		return server;
 	}
 
 	private static string TextOf(Control control)

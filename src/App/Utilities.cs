@@ -23,10 +23,11 @@ public static class Utilities
 		return int.TryParse((text ?? string.Empty).Trim(), out value) ? value : fallback;
 	}
 
+	// a whole number: every caller converts the text to an int next
 	public static bool IsNumeric(string text)
 	{
-		double value;
-		return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+		int value;
+		return int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
 	}
 
 	public static double igb(string text)

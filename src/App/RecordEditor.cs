@@ -69,18 +69,7 @@ public sealed class RecordEditor : Form
 		groupComboBox.Size = new Size(150, 20);
 		Controls.Add(groupLabel);
 		Controls.Add(groupComboBox);
-		Button okButton = new Button();
-		okButton.Location = new Point(280, 310);
-		okButton.Text = "保存";
-		okButton.Click += new EventHandler(OnOk);
-		Button cancelButton = new Button();
-		cancelButton.Location = new Point(365, 310);
-		cancelButton.Text = "取消";
-		cancelButton.DialogResult = DialogResult.Cancel;
-		Controls.Add(okButton);
-		Controls.Add(cancelButton);
-		AcceptButton = okButton;
-		CancelButton = cancelButton;
+		AcceptButton = DialogButtons.Add(this, 280, 310, "保存", new EventHandler(OnOk));
 		LoadRecord();
 	}
 

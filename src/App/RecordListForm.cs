@@ -29,18 +29,7 @@ public sealed class RecordListForm : Form
 		grid.CellDoubleClick += new DataGridViewCellEventHandler(OnChoose);
 		Controls.Add(grid);
 		Load += new EventHandler(OnFormLoad);
-		Button okButton = new Button();
-		okButton.Location = new Point(440, 292);
-		okButton.Text = "确定";
-		okButton.Click += new EventHandler(OnChoose);
-		Button cancelButton = new Button();
-		cancelButton.Location = new Point(530, 292);
-		cancelButton.Text = "取消";
-		cancelButton.DialogResult = DialogResult.Cancel;
-		Controls.Add(okButton);
-		Controls.Add(cancelButton);
-		AcceptButton = okButton;
-		CancelButton = cancelButton;
+		AcceptButton = DialogButtons.Add(this, 440, 292, "确定", new EventHandler(OnChoose));
 	}
 
 	// the grid makes its columns from the table once the form is shown

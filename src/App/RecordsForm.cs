@@ -37,17 +37,7 @@ public sealed class RecordsForm : Form
 		grid.DataSource = products;
 		Controls.Add(grid);
 		Load += new EventHandler(OnFormLoad);
-		Button okButton = new Button();
-		okButton.Location = new Point(240, 212);
-		okButton.Text = "保存";
-		okButton.Click += new EventHandler(OnSave);
-		Button cancelButton = new Button();
-		cancelButton.Location = new Point(330, 212);
-		cancelButton.Text = "取消";
-		cancelButton.DialogResult = DialogResult.Cancel;
-		Controls.Add(okButton);
-		Controls.Add(cancelButton);
-		CancelButton = cancelButton;
+		DialogButtons.Add(this, 240, 212, "保存", new EventHandler(OnSave));
 	}
 
 	// the grid makes its columns from the table once the form is shown

@@ -40,18 +40,7 @@ public sealed class RegistrationForm : Form
 			Controls.Add(label);
 			Controls.Add(fields[i]);
 		}
-		Button okButton = new Button();
-		okButton.Location = new Point(180, 170);
-		okButton.Text = "确定";
-		okButton.Click += new EventHandler(OnOk);
-		Button cancelButton = new Button();
-		cancelButton.Location = new Point(265, 170);
-		cancelButton.Text = "取消";
-		cancelButton.DialogResult = DialogResult.Cancel;
-		Controls.Add(okButton);
-		Controls.Add(cancelButton);
-		AcceptButton = okButton;
-		CancelButton = cancelButton;
+		AcceptButton = DialogButtons.Add(this, 180, 170, "确定", new EventHandler(OnOk));
 	}
 
 	// an empty field is refused; otherwise the data is stored and the dialog closes with OK

@@ -33,19 +33,8 @@ public sealed class SearchResultsForm : Form
 		resultGrid.Columns["name"].Width = 230;
 		resultGrid.Columns["date"].Width = 150;
 		resultGrid.CellDoubleClick += new DataGridViewCellEventHandler(OnRowDoubleClick);
-		Button okButton = new Button();
-		okButton.Location = new Point(250, 292);
-		okButton.Text = "确定";
-		okButton.Click += new EventHandler(OnOk);
-		Button cancelButton = new Button();
-		cancelButton.Location = new Point(335, 292);
-		cancelButton.Text = "取消";
-		cancelButton.DialogResult = DialogResult.Cancel;
 		Controls.Add(resultGrid);
-		Controls.Add(okButton);
-		Controls.Add(cancelButton);
-		AcceptButton = okButton;
-		CancelButton = cancelButton;
+		AcceptButton = DialogButtons.Add(this, 250, 292, "确定", new EventHandler(OnOk));
 		LoadReferences();
 	}
 

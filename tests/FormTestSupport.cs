@@ -98,20 +98,20 @@ public static class FormTest
 	}
 }
 
-// The base's lookups by name reach one box: no two text boxes of a design form share a Name.
+// The base's lookups by name reach one box: no two controls of a design form share a Name.
 public class FormNameTests
 {
 	private static void Collect(Control parent, System.Collections.Generic.Dictionary<string, int> names)
 	{
 		foreach (Control child in parent.Controls)
 		{
-			if (child is TextBox && child.Name != string.Empty) names[child.Name] = names.ContainsKey(child.Name) ? names[child.Name] + 1 : 1;
+			if (child.Name != string.Empty) names[child.Name] = names.ContainsKey(child.Name) ? names[child.Name] + 1 : 1;
 			Collect(child, names);
 		}
 	}
 
 	[Fact]
-	public void EveryDesignFormNamesEachTextBoxOnce()
+	public void EveryDesignFormNamesEachControlOnce()
 	{
 		TestSupport.FreshDatabase();
 		HomePanel home = new HomePanel();
@@ -122,7 +122,7 @@ public class FormNameTests
 				System.Collections.Generic.Dictionary<string, int> names = new System.Collections.Generic.Dictionary<string, int>();
 				Collect(form, names);
 				foreach (System.Collections.Generic.KeyValuePair<string, int> name in names)
-					Assert.True(name.Value == 1, form.GetType().Name + " names " + name.Value + " boxes " + name.Key);
+					Assert.True(name.Value == 1, form.GetType().Name + " names " + name.Value + " controls " + name.Key);
 			}
 		}
 	}

@@ -86,6 +86,15 @@ public static class FormTest
 			Utilities.Split(saved.GetDescription(), StringResolver.ResolveString(-1728910214)));
 	}
 
+	// both rendered around the load: the loaded form gives back the saved form's HTML
+	public static void Reload(HtmlEditorForm saved, HtmlEditorForm loaded)
+	{
+		saved.PrepareRender();
+		Load(saved, loaded);
+		loaded.PrepareRender();
+		Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
+	}
+
 	// the round trip gives back the same settings, items and HTML
 	public static string SaveAndLoad<T>(T saved, T loaded) where T : HtmlEditorForm
 	{

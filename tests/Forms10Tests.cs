@@ -245,11 +245,8 @@ public class Forms10Tests
 			Get<CheckBox>(saved, "chkbox_AreaMap").Checked = true;
 			Get<TextBox>(saved, "txt_Height").Text = "400";
 			Items(saved, 9, "r");
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.Contains("r5.jpg", loaded.sourceHtml);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 		using (TorroLin.LabelSheetForm2 saved = new TorroLin.LabelSheetForm2("s", Unregistered, "1"))
 		using (TorroLin.LabelSheetForm2 loaded = new TorroLin.LabelSheetForm2("s", Unregistered, "1"))
@@ -260,11 +257,8 @@ public class Forms10Tests
 			Get<TextBox>(saved, "color3Box").Text = "#010203";
 			Items(saved, 15, "q");
 			Box(saved, "txtPrice15").Text = "99";
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.Contains("q15.jpg", loaded.sourceHtml);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 		using (LabelSheetForm3 saved = new LabelSheetForm3("s", Unregistered, "1"))
 		using (LabelSheetForm3 loaded = new LabelSheetForm3("s", Unregistered, "1"))
@@ -273,11 +267,8 @@ public class Forms10Tests
 			Get<TextBox>(saved, "borderColorBox").Text = "#123123";
 			Items(saved, 12, "p");
 			Box(saved, "txtColor12").Text = "#321321";
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.Contains("#321321", loaded.sourceHtml);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 		using (TorroLin.LabelSheetForm4 saved = new TorroLin.LabelSheetForm4("s", Unregistered, "1"))
 		using (TorroLin.LabelSheetForm4 loaded = new TorroLin.LabelSheetForm4("s", Unregistered, "1"))
@@ -287,12 +278,9 @@ public class Forms10Tests
 			Get<TextBox>(saved, "receiverBox").Text = "#EEEEEE";
 			Items(saved, 8, "o");
 			Box(saved, "txtPrice8").Text = "88";
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.True(Get<RadioButton>(loaded, "returnRadio").Checked);
 			Assert.Contains("o8.jpg", loaded.sourceHtml);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 		using (PageEntryForm saved = new PageEntryForm("s", Unregistered, "1"))
 		using (PageEntryForm loaded = new PageEntryForm("s", Unregistered, "1"))
@@ -301,11 +289,8 @@ public class Forms10Tests
 			Get<NumericUpDown>(saved, "groupCountInput").Value = 6;
 			Get<TextBox>(saved, "colorText6").Text = "#654321";
 			Items(saved, 10, "n");
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.Contains("n6.jpg", loaded.sourceHtml);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 		using (PageSetupForm2 saved = new PageSetupForm2("s", Unregistered, "1"))
 		using (PageSetupForm2 loaded = new PageSetupForm2("s", Unregistered, "1"))
@@ -315,12 +300,9 @@ public class Forms10Tests
 			Get<TextBox>(saved, "textBox7").Text = "#0F0F0F";
 			Items(saved, 9, "m");
 			Box(saved, "txtColor9").Text = "#909090";
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.Equal("m标题9", Box(loaded, "txtTitle9").Text);
 			Assert.Equal("#909090", Box(loaded, "txtColor9").Text);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 		using (BatchSettingsForm saved = new BatchSettingsForm("s", Unregistered, "1"))
 		using (BatchSettingsForm loaded = new BatchSettingsForm("s", Unregistered, "1"))
@@ -332,12 +314,9 @@ public class Forms10Tests
 			Get<TextBox>(saved, "secondColorTextBox").Text = "#ABABAB";
 			Get<ComboBox>(saved, "choiceComboBox").Text = StringResolver.ResolveString(-1728910775);
 			Items(saved, 9, "k");
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.True(Get<RadioButton>(loaded, "style7Radio").Checked);
 			Assert.Contains("k4.jpg", loaded.sourceHtml);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 	}
 	[Fact]

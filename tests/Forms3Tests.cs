@@ -150,11 +150,8 @@ public class Forms3Tests
 			Get<TextBox>(saved, "originalPriceTextBox").Text = "100";
 			Get<TextBox>(saved, "countTextBox").Text = "5";
 			Get<TextBox>(saved, "addressIdTextBox").Text = "掌柜";
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.Contains("保存的宝贝", loaded.sourceHtml);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 		using (ConfigurationForm2 saved = new ConfigurationForm2("s", Unregistered, "1"))
 		using (ConfigurationForm2 loaded = new ConfigurationForm2("s", Unregistered, "1"))
@@ -170,11 +167,8 @@ public class Forms3Tests
 				Box(saved, "txtImg" + i).Text = "http://img.example.com/g" + i + ".jpg";
 				Box(saved, "txtLink" + i).Text = "http://item.example.com/?g=" + i;
 			}
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.Contains("g5.jpg", loaded.sourceHtml);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 		using (TorroLin.SettingsForm4 saved = new TorroLin.SettingsForm4("s", Unregistered, "1"))
 		using (TorroLin.SettingsForm4 loaded = new TorroLin.SettingsForm4("s", Unregistered, "1"))
@@ -187,12 +181,9 @@ public class Forms3Tests
 				Box(saved, "txtImg" + i).Text = "http://img.example.com/e" + i + ".jpg";
 				Box(saved, "txtLink" + i).Text = "http://item.example.com/?e=" + i;
 			}
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.True(Get<RadioButton>(loaded, "width990Option").Checked);
 			Assert.Equal("八8", Box(loaded, "txtTitle8").Text);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 		using (EntryEditorForm saved = new EntryEditorForm("s", Unregistered, "1"))
 		using (EntryEditorForm loaded = new EntryEditorForm("s", Unregistered, "1"))
@@ -207,11 +198,8 @@ public class Forms3Tests
 				Box(saved, "txtLink" + i).Text = "http://item.example.com/?q=" + i;
 				Box(saved, "txtColor" + i).Text = "#00000" + i;
 			}
-			saved.PrepareRender();
-			Load(saved, loaded);
-			loaded.PrepareRender();
+			Reload(saved, loaded);
 			Assert.Contains("#000004", loaded.sourceHtml);
-			Assert.Equal(Masked(saved.sourceHtml), Masked(loaded.sourceHtml));
 		}
 	}
 

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -339,5 +341,22 @@ public class Forms3Tests
 			Assert.NotNull(TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "OnColorFieldLeave", border, EventArgs.Empty); }, DialogResult.OK));
 			Assert.Equal(before, border.BackColor.ToArgb());
 		}
+	}
+
+	// 取色器 starts the colour picker that the build puts beside the program
+	[Fact]
+	public void ColourPickerButtonStartsThePickerBesideTheProgram()
+	{
+		TestSupport.FreshDatabase();
+		string picker = Application.StartupPath + "/ColorPic.exe";
+		File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ColorPic.exe"), picker, true);
+		using (Form form = Open(new HomePanel().CreateForm(0)))
+			Named<Button>(form, "btnTool").PerformClick();
+		Process started = null;
+		for (int i = 0; i < 50 && started == null; i++, System.Threading.Thread.Sleep(100))
+			foreach (Process process in Process.GetProcesses())
+				if (File.Exists("/proc/" + process.Id + "/cmdline") && File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains(picker)) started = process;
+		Assert.NotNull(started);
+		started.Kill();
 	}
 }

@@ -13,8 +13,18 @@ public class BaseTests
 
 	private static RecordPickerForm OpenLibrary(string mode, string itemType)
 	{
-		RecordPickerForm picker = mode == null ? new RecordPickerForm("user", "未注册", string.Empty) : new RecordPickerForm("user", "未注册", string.Empty, mode, itemType);
-		picker.Show();
+		RecordPickerForm picker;
+		if (mode == null)
+		{
+			// the 动态压价 tab's 我的宝贝库 button: the library to manage
+			TestSupport.Call(new HomePanel(), "OpenLibrary", null, EventArgs.Empty);
+			picker = (RecordPickerForm)Application.OpenForms[Application.OpenForms.Count - 1];
+		}
+		else
+		{
+			picker = new RecordPickerForm("user", "未注册", string.Empty, mode, itemType);
+			picker.Show();
+		}
 		Application.DoEvents();
 		return picker;
 	}
@@ -68,6 +78,7 @@ public class BaseTests
 		RecordPickerForm library = OpenLibrary(null, null);
 		try
 		{
+			Assert.True(Grid(library).Columns[Column(library, "deleteColumn")].Visible);
 			Assert.Equal(1, Grid(library).Rows.Count);
 			Assert.Equal("88.00", Grid(library).Rows[0].Cells[Column(library, "priceColumn")].Value.ToString());
 			TestSupport.AnswerNextModal(delegate { Click(library, "deleteColumn", 0); }, DialogResult.No);
@@ -77,7 +88,8 @@ public class BaseTests
 			Assert.Equal(2, Grid(library).Rows.Count);
 			Assert.NotNull(TestSupport.AnswerNextModal(delegate { Click(library, "deleteColumn", 0); }, DialogResult.Yes));
 			Assert.Equal(1, Grid(library).Rows.Count);
-			Assert.Equal(1, new RecordStore().GetTable("SELECT * FROM tb_product").Rows.Count);
+			Assert.Equal("衬衫", Grid(library).Rows[0].Cells[Column(library, "titleColumn")].Value);
+			Assert.Equal("衬衫", new RecordStore().GetTable("SELECT * FROM tb_product").Rows[0]["ptitle"]);
 		}
 		finally { library.Dispose(); }
 

@@ -12,6 +12,7 @@ public sealed class HomePanel : UserControl
 	private string accountInfo = string.Empty;
 	private ListBox formList;
 	private Button openButton;
+	private Button libraryButton;
 
 	private static readonly string[] FormNames = {
 		"单宝贝展示", "大图轮播带缩略图", "大图加八缩略图", "手风琴轮播", "切片轮播", "宝贝网格", "边框宝贝框", "主图缩略图列表",
@@ -31,8 +32,14 @@ public sealed class HomePanel : UserControl
 		openButton.Size = new Size(100, 30);
 		openButton.Text = "打开设计";
 		openButton.Click += new EventHandler(OpenSelected);
+		libraryButton = new Button();
+		libraryButton.Location = new Point(320, 50);
+		libraryButton.Size = new Size(100, 30);
+		libraryButton.Text = "我的宝贝库";
+		libraryButton.Click += new EventHandler(OpenLibrary);
 		Controls.Add(formList);
 		Controls.Add(openButton);
+		Controls.Add(libraryButton);
 	}
 
 	public void SetLicenseState(string value) { licenseState = value; }
@@ -76,5 +83,11 @@ public sealed class HomePanel : UserControl
 	private void OpenSelected(object sender, EventArgs e)
 	{
 		if (formList.SelectedIndex >= 0) CreateForm(formList.SelectedIndex).Show();
+	}
+
+	// the product library to manage: no mode, so its rows can be edited and deleted
+	private void OpenLibrary(object sender, EventArgs e)
+	{
+		new RecordPickerForm(userName, licenseState, accountInfo).Show();
 	}
 }

@@ -276,6 +276,7 @@ public sealed class RecordPickerForm : Form
                 dc.Execute(StringResolver.ResolveString(-1728888850) + n);
                 dc.df();
                 this.recordGrid.Rows.RemoveAt(e.RowIndex);
+                this.LoadRecords();//Mono 删除绑定行时不删数据源,重新读取
             }
             return;
         }

@@ -101,6 +101,9 @@ public class MainFormTests
 		{
 			string opened = TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "upgradeLabel_Click", null, EventArgs.Empty); }, DialogResult.Cancel);
 			Assert.Contains("注册码", opened);
+			string machine = new RecordStore().GetRow(StringResolver.ResolveString(-1728882230))[StringResolver.ResolveString(-1728882366)].ToString();
+			Assert.NotEqual(string.Empty, machine);
+			Assert.Contains(machine, opened);
 
 			RegistrationForm registration = new RegistrationForm(string.Empty);
 			TextBox[] fields = (TextBox[])TestSupport.Get(registration, "fields");
@@ -117,9 +120,14 @@ public class MainFormTests
 			Assert.Equal("张三", row[StringResolver.ResolveString(-1728882316)]);
 			Assert.Equal("zhangsan", row[StringResolver.ResolveString(-1728880976)]);
 
-			TestSupport.Call(form, "LoadRegistration");
+			TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "upgradeLabel_Click", null, EventArgs.Empty); }, DialogResult.OK);
+			TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "upgradeLabel_Click", null, EventArgs.Empty); }, DialogResult.OK);
 			Assert.NotEqual("已注册", TestSupport.Get(form, "licenseState"));
-			Assert.Contains("未注册", form.Text);
+			Assert.Single(System.Text.RegularExpressions.Regex.Matches(form.Text, "未注册"));
+
+			Quit(form);
+			form = Start();
+			Assert.Contains(machine, TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "upgradeLabel_Click", null, EventArgs.Empty); }, DialogResult.Cancel));
 		}
 		finally { Quit(form); }
 	}

@@ -1,4 +1,5 @@
 using System;
+using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -37,6 +38,18 @@ namespace Codec
 			{
 				return string.Empty;
 			}
+		}
+
+		// the code a user sends to obtain a key: this machine's name and first network address, digested
+		public static string MachineCode()
+		{
+			string address = string.Empty;
+			foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
+			{
+				address = nic.GetPhysicalAddress().ToString();
+				if (address.Length > 0 && address.Trim('0').Length > 0) break;
+			}
+			return Digest(Environment.MachineName + "|" + address).Substring(0, 16);
 		}
 
 		private static string Digest(string text)

@@ -8,6 +8,8 @@ public static class Program
 	{
 		Application.EnableVisualStyles();
 		Application.SetCompatibleTextRenderingDefault(false);
+		// as .NET Framework does on Windows: an error in a click is shown, and the program goes on
+		Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e) { MessageBox.Show(e.Exception.Message); };
 		Application.Run(new MainForm());
 	}
 }

@@ -245,6 +245,7 @@ private void UpgradeDatabase() {
 				store.Execute(StringResolver.ResolveString(-1728882652));
 				store.Execute(StringResolver.ResolveString(-1728882685));
 				store.Execute(StringResolver.ResolveString(-1728882591));
+				store.Execute("UPDATE sys_reg SET machine='" + Codec.KeyValidator.MachineCode() + "' WHERE id=1");
 			}
 	
 }
@@ -329,7 +330,7 @@ private void UpgradeDatabase() {
 							licenseState = StringResolver.ResolveString(-1728927000);
 			PushStateToPanels(); RestrictFeatures();
 		}
-		if(registerState ==StringResolver.ResolveString(-1728927000))this.Text = this.Text + StringResolver.ResolveString(-1728880696);
+		if(registerState ==StringResolver.ResolveString(-1728927000) && !this.Text.EndsWith(StringResolver.ResolveString(-1728880696)))this.Text = this.Text + StringResolver.ResolveString(-1728880696);
 		
 	}
 	
@@ -675,6 +676,7 @@ private void UpgradeDatabase() {
 		this.identityCheckControl.Location = new System.Drawing.Point(5, 5);
 		this.identityCheckControl.Name = "rtb_pin";
 		this.identityCheckControl.Size = new System.Drawing.Size(670, 523);
+		this.identityCheckControl.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.identityCheckControl.TabIndex = 0;
 		// 
 		// tabPage8
@@ -692,6 +694,7 @@ private void UpgradeDatabase() {
 		this.recordManagerControl.Location = new System.Drawing.Point(7, 5);
 		this.recordManagerControl.Name = "ctl_taobaojiage1";
 		this.recordManagerControl.Size = new System.Drawing.Size(670, 523);
+		this.recordManagerControl.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.recordManagerControl.TabIndex = 0;
 		// 
 		// tabPageKeyword
@@ -709,6 +712,7 @@ private void UpgradeDatabase() {
 		this.linkCrawlerControl.Location = new System.Drawing.Point(7, 5);
 		this.linkCrawlerControl.Name = "ctl_Keyword1";
 		this.linkCrawlerControl.Size = new System.Drawing.Size(670, 523);
+		this.linkCrawlerControl.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.linkCrawlerControl.TabIndex = 0;
 		// 
 		// tabPage_XinFeng
@@ -768,6 +772,7 @@ private void UpgradeDatabase() {
 		this.codeGeneratorPanel.Location = new System.Drawing.Point(5, 4);
 		this.codeGeneratorPanel.Name = "ctrl_ColorSet1";
 		this.codeGeneratorPanel.Size = new System.Drawing.Size(670, 523);
+		this.codeGeneratorPanel.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.codeGeneratorPanel.TabIndex = 0;
 		// 
 		// tabPage9
@@ -785,6 +790,7 @@ private void UpgradeDatabase() {
 		this.webBrowserPanel.Location = new System.Drawing.Point(6, 4);
 		this.webBrowserPanel.Name = "ctrl_ComInfo1";
 		this.webBrowserPanel.Size = new System.Drawing.Size(670, 523);
+		this.webBrowserPanel.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.webBrowserPanel.TabIndex = 0;
 		// 
 		// label_upgrade

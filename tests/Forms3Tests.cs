@@ -355,7 +355,10 @@ public class Forms3Tests
 		Process started = null;
 		for (int i = 0; i < 50 && started == null; i++, System.Threading.Thread.Sleep(100))
 			foreach (Process process in Process.GetProcesses())
-				if (File.Exists("/proc/" + process.Id + "/cmdline") && File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains(picker)) started = process;
+			{
+				string commandLine = "/proc/" + process.Id + "/cmdline";
+				if (File.Exists(commandLine) && File.ReadAllText(commandLine).Contains(picker)) started = process;
+			}
 		Assert.NotNull(started);
 		started.Kill();
 	}

@@ -99,7 +99,9 @@ public class MainFormTests
 		MainForm form = Start();
 		try
 		{
-			string opened = TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "upgradeLabel_Click", null, EventArgs.Empty); }, DialogResult.Cancel);
+			// the registration dialog as the upgrade label opens it, answered; the form is the one started last
+			Func<DialogResult, string> register = answer => TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "upgradeLabel_Click", null, EventArgs.Empty); }, answer);
+			string opened = register(DialogResult.Cancel);
 			Assert.Contains("注册码", opened);
 			string machine = new RecordStore().GetRow(StringResolver.ResolveString(-1728882230))[StringResolver.ResolveString(-1728882366)].ToString();
 			Assert.NotEqual(string.Empty, machine);
@@ -120,14 +122,14 @@ public class MainFormTests
 			Assert.Equal("张三", row[StringResolver.ResolveString(-1728882316)]);
 			Assert.Equal("zhangsan", row[StringResolver.ResolveString(-1728880976)]);
 
-			TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "upgradeLabel_Click", null, EventArgs.Empty); }, DialogResult.OK);
-			TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "upgradeLabel_Click", null, EventArgs.Empty); }, DialogResult.OK);
+			register(DialogResult.OK);
+			register(DialogResult.OK);
 			Assert.NotEqual("已注册", TestSupport.Get(form, "licenseState"));
 			Assert.Single(System.Text.RegularExpressions.Regex.Matches(form.Text, "未注册"));
 
 			Quit(form);
 			form = Start();
-			Assert.Contains(machine, TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "upgradeLabel_Click", null, EventArgs.Empty); }, DialogResult.Cancel));
+			Assert.Contains(machine, register(DialogResult.Cancel));
 		}
 		finally { Quit(form); }
 	}

@@ -47,7 +47,7 @@ namespace Codec
 			foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
 			{
 				address = nic.GetPhysicalAddress().ToString();
-				if (address.Length > 0 && address.Trim('0').Length > 0) break;
+				if (address.Trim('0').Length > 0) break;
 			}
 			return Digest(Environment.MachineName + "|" + address).Substring(0, 16);
 		}

@@ -396,7 +396,7 @@ namespace TorroLin
                 lineGap = 15;
             }
 
-            remarkPositionLabel.Text = remarkTop + "," + remarkTop;
+            remarkPositionLabel.Text = remarkTop + "," + listTop;
 
             string[] codes = new string[9];
             string[] names = new string[9];

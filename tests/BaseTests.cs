@@ -29,12 +29,17 @@ public class BaseTests
 		return picker;
 	}
 
-	private static int AddRecord(string title, string price)
+	private static void Fill(RecordEditor editor, string title, string price)
 	{
-		RecordEditor editor = new RecordEditor("user", "未注册", string.Empty, Pick, FormName);
 		TextBox[] fields = (TextBox[])TestSupport.Get(editor, "fields");
 		string[] values = { title, "https://item.taobao.com/item.htm?id=" + title.Length, "https://img01.taobaocdn.com/" + title.Length + ".jpg", price, "199.00", "120", "0", "备注" };
 		for (int i = 0; i < values.Length; i++) fields[i].Text = values[i];
+	}
+
+	private static int AddRecord(string title, string price)
+	{
+		RecordEditor editor = new RecordEditor("user", "未注册", string.Empty, Pick, FormName);
+		Fill(editor, title, price);
 		Assert.True((bool)TestSupport.Call(editor, "SaveRecord"));
 		return Convert.ToInt32(new RecordStore().GetRow("SELECT MAX(pid) FROM tb_product")[0]);
 	}
@@ -106,6 +111,28 @@ public class BaseTests
 			Assert.StartsWith("https://img01.taobaocdn.com/", picker.selectedImagePath);
 		}
 		finally { picker.Dispose(); }
+
+		// 新增 in the picker: the new record goes to the form as a picked one does, its original price included
+		RecordPickerForm adder = OpenLibrary(Pick, FormName);
+		System.Windows.Forms.Timer fill = new System.Windows.Forms.Timer();
+		try
+		{
+			fill.Interval = 100;
+			fill.Tick += delegate
+			{
+				RecordEditor open = Application.OpenForms[Application.OpenForms.Count - 1] as RecordEditor;
+				if (open == null || !open.Modal) return;
+				fill.Stop();
+				Fill(open, "半身裙", "69.00");
+				TestSupport.Call(open, "OnOk", null, EventArgs.Empty);
+			};
+			fill.Start();
+			TestSupport.Call(adder, "OnAddButtonClick", null, EventArgs.Empty);
+			Assert.Equal(DialogResult.OK, adder.DialogResult);
+			Assert.Equal("半身裙", adder.selectedName);
+			Assert.Equal("199.00", adder.selectedCode);
+		}
+		finally { fill.Dispose(); adder.Dispose(); }
 	}
 
 	[Fact]

@@ -339,6 +339,7 @@ public sealed class RecordPickerForm : Form
             {
                 this.selectedName = elos.savedTitle;
                 this.selectedSubtitle = elos.savedPrice;
+                this.selectedCode = elos.savedOriginalPrice;
                 this.selectedCategory = elos.savedCount;
                 this.selectedLink = elos.savedFileName;
                 this.selectedImagePath = elos.savedImageUrl;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
@@ -40,6 +41,8 @@ public sealed partial class LinkCrawlerControl : UserControl
     StringFormat rowNumberFormat = new StringFormat();
     string strVisited = string.Empty;
     string strResult = string.Empty;
+    // the least depth each link's page was crawled from, so a page is crawled again only from nearer the source
+    Dictionary<string, int> expandedDepth = new Dictionary<string, int>();
 
     public LinkCrawlerControl()
     {
@@ -130,7 +133,7 @@ public sealed partial class LinkCrawlerControl : UserControl
                 this.strVisited = this.strVisited + StringResolver.ResolveString(-1728932394) + link + StringResolver.ResolveString(-1728932386);
                 this.addLinkRow(ref dt, link, depth, withRate, StringResolver.ResolveString(-1728931131));
             }
-            if (maxDepth > depth)
+            if (maxDepth > depth && link.Length > 0 && this.expandsAt(StringResolver.ResolveString(-1728931131) + link, depth))
             {
                 crawlLinks(ref dt, link, maxDepth, depth + 1, withRate);
             }
@@ -149,11 +152,22 @@ public sealed partial class LinkCrawlerControl : UserControl
                 this.strVisited = this.strVisited + StringResolver.ResolveString(-1728932394) + link + StringResolver.ResolveString(-1728932386);
                 this.addLinkRow(ref dt, link, depth, withRate, StringResolver.ResolveString(-1728931301));
             }
-            if (maxDepth > depth)
+            if (maxDepth > depth && link.Length > 0 && this.expandsAt(StringResolver.ResolveString(-1728931301) + link, depth))
             {
                 crawlGroupLinks(ref dt, link, maxDepth, depth + 1, withRate);
             }
         }
+    }
+
+    private bool expandsAt(string key, int depth)
+    {
+        int expanded;
+        if (this.expandedDepth.TryGetValue(key, out expanded) && expanded <= depth)
+        {
+            return false;
+        }
+        this.expandedDepth[key] = depth;
+        return true;
     }
 
     private void addLinkRow(ref DataTable dt, string link, int depth, bool withRate, string linkType)
@@ -245,6 +259,7 @@ public sealed partial class LinkCrawlerControl : UserControl
                 }
                 textWriter.WriteLine(StringResolver.ResolveString(-1728931028) + this.txtSource.Text + StringResolver.ResolveString(-1728931069) + Utilities.FormatToday(StringResolver.ResolveString(-1728930972)) + StringResolver.ResolveString(-1728930967));
                 textWriter.WriteLine(values);
+                textWriter.Close();
                 Process.Start(saveFileDialog.FileName);
             }
             finally
@@ -499,6 +514,7 @@ public sealed partial class LinkCrawlerControl : UserControl
         public void bcw()
         {
             this.owner.strVisited = string.Empty;
+            this.owner.expandedDepth.Clear();
             this.owner.strResult = string.Empty;
             // one link a line; Mono's TextBox ends its lines with a bare '\n'
             foreach (string source in string.Join("\n", this.links).Split('\n'))

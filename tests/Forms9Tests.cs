@@ -102,6 +102,11 @@ public class Forms9Tests : IDisposable
 			Assert.Equal(2, Count(html, "src=\"http://img.test/p" + i + ".jpg\""));
 		}
 		Assert.True(Position(html, "?id=3\"") < Position(html, "?id=4\""));
+
+		// a spacing whose five gaps take the whole width leaves no room for a column: the default spacing is used
+		Get<TextBox>(form, "txt_SYHSpaceW").Text = "160";
+		Assert.Matches(@"width:\s*798px", Html(form));
+		Assert.NotEqual("160", Get<TextBox>(form, "txt_SYHSpaceW").Text);
 	}
 
 	[Fact]

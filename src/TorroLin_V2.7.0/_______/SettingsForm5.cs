@@ -1801,6 +1801,11 @@ public sealed class SettingsForm5 : HtmlEditorForm
         // 检查内部空白间隔是否数字
         if (!Utilities.IsNumeric(txt_SYHSpaceW.Text)) txt_SYHSpaceW.Text = StringResolver.ResolveString(-1728911420);
         int wbj = Convert.ToInt32(txt_SYHSpaceW.Text);
+        if (wb - wbj * 5 < 4)
+        {
+            txt_SYHSpaceW.Text = StringResolver.ResolveString(-1728911420);
+            wbj = Convert.ToInt32(txt_SYHSpaceW.Text);
+        }
 
         // '产品ID数字，憨于文件命名
         string tpFileName;

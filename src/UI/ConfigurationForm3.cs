@@ -96,6 +96,10 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
 		{
 			columnSetting = StringResolver.ResolveString(-1728911548);
 		}
+		if(!Utilities.IsNumeric(PageLengthBox.Text))
+		{
+			PageLengthBox.Text = StringResolver.ResolveString(-1728909895);
+		}
 		int pageWidth = Convert.ToInt32(PageLengthBox.Text);
 		if(pageWidth < 500)
 		{

@@ -531,7 +531,7 @@ public class HtmlEditorForm : Form
 	{
 		ProcessStartInfo processStartInfo = new ProcessStartInfo(Application.StartupPath + StringResolver.ResolveString(-1728919990));
 		processStartInfo.WindowStyle = ProcessWindowStyle.Normal;
-		Process.Start(processStartInfo);
+		using (Process.Start(processStartInfo)) { }
 	}
 
 	private void OnModeChanged(object sender, EventArgs e)

@@ -353,6 +353,7 @@ public sealed class EntryEditorForm2 : System.Windows.Forms.Form {
             store.Execute(string.Concat(StringResolver.ResolveString(-1728888163), entryId));
             store.df();
             entriesGrid.Rows.RemoveAt(e.RowIndex);
+            changed = true;
         }
     }
     private void OnSaveClick(object sender, System.EventArgs e) {

@@ -88,6 +88,11 @@ public class MainFormTests
 			Assert.NotNull(asked);
 			Assert.False(form.IsDisposed);
 			Assert.True(form.Visible);
+
+			// the tray menu's 退出 asks the same question, and a No keeps the program and its tray icon
+			Assert.NotNull(TestSupport.AnswerNextModal(delegate { TestSupport.Call(form, "exitMenuItem_Click", null, EventArgs.Empty); }, DialogResult.No));
+			Assert.False(form.IsDisposed);
+			Assert.True(((NotifyIcon)TestSupport.Get(form, "notifyIcon")).Visible);
 		}
 		finally { Quit(form); }
 	}

@@ -69,6 +69,8 @@ public sealed class MainForm : Form
 		Hide();
 		 SplashForm splash = new SplashForm();
 		splash.Show();
+		try
+		{
 		startTimer.Start();
 	  startTimer.Interval=1500;
 	 
@@ -86,6 +88,11 @@ public sealed class MainForm : Form
 
 		tabControl.SelectedTab = dynamicPriceTab;
 	  splash.Hide();
+		}
+		finally
+		{
+			splash.Close();
+		}
 		
 	  updatePanel.LoadSettings();
 		 
@@ -577,6 +584,11 @@ private void UpgradeDatabase() {
 	{
 		notifyIcon.Visible = false;
 		Close();
+		if (!IsDisposed)
+		{
+			notifyIcon.Visible = true;
+			return;
+		}
 		Dispose();
 		Application.Exit();
 	}

@@ -57,8 +57,9 @@ public sealed partial class RecordManagerControl : UserControl
             ComboBoxRelationShow();
 
         }
-        catch
+        catch (Exception ex)
         {
+            MessageBox.Show("读取配置失败：" + ex.Message);
         }
     }
 

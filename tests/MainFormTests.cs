@@ -5,7 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
-// The main window's start, database upgrade, tray and registration (the build issue's jobs).
+// The main window's start, database upgrade, tray and registration.
 public class MainFormTests
 {
 	private static MainForm Start()
@@ -151,14 +151,14 @@ public class RecordStoreTests
 		Hashtable values = new Hashtable();
 		values["name"] = "O'Brien";
 		values["made"] = "#" + Utilities.FormatToday(StringResolver.ResolveString(-1728930972)) + "#";
-		Assert.True(store.df("notes", values));
+		Assert.True(store.Insert("notes", values));
 		DataRow row = store.GetRow("SELECT * FROM notes WHERE name='" + store.Escape("O'Brien") + "'");
 		Assert.True(Utilities.IsValidDate(row["made"].ToString()));
 
 		Hashtable change = new Hashtable();
 		change["name"] = "改名";
-		Assert.True(store.df("notes", change, "WHERE id=" + row["id"]));
-		Assert.False(store.df("notes", change, "WHERE id=999"));
+		Assert.True(store.Update("notes", change, "WHERE id=" + row["id"]));
+		Assert.False(store.Update("notes", change, "WHERE id=999"));
 		Assert.Equal("改名", store.GetRow("SELECT name FROM notes WHERE id=" + row["id"])["name"]);
 		Assert.Null(store.GetRow("SELECT * FROM notes WHERE id=999"));
 		Assert.Equal(0, store.GetTable("SELECT * FROM notes WHERE id=999").Rows.Count);

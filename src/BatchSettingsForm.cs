@@ -1400,7 +1400,7 @@ public sealed class BatchSettingsForm : HtmlEditorForm {
 		this.style4Picture.SizeMode = PictureBoxSizeMode.Zoom;
 		this.style4Picture.TabIndex = 14;
 		this.style4Picture.TabStop = false;
-		this.style10Picture.Image = ImageResources.hws();
+		this.style10Picture.Image = ImageResources.GetStylePreview10();
 		this.style10Picture.Location = new Point(541, 39);
 		this.style10Picture.Name = StringResolver.ResolveString(-1728919742);
 		this.style10Picture.Size = new Size(50, 50);

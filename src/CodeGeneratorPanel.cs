@@ -345,7 +345,7 @@ public sealed class CodeGeneratorPanel : System.Windows.Forms.UserControl
         // 
         // pbOption4
         // 
-        this.pbOption4.Image = ImageResources.hzn();
+        this.pbOption4.Image = ImageResources.OptionIcon4();
         this.pbOption4.Location = new System.Drawing.Point(106, 217);
         this.pbOption4.Name = StringResolver.ResolveString(-1728931884);
         this.pbOption4.Size = new System.Drawing.Size(42, 33);
@@ -365,7 +365,7 @@ public sealed class CodeGeneratorPanel : System.Windows.Forms.UserControl
         // 
         // pbOption3
         // 
-        this.pbOption3.Image = ImageResources.hzm();
+        this.pbOption3.Image = ImageResources.OptionIcon3();
         this.pbOption3.Location = new System.Drawing.Point(106, 186);
         this.pbOption3.Name = StringResolver.ResolveString(-1728932044);
         this.pbOption3.Size = new System.Drawing.Size(25, 20);
@@ -385,7 +385,7 @@ public sealed class CodeGeneratorPanel : System.Windows.Forms.UserControl
         // 
         // pbOption2
         // 
-        this.pbOption2.Image = ImageResources.hzl();
+        this.pbOption2.Image = ImageResources.OptionIcon2();
         this.pbOption2.Location = new System.Drawing.Point(106, 141);
         this.pbOption2.Name = StringResolver.ResolveString(-1728931852);
         this.pbOption2.Size = new System.Drawing.Size(84, 33);
@@ -405,7 +405,7 @@ public sealed class CodeGeneratorPanel : System.Windows.Forms.UserControl
         // 
         // pbOption1
         // 
-        this.pbOption1.Image = ImageResources.hzk();
+        this.pbOption1.Image = ImageResources.OptionIcon1();
         this.pbOption1.Location = new System.Drawing.Point(106, 110);
         this.pbOption1.Name = StringResolver.ResolveString(-1728932076);
         this.pbOption1.Size = new System.Drawing.Size(63, 20);

@@ -2470,7 +2470,7 @@ public sealed class ConfigForm : HtmlEditorForm {
         // 
         // templatePicture10
         // 
-        this.templatePicture10.Image = ImageResources.hwu();
+        this.templatePicture10.Image = ImageResources.GetTemplatePreview10();
         this.templatePicture10.Location = new System.Drawing.Point(542, 39);
         this.templatePicture10.Name = StringResolver.ResolveString(-1728919742);
         this.templatePicture10.Size = new System.Drawing.Size(50, 50);

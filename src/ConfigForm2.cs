@@ -171,12 +171,12 @@ public sealed class ConfigForm2 : HtmlEditorForm
             text6 = StringResolver.ResolveString(-1728950649);
             text7 = StringResolver.ResolveString(-1728950646);
         }
-        double price = (double)Utilities.igb(text6);
-        double originalPrice = (double)Utilities.igb(text7);
+        double price = Utilities.ToDouble(text6);
+        double originalPrice = Utilities.ToDouble(text7);
         if (price > 0.0 && originalPrice > 0.0)
         {
             double value = price * 10.0 / originalPrice;
-            double num = (double)Utilities.igb(value.ToString());
+            double num = Utilities.ToDouble(value.ToString());
             text8 = num.ToString(StringResolver.ResolveString(-1728950627));
 
             double value2 = originalPrice - price;

@@ -551,7 +551,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         customShopRadio.TabIndex = 26;
         customShopRadio.Text = StringResolver.ResolveString(-1728909408);
         customShopRadio.UseVisualStyleBackColor = true;
-        platformPicture10.Image = (System.Drawing.Image)ImageResources.hwu();
+        platformPicture10.Image = ImageResources.GetTemplatePreview10();
         platformPicture10.Location = new System.Drawing.Point(542, 39);
         platformPicture10.Name = StringResolver.ResolveString(-1728919742);
         platformPicture10.Size = new System.Drawing.Size(50, 50);
@@ -565,7 +565,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         platformRadio1.TabIndex = 1;
         platformRadio1.Text = StringResolver.ResolveString(-1728911055);
         platformRadio1.UseVisualStyleBackColor = true;
-        platformPicture9.Image = (System.Drawing.Image)ImageResources.GetStylePreview9();
+        platformPicture9.Image = ImageResources.GetStylePreview9();
         platformPicture9.Location = new System.Drawing.Point(483, 39);
         platformPicture9.Name = StringResolver.ResolveString(-1728919753);
         platformPicture9.Size = new System.Drawing.Size(50, 50);
@@ -579,7 +579,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         platformRadio2.TabIndex = 2;
         platformRadio2.Text = StringResolver.ResolveString(-1728911081);
         platformRadio2.UseVisualStyleBackColor = true;
-        platformPicture8.Image = (System.Drawing.Image)ImageResources.GetStylePreview8();
+        platformPicture8.Image = ImageResources.GetStylePreview8();
         platformPicture8.Location = new System.Drawing.Point(424, 39);
         platformPicture8.Name = StringResolver.ResolveString(-1728919803);
         platformPicture8.Size = new System.Drawing.Size(50, 50);
@@ -593,7 +593,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         platformRadio3.TabIndex = 3;
         platformRadio3.Text = StringResolver.ResolveString(-1728910995);
         platformRadio3.UseVisualStyleBackColor = true;
-        platformPicture7.Image = (System.Drawing.Image)ImageResources.GetStylePreview7();
+        platformPicture7.Image = ImageResources.GetStylePreview7();
         platformPicture7.Location = new System.Drawing.Point(362, 39);
         platformPicture7.Name = StringResolver.ResolveString(-1728919789);
         platformPicture7.Size = new System.Drawing.Size(50, 50);
@@ -607,7 +607,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         platformRadio4.TabIndex = 4;
         platformRadio4.Text = StringResolver.ResolveString(-1728909633);
         platformRadio4.UseVisualStyleBackColor = true;
-        platformPicture6.Image = (System.Drawing.Image)ImageResources.GetStylePreview6();
+        platformPicture6.Image = ImageResources.GetStylePreview6();
         platformPicture6.Location = new System.Drawing.Point(301, 39);
         platformPicture6.Name = StringResolver.ResolveString(-1728931884);
         platformPicture6.Size = new System.Drawing.Size(50, 50);
@@ -621,7 +621,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         platformRadio5.TabIndex = 5;
         platformRadio5.Text = StringResolver.ResolveString(-1728911015);
         platformRadio5.UseVisualStyleBackColor = true;
-        platformPicture5.Image = (System.Drawing.Image)ImageResources.GetStylePreview5();
+        platformPicture5.Image = ImageResources.GetStylePreview5();
         platformPicture5.Location = new System.Drawing.Point(244, 39);
         platformPicture5.Name = StringResolver.ResolveString(-1728932044);
         platformPicture5.Size = new System.Drawing.Size(50, 50);
@@ -635,7 +635,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         platformRadio6.TabIndex = 6;
         platformRadio6.Text = StringResolver.ResolveString(-1728911037);
         platformRadio6.UseVisualStyleBackColor = true;
-        platformPicture4.Image = (System.Drawing.Image)ImageResources.GetStylePreview4();
+        platformPicture4.Image = ImageResources.GetStylePreview4();
         platformPicture4.Location = new System.Drawing.Point(185, 39);
         platformPicture4.Name = StringResolver.ResolveString(-1728932012);
         platformPicture4.Size = new System.Drawing.Size(50, 50);
@@ -649,7 +649,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         platformRadio7.TabIndex = 7;
         platformRadio7.Text = StringResolver.ResolveString(-1728909631);
         platformRadio7.UseVisualStyleBackColor = true;
-        platformPicture3.Image = (System.Drawing.Image)ImageResources.GetStylePreview3();
+        platformPicture3.Image = ImageResources.GetStylePreview3();
         platformPicture3.Location = new System.Drawing.Point(126, 39);
         platformPicture3.Name = StringResolver.ResolveString(-1728931852);
         platformPicture3.Size = new System.Drawing.Size(50, 50);
@@ -663,7 +663,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         platformRadio8.TabIndex = 8;
         platformRadio8.Text = StringResolver.ResolveString(-1728909589);
         platformRadio8.UseVisualStyleBackColor = true;
-        platformPicture2.Image = (System.Drawing.Image)ImageResources.GetStylePreview2();
+        platformPicture2.Image = ImageResources.GetStylePreview2();
         platformPicture2.Location = new System.Drawing.Point(67, 39);
         platformPicture2.Name = StringResolver.ResolveString(-1728931980);
         platformPicture2.Size = new System.Drawing.Size(50, 50);
@@ -679,7 +679,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         platformRadio9.TabStop = true;
         platformRadio9.Text = StringResolver.ResolveString(-1728909675);
         platformRadio9.UseVisualStyleBackColor = true;
-        platformPicture1.Image = (System.Drawing.Image)ImageResources.GetStylePreview1();
+        platformPicture1.Image = ImageResources.GetStylePreview1();
         platformPicture1.Location = new System.Drawing.Point(8, 39);
         platformPicture1.Name = StringResolver.ResolveString(-1728932076);
         platformPicture1.Size = new System.Drawing.Size(50, 50);
@@ -895,7 +895,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         colorLabel5.TabIndex = 127;
         colorLabel5.Text = StringResolver.ResolveString(-1728899852);
         pickColorPicture5.Cursor = System.Windows.Forms.Cursors.Hand;
-        pickColorPicture5.Image = (System.Drawing.Image)ImageResources.PickColorIcon();
+        pickColorPicture5.Image = ImageResources.PickColorIcon();
         pickColorPicture5.Location = new System.Drawing.Point(147, 253);
         pickColorPicture5.Name = StringResolver.ResolveString(-1728899903);
         pickColorPicture5.Size = new System.Drawing.Size(16, 16);
@@ -903,7 +903,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         pickColorPicture5.TabStop = false;
         pickColorPicture5.Tag = StringResolver.ResolveString(-1728899943);
         clearColorPicture5.Cursor = System.Windows.Forms.Cursors.Hand;
-        clearColorPicture5.Image = (System.Drawing.Image)ImageResources.ClearColorIcon();
+        clearColorPicture5.Image = ImageResources.ClearColorIcon();
         clearColorPicture5.Location = new System.Drawing.Point(167, 253);
         clearColorPicture5.Name = StringResolver.ResolveString(-1728899880);
         clearColorPicture5.Size = new System.Drawing.Size(16, 16);
@@ -911,7 +911,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         clearColorPicture5.TabStop = false;
         clearColorPicture5.Tag = StringResolver.ResolveString(-1728899943);
         clearColorPicture6.Cursor = System.Windows.Forms.Cursors.Hand;
-        clearColorPicture6.Image = (System.Drawing.Image)ImageResources.ClearColorIcon();
+        clearColorPicture6.Image = ImageResources.ClearColorIcon();
         clearColorPicture6.Location = new System.Drawing.Point(167, 277);
         clearColorPicture6.Name = StringResolver.ResolveString(-1728900033);
         clearColorPicture6.Size = new System.Drawing.Size(16, 16);
@@ -919,7 +919,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         clearColorPicture6.TabStop = false;
         clearColorPicture6.Tag = StringResolver.ResolveString(-1728900088);
         pickColorPicture6.Cursor = System.Windows.Forms.Cursors.Hand;
-        pickColorPicture6.Image = (System.Drawing.Image)ImageResources.PickColorIcon();
+        pickColorPicture6.Image = ImageResources.PickColorIcon();
         pickColorPicture6.Location = new System.Drawing.Point(147, 277);
         pickColorPicture6.Name = StringResolver.ResolveString(-1728899995);
         pickColorPicture6.Size = new System.Drawing.Size(16, 16);
@@ -947,7 +947,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         colorLabel4.TabIndex = 115;
         colorLabel4.Text = StringResolver.ResolveString(-1728856806);
         pickColorPicture4.Cursor = System.Windows.Forms.Cursors.Hand;
-        pickColorPicture4.Image = (System.Drawing.Image)ImageResources.PickColorIcon();
+        pickColorPicture4.Image = ImageResources.PickColorIcon();
         pickColorPicture4.Location = new System.Drawing.Point(147, 229);
         pickColorPicture4.Name = StringResolver.ResolveString(-1728856727);
         pickColorPicture4.Size = new System.Drawing.Size(16, 16);
@@ -955,7 +955,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         pickColorPicture4.TabStop = false;
         pickColorPicture4.Tag = StringResolver.ResolveString(-1728856821);
         clearColorPicture4.Cursor = System.Windows.Forms.Cursors.Hand;
-        clearColorPicture4.Image = (System.Drawing.Image)ImageResources.ClearColorIcon();
+        clearColorPicture4.Image = ImageResources.ClearColorIcon();
         clearColorPicture4.Location = new System.Drawing.Point(167, 229);
         clearColorPicture4.Name = StringResolver.ResolveString(-1728856764);
         clearColorPicture4.Size = new System.Drawing.Size(16, 16);
@@ -973,7 +973,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         colorLabel2.TabIndex = 111;
         colorLabel2.Text = StringResolver.ResolveString(-1728960957);
         pickColorPicture2.Cursor = System.Windows.Forms.Cursors.Hand;
-        pickColorPicture2.Image = (System.Drawing.Image)ImageResources.PickColorIcon();
+        pickColorPicture2.Image = ImageResources.PickColorIcon();
         pickColorPicture2.Location = new System.Drawing.Point(147, 181);
         pickColorPicture2.Name = StringResolver.ResolveString(-1728960703);
         pickColorPicture2.Size = new System.Drawing.Size(16, 16);
@@ -981,7 +981,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         pickColorPicture2.TabStop = false;
         pickColorPicture2.Tag = StringResolver.ResolveString(-1728960655);
         clearColorPicture2.Cursor = System.Windows.Forms.Cursors.Hand;
-        clearColorPicture2.Image = (System.Drawing.Image)ImageResources.ClearColorIcon();
+        clearColorPicture2.Image = ImageResources.ClearColorIcon();
         clearColorPicture2.Location = new System.Drawing.Point(167, 181);
         clearColorPicture2.Name = StringResolver.ResolveString(-1728960675);
         clearColorPicture2.Size = new System.Drawing.Size(16, 16);
@@ -1029,7 +1029,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         colorLabel1.TabIndex = 15;
         colorLabel1.Text = StringResolver.ResolveString(-1728911261);
         clearColorPicture3.Cursor = System.Windows.Forms.Cursors.Hand;
-        clearColorPicture3.Image = (System.Drawing.Image)ImageResources.ClearColorIcon();
+        clearColorPicture3.Image = ImageResources.ClearColorIcon();
         clearColorPicture3.Location = new System.Drawing.Point(167, 205);
         clearColorPicture3.Name = StringResolver.ResolveString(-1728911248);
         clearColorPicture3.Size = new System.Drawing.Size(16, 16);
@@ -1037,7 +1037,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         clearColorPicture3.TabStop = false;
         clearColorPicture3.Tag = StringResolver.ResolveString(-1728911277);
         pickColorPicture1.Cursor = System.Windows.Forms.Cursors.Hand;
-        pickColorPicture1.Image = (System.Drawing.Image)ImageResources.PickColorIcon();
+        pickColorPicture1.Image = ImageResources.PickColorIcon();
         pickColorPicture1.Location = new System.Drawing.Point(147, 157);
         pickColorPicture1.Name = StringResolver.ResolveString(-1728910934);
         pickColorPicture1.Size = new System.Drawing.Size(16, 16);
@@ -1045,7 +1045,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         pickColorPicture1.TabStop = false;
         pickColorPicture1.Tag = StringResolver.ResolveString(-1728911337);
         pickColorPicture3.Cursor = System.Windows.Forms.Cursors.Hand;
-        pickColorPicture3.Image = (System.Drawing.Image)ImageResources.PickColorIcon();
+        pickColorPicture3.Image = ImageResources.PickColorIcon();
         pickColorPicture3.Location = new System.Drawing.Point(147, 205);
         pickColorPicture3.Name = StringResolver.ResolveString(-1728910974);
         pickColorPicture3.Size = new System.Drawing.Size(16, 16);
@@ -1053,7 +1053,7 @@ public sealed class ConfigurationForm4 : HtmlEditorForm
         pickColorPicture3.TabStop = false;
         pickColorPicture3.Tag = StringResolver.ResolveString(-1728911277);
         clearColorPicture1.Cursor = System.Windows.Forms.Cursors.Hand;
-        clearColorPicture1.Image = (System.Drawing.Image)ImageResources.ClearColorIcon();
+        clearColorPicture1.Image = ImageResources.ClearColorIcon();
         clearColorPicture1.Location = new System.Drawing.Point(167, 157);
         clearColorPicture1.Name = StringResolver.ResolveString(-1728910875);
         clearColorPicture1.Size = new System.Drawing.Size(16, 16);

@@ -563,7 +563,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.itemSizeLabel.TabIndex = 111;
         this.itemSizeLabel.Text = StringResolver.ResolveString(-1728970101);
         this.textColorClear.Cursor = Cursors.Hand;
-        this.textColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.textColorClear.Image = ImageResources.ClearColorIcon();
         this.textColorClear.Location = new Point(167, 136);
         this.textColorClear.Name = StringResolver.ResolveString(-1728910356);
         this.textColorClear.Size = new Size(16, 16);
@@ -571,7 +571,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.textColorClear.TabStop = false;
         this.textColorClear.Tag = StringResolver.ResolveString(-1728910399);
         this.textColorPick.Cursor = Cursors.Hand;
-        this.textColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.textColorPick.Image = ImageResources.PickColorIcon();
         this.textColorPick.Location = new Point(147, 136);
         this.textColorPick.Name = StringResolver.ResolveString(-1728910374);
         this.textColorPick.Size = new Size(16, 16);
@@ -646,7 +646,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.borderColorLabel.TabIndex = 15;
         this.borderColorLabel.Text = StringResolver.ResolveString(-1728911261);
         this.borderColorPick.Cursor = Cursors.Hand;
-        this.borderColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.borderColorPick.Image = ImageResources.PickColorIcon();
         this.borderColorPick.Location = new Point(147, 112);
         this.borderColorPick.Name = StringResolver.ResolveString(-1728910934);
         this.borderColorPick.Size = new Size(16, 16);
@@ -654,7 +654,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.borderColorPick.TabStop = false;
         this.borderColorPick.Tag = StringResolver.ResolveString(-1728911337);
         this.borderColorClear.Cursor = Cursors.Hand;
-        this.borderColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.borderColorClear.Image = ImageResources.ClearColorIcon();
         this.borderColorClear.Location = new Point(167, 112);
         this.borderColorClear.Name = StringResolver.ResolveString(-1728910875);
         this.borderColorClear.Size = new Size(16, 16);
@@ -695,7 +695,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group1ColorLabel.TabIndex = 111;
         this.group1ColorLabel.Text = StringResolver.ResolveString(-1728970042);
         this.group1ColorPick.Cursor = Cursors.Hand;
-        this.group1ColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.group1ColorPick.Image = ImageResources.PickColorIcon();
         this.group1ColorPick.Location = new Point(136, 89);
         this.group1ColorPick.Name = StringResolver.ResolveString(-1728970025);
         this.group1ColorPick.Size = new Size(16, 16);
@@ -710,7 +710,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group1LinkLabel.TabIndex = 5;
         this.group1LinkLabel.Text = StringResolver.ResolveString(-1728970194);
         this.group1ColorClear.Cursor = Cursors.Hand;
-        this.group1ColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.group1ColorClear.Image = ImageResources.ClearColorIcon();
         this.group1ColorClear.Location = new Point(156, 89);
         this.group1ColorClear.Name = StringResolver.ResolveString(-1728970179);
         this.group1ColorClear.Size = new Size(16, 16);
@@ -781,7 +781,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group6ColorLabel.TabIndex = 131;
         this.group6ColorLabel.Text = StringResolver.ResolveString(-1728970042);
         this.group6ColorPick.Cursor = Cursors.Hand;
-        this.group6ColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.group6ColorPick.Image = ImageResources.PickColorIcon();
         this.group6ColorPick.Location = new Point(136, 89);
         this.group6ColorPick.Name = StringResolver.ResolveString(-1728970141);
         this.group6ColorPick.Size = new Size(16, 16);
@@ -796,7 +796,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group6LinkLabel.TabIndex = 5;
         this.group6LinkLabel.Text = StringResolver.ResolveString(-1728970194);
         this.group6ColorClear.Cursor = Cursors.Hand;
-        this.group6ColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.group6ColorClear.Image = ImageResources.ClearColorIcon();
         this.group6ColorClear.Location = new Point(156, 89);
         this.group6ColorClear.Name = StringResolver.ResolveString(-1728970118);
         this.group6ColorClear.Size = new Size(16, 16);
@@ -867,7 +867,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group2ColorLabel.TabIndex = 115;
         this.group2ColorLabel.Text = StringResolver.ResolveString(-1728970042);
         this.group2ColorPick.Cursor = Cursors.Hand;
-        this.group2ColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.group2ColorPick.Image = ImageResources.PickColorIcon();
         this.group2ColorPick.Location = new Point(136, 89);
         this.group2ColorPick.Name = StringResolver.ResolveString(-1728969824);
         this.group2ColorPick.Size = new Size(16, 16);
@@ -882,7 +882,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group2LinkLabel.TabIndex = 5;
         this.group2LinkLabel.Text = StringResolver.ResolveString(-1728970194);
         this.group2ColorClear.Cursor = Cursors.Hand;
-        this.group2ColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.group2ColorClear.Image = ImageResources.ClearColorIcon();
         this.group2ColorClear.Location = new Point(156, 89);
         this.group2ColorClear.Name = StringResolver.ResolveString(-1728969849);
         this.group2ColorClear.Size = new Size(16, 16);
@@ -953,7 +953,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group5ColorLabel.TabIndex = 127;
         this.group5ColorLabel.Text = StringResolver.ResolveString(-1728970042);
         this.group5ColorPick.Cursor = Cursors.Hand;
-        this.group5ColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.group5ColorPick.Image = ImageResources.PickColorIcon();
         this.group5ColorPick.Location = new Point(136, 89);
         this.group5ColorPick.Name = StringResolver.ResolveString(-1728969747);
         this.group5ColorPick.Size = new Size(16, 16);
@@ -968,7 +968,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group5LinkLabel.TabIndex = 5;
         this.group5LinkLabel.Text = StringResolver.ResolveString(-1728970194);
         this.group5ColorClear.Cursor = Cursors.Hand;
-        this.group5ColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.group5ColorClear.Image = ImageResources.ClearColorIcon();
         this.group5ColorClear.Location = new Point(156, 89);
         this.group5ColorClear.Name = StringResolver.ResolveString(-1728969788);
         this.group5ColorClear.Size = new Size(16, 16);
@@ -1039,7 +1039,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group7ColorLabel.TabIndex = 143;
         this.group7ColorLabel.Text = StringResolver.ResolveString(-1728970042);
         this.group7ColorPick.Cursor = Cursors.Hand;
-        this.group7ColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.group7ColorPick.Image = ImageResources.PickColorIcon();
         this.group7ColorPick.Location = new Point(136, 89);
         this.group7ColorPick.Name = StringResolver.ResolveString(-1728969942);
         this.group7ColorPick.Size = new Size(16, 16);
@@ -1054,7 +1054,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group7LinkLabel.TabIndex = 5;
         this.group7LinkLabel.Text = StringResolver.ResolveString(-1728970194);
         this.group7ColorClear.Cursor = Cursors.Hand;
-        this.group7ColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.group7ColorClear.Image = ImageResources.ClearColorIcon();
         this.group7ColorClear.Location = new Point(156, 89);
         this.group7ColorClear.Name = StringResolver.ResolveString(-1728969983);
         this.group7ColorClear.Size = new Size(16, 16);
@@ -1125,7 +1125,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group9ColorLabel.TabIndex = 135;
         this.group9ColorLabel.Text = StringResolver.ResolveString(-1728970042);
         this.group9ColorPick.Cursor = Cursors.Hand;
-        this.group9ColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.group9ColorPick.Image = ImageResources.PickColorIcon();
         this.group9ColorPick.Location = new Point(136, 89);
         this.group9ColorPick.Name = StringResolver.ResolveString(-1728969865);
         this.group9ColorPick.Size = new Size(16, 16);
@@ -1140,7 +1140,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group9LinkLabel.TabIndex = 5;
         this.group9LinkLabel.Text = StringResolver.ResolveString(-1728970194);
         this.group9ColorClear.Cursor = Cursors.Hand;
-        this.group9ColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.group9ColorClear.Image = ImageResources.ClearColorIcon();
         this.group9ColorClear.Location = new Point(156, 89);
         this.group9ColorClear.Name = StringResolver.ResolveString(-1728969906);
         this.group9ColorClear.Size = new Size(16, 16);
@@ -1211,7 +1211,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group8ColorLabel.TabIndex = 139;
         this.group8ColorLabel.Text = StringResolver.ResolveString(-1728970042);
         this.group8ColorPick.Cursor = Cursors.Hand;
-        this.group8ColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.group8ColorPick.Image = ImageResources.PickColorIcon();
         this.group8ColorPick.Location = new Point(136, 89);
         this.group8ColorPick.Name = StringResolver.ResolveString(-1728970572);
         this.group8ColorPick.Size = new Size(16, 16);
@@ -1226,7 +1226,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group8LinkLabel.TabIndex = 5;
         this.group8LinkLabel.Text = StringResolver.ResolveString(-1728970194);
         this.group8ColorClear.Cursor = Cursors.Hand;
-        this.group8ColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.group8ColorClear.Image = ImageResources.ClearColorIcon();
         this.group8ColorClear.Location = new Point(156, 89);
         this.group8ColorClear.Name = StringResolver.ResolveString(-1728970613);
         this.group8ColorClear.Size = new Size(16, 16);
@@ -1297,7 +1297,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group4ColorLabel.TabIndex = 123;
         this.group4ColorLabel.Text = StringResolver.ResolveString(-1728970042);
         this.group4ColorPick.Cursor = Cursors.Hand;
-        this.group4ColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.group4ColorPick.Image = ImageResources.PickColorIcon();
         this.group4ColorPick.Location = new Point(136, 89);
         this.group4ColorPick.Name = StringResolver.ResolveString(-1728970511);
         this.group4ColorPick.Size = new Size(16, 16);
@@ -1312,7 +1312,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group4LinkLabel.TabIndex = 5;
         this.group4LinkLabel.Text = StringResolver.ResolveString(-1728970194);
         this.group4ColorClear.Cursor = Cursors.Hand;
-        this.group4ColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.group4ColorClear.Image = ImageResources.ClearColorIcon();
         this.group4ColorClear.Location = new Point(156, 89);
         this.group4ColorClear.Name = StringResolver.ResolveString(-1728970552);
         this.group4ColorClear.Size = new Size(16, 16);
@@ -1383,7 +1383,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group3ColorLabel.TabIndex = 119;
         this.group3ColorLabel.Text = StringResolver.ResolveString(-1728970042);
         this.group3ColorPick.Cursor = Cursors.Hand;
-        this.group3ColorPick.Image = (Image)ImageResources.PickColorIcon();
+        this.group3ColorPick.Image = ImageResources.PickColorIcon();
         this.group3ColorPick.Location = new Point(136, 89);
         this.group3ColorPick.Name = StringResolver.ResolveString(-1728970690);
         this.group3ColorPick.Size = new Size(16, 16);
@@ -1398,7 +1398,7 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.group3LinkLabel.TabIndex = 5;
         this.group3LinkLabel.Text = StringResolver.ResolveString(-1728970194);
         this.group3ColorClear.Cursor = Cursors.Hand;
-        this.group3ColorClear.Image = (Image)ImageResources.ClearColorIcon();
+        this.group3ColorClear.Image = ImageResources.ClearColorIcon();
         this.group3ColorClear.Location = new Point(156, 89);
         this.group3ColorClear.Name = StringResolver.ResolveString(-1728970731);
         this.group3ColorClear.Size = new Size(16, 16);

@@ -351,7 +351,7 @@ public sealed class EntryEditorForm2 : System.Windows.Forms.Form {
         if (e.ColumnIndex == entriesGrid.Columns[StringResolver.ResolveString(-1728934268)].Index && System.Windows.Forms.MessageBox.Show(StringResolver.ResolveString(-1728934249), StringResolver.ResolveString(-1728934164), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes) {
             RecordStore store = new RecordStore();
             store.Execute(string.Concat(StringResolver.ResolveString(-1728888163), entryId));
-            store.df();
+            store.Close();
             entriesGrid.Rows.RemoveAt(e.RowIndex);
             changed = true;
         }
@@ -372,7 +372,7 @@ public sealed class EntryEditorForm2 : System.Windows.Forms.Form {
         values[StringResolver.ResolveString(-1728888134)] = Utilities.ToInt(sortTextBox.Text);
         values[StringResolver.ResolveString(-1728888180)] = (typeComboBox.Text == StringResolver.ResolveString(-1728934291) ? 0 : 1);
         if (entryId > 0) {
-            store.df(StringResolver.ResolveString(-1728888312), values, string.Concat(StringResolver.ResolveString(-1728888220), entryId));
+            store.Update(StringResolver.ResolveString(-1728888312), values, string.Concat(StringResolver.ResolveString(-1728888220), entryId));
             System.Windows.Forms.MessageBox.Show(StringResolver.ResolveString(-1728934308));
             nameTextBox.Text = string.Empty;
             sortTextBox.Text = string.Empty;
@@ -384,7 +384,7 @@ public sealed class EntryEditorForm2 : System.Windows.Forms.Form {
             return;
         }
         values[StringResolver.ResolveString(-1728888207)] = Utilities.FormatToday(StringResolver.ResolveString(-1728930972));
-        store.df(StringResolver.ResolveString(-1728888312), values);
+        store.Insert(StringResolver.ResolveString(-1728888312), values);
         System.Windows.Forms.MessageBox.Show(StringResolver.ResolveString(-1728934013));
         nameTextBox.Text = string.Empty;
         sortTextBox.Text = string.Empty;

@@ -596,7 +596,7 @@ public class HtmlEditorForm : Form
 		hashtable.Add(StringResolver.ResolveString(-1728847080), referenceNameTextBox.Text);
 		hashtable.Add(StringResolver.ResolveString(-1728846999), text);
 		hashtable.Add(StringResolver.ResolveString(-1728846984), text2);
-		bool flag = store.df(StringResolver.ResolveString(-1728847018), hashtable);
+		bool flag = store.Insert(StringResolver.ResolveString(-1728847018), hashtable);
 		if (flag)
 		{
 			MessageBox.Show(StringResolver.ResolveString(-1728926804));
@@ -886,11 +886,11 @@ public class HtmlEditorForm : Form
 		{
 		case 1:
 			previewTab.Text = StringResolver.ResolveString(-1728846347);
-			previewBrowser.DocumentText = StringResolver.ResolveString(-1728846386) + documentHead + StringResolver.ResolveString(-1728844935) + styleMarkup + text + StringResolver.ResolveString(-1728846719) + Utilities.igg(sourceHtml) + StringResolver.ResolveString(-1728846651) + scriptMarkup + StringResolver.ResolveString(-1728845568);
+			previewBrowser.DocumentText = StringResolver.ResolveString(-1728846386) + documentHead + StringResolver.ResolveString(-1728844935) + styleMarkup + text + StringResolver.ResolveString(-1728846719) + Utilities.ForPreview(sourceHtml) + StringResolver.ResolveString(-1728846651) + scriptMarkup + StringResolver.ResolveString(-1728845568);
 			break;
 		case 2:
 			previewTab.Text = StringResolver.ResolveString(-1728845467);
-			previewBrowser.DocumentText = StringResolver.ResolveString(-1728845442) + documentHead + StringResolver.ResolveString(-1728844562) + styleMarkup + StringResolver.ResolveString(-1728846719) + Utilities.igg(sourceHtml) + StringResolver.ResolveString(-1728846651) + scriptMarkup + StringResolver.ResolveString(-1728843032);
+			previewBrowser.DocumentText = StringResolver.ResolveString(-1728845442) + documentHead + StringResolver.ResolveString(-1728844562) + styleMarkup + StringResolver.ResolveString(-1728846719) + Utilities.ForPreview(sourceHtml) + StringResolver.ResolveString(-1728846651) + scriptMarkup + StringResolver.ResolveString(-1728843032);
 			break;
 		}
 		if (IsEditable)

@@ -615,7 +615,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         this.sellerGoodHeaderPanel.Name = StringResolver.ResolveString(-1728934028);
         this.sellerGoodHeaderPanel.Size = new System.Drawing.Size(72, 27);
         this.sellerGoodHeaderPanel.TabIndex = 1;
-        this.sellerGoodIcon.Image = (System.Drawing.Image)ImageResources.ihb();
+        this.sellerGoodIcon.Image = ImageResources.ihb();
         this.sellerGoodIcon.Location = new System.Drawing.Point(11, 5);
         this.sellerGoodIcon.Name = StringResolver.ResolveString(-1728931980);
         this.sellerGoodIcon.Size = new System.Drawing.Size(16, 16);
@@ -634,7 +634,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         this.sellerNeutralHeaderPanel.Name = StringResolver.ResolveString(-1728934058);
         this.sellerNeutralHeaderPanel.Size = new System.Drawing.Size(71, 27);
         this.sellerNeutralHeaderPanel.TabIndex = 2;
-        this.sellerNeutralIcon.Image = (System.Drawing.Image)ImageResources.hwo();
+        this.sellerNeutralIcon.Image = ImageResources.NeutralRatingIcon();
         this.sellerNeutralIcon.Location = new System.Drawing.Point(10, 5);
         this.sellerNeutralIcon.Name = StringResolver.ResolveString(-1728931852);
         this.sellerNeutralIcon.Size = new System.Drawing.Size(16, 16);
@@ -653,7 +653,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         this.sellerBadHeaderPanel.Name = StringResolver.ResolveString(-1728934730);
         this.sellerBadHeaderPanel.Size = new System.Drawing.Size(66, 27);
         this.sellerBadHeaderPanel.TabIndex = 3;
-        this.sellerBadIcon.Image = (System.Drawing.Image)ImageResources.hwp();
+        this.sellerBadIcon.Image = ImageResources.BadRatingIcon();
         this.sellerBadIcon.Location = new System.Drawing.Point(8, 6);
         this.sellerBadIcon.Name = StringResolver.ResolveString(-1728931884);
         this.sellerBadIcon.Size = new System.Drawing.Size(18, 17);
@@ -1007,7 +1007,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         this.buyerGoodHeaderPanel.Name = StringResolver.ResolveString(-1728916792);
         this.buyerGoodHeaderPanel.Size = new System.Drawing.Size(72, 27);
         this.buyerGoodHeaderPanel.TabIndex = 1;
-        this.buyerGoodIcon.Image = (System.Drawing.Image)ImageResources.ihb();
+        this.buyerGoodIcon.Image = ImageResources.ihb();
         this.buyerGoodIcon.Location = new System.Drawing.Point(11, 5);
         this.buyerGoodIcon.Name = StringResolver.ResolveString(-1728932076);
         this.buyerGoodIcon.Size = new System.Drawing.Size(16, 16);
@@ -1026,7 +1026,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         this.buyerNeutralHeaderPanel.Name = StringResolver.ResolveString(-1728916774);
         this.buyerNeutralHeaderPanel.Size = new System.Drawing.Size(71, 27);
         this.buyerNeutralHeaderPanel.TabIndex = 2;
-        this.buyerNeutralIcon.Image = (System.Drawing.Image)ImageResources.hwo();
+        this.buyerNeutralIcon.Image = ImageResources.NeutralRatingIcon();
         this.buyerNeutralIcon.Location = new System.Drawing.Point(10, 5);
         this.buyerNeutralIcon.Name = StringResolver.ResolveString(-1728932044);
         this.buyerNeutralIcon.Size = new System.Drawing.Size(16, 16);
@@ -1045,7 +1045,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         this.buyerBadHeaderPanel.Name = StringResolver.ResolveString(-1728916948);
         this.buyerBadHeaderPanel.Size = new System.Drawing.Size(66, 27);
         this.buyerBadHeaderPanel.TabIndex = 3;
-        this.buyerBadIcon.Image = (System.Drawing.Image)ImageResources.hwp();
+        this.buyerBadIcon.Image = ImageResources.BadRatingIcon();
         this.buyerBadIcon.Location = new System.Drawing.Point(8, 6);
         this.buyerBadIcon.Name = StringResolver.ResolveString(-1728932012);
         this.buyerBadIcon.Size = new System.Drawing.Size(18, 17);
@@ -1283,7 +1283,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         this.resultGroupBox.TabStop = false;
         this.resultGroupBox.Text = StringResolver.ResolveString(-1728917090);
         this.resultPictureBox.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.resultPictureBox.Image = (System.Drawing.Image)ImageResources.hyy();
+        this.resultPictureBox.Image = ImageResources.ResultImage();
         this.resultPictureBox.Location = new System.Drawing.Point(20, 21);
         this.resultPictureBox.Name = StringResolver.ResolveString(-1728917009);
         this.resultPictureBox.Size = new System.Drawing.Size(284, 78);
@@ -1496,14 +1496,14 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         string openDateText = string.Empty;
         string shopType = string.Empty;
         int daysOpen = -1;
-        string shopKey = Utilities.cf(searchPage, StringResolver.ResolveString(-1728915911), StringResolver.ResolveString(-1728915871), false, false);
+        string shopKey = Utilities.Between(searchPage, StringResolver.ResolveString(-1728915911), StringResolver.ResolveString(-1728915871), false, false);
         if (shopKey == string.Empty)
         {
-            shopKey = Utilities.cf(searchPage, StringResolver.ResolveString(-1728915850), StringResolver.ResolveString(-1728937612), false, false);
+            shopKey = Utilities.Between(searchPage, StringResolver.ResolveString(-1728915850), StringResolver.ResolveString(-1728937612), false, false);
         }
         else
         {
-            openDateText = Utilities.ch(Utilities.cf(searchPage, StringResolver.ResolveString(-1728915899), StringResolver.ResolveString(-1728931267), false, false), StringResolver.ResolveString(-1728937258));
+            openDateText = Utilities.RemoveMatches(Utilities.Between(searchPage, StringResolver.ResolveString(-1728915899), StringResolver.ResolveString(-1728931267), false, false), StringResolver.ResolveString(-1728937258));
             string normalizedDate = openDateText.Replace('年', '-').Replace('月', '-').Replace(StringResolver.ResolveString(-1728915876), string.Empty);
             if (Utilities.IsValidDate(normalizedDate))
             {
@@ -1517,14 +1517,14 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
             return;
         }
         string shopPage = Utilities.GetPage(StringResolver.ResolveString(-1728915911) + shopKey + StringResolver.ResolveString(-1728915871));
-        string foundShopId = Utilities.cf(shopPage, StringResolver.ResolveString(-1728915466), StringResolver.ResolveString(-1728937612), false, false);
-        string location = Utilities.ch(Utilities.cf(Utilities.cf(shopPage, StringResolver.ResolveString(-1728915509), StringResolver.ResolveString(-1728915678), false, false), StringResolver.ResolveString(-1728915658), StringResolver.ResolveString(-1728932536), false, false), StringResolver.ResolveString(-1728937258)).Trim();
+        string foundShopId = Utilities.Between(shopPage, StringResolver.ResolveString(-1728915466), StringResolver.ResolveString(-1728937612), false, false);
+        string location = Utilities.RemoveMatches(Utilities.Between(Utilities.Between(shopPage, StringResolver.ResolveString(-1728915509), StringResolver.ResolveString(-1728915678), false, false), StringResolver.ResolveString(-1728915658), StringResolver.ResolveString(-1728932536), false, false), StringResolver.ResolveString(-1728937258)).Trim();
         if (location.Length == 0)
         {
-            location = Utilities.ch(Utilities.cf(shopPage, StringResolver.ResolveString(-1728915700), StringResolver.ResolveString(-1728931267), false, false), StringResolver.ResolveString(-1728937258)).Trim();
+            location = Utilities.RemoveMatches(Utilities.Between(shopPage, StringResolver.ResolveString(-1728915700), StringResolver.ResolveString(-1728931267), false, false), StringResolver.ResolveString(-1728937258)).Trim();
         }
-        string openDate = Utilities.cf(shopPage, StringResolver.ResolveString(-1728915613), StringResolver.ResolveString(-1728937612), false, false);
-        string certificationBlock = Utilities.cf(shopPage, StringResolver.ResolveString(-1728917876), StringResolver.ResolveString(-1728915648), false, false);
+        string openDate = Utilities.Between(shopPage, StringResolver.ResolveString(-1728915613), StringResolver.ResolveString(-1728937612), false, false);
+        string certificationBlock = Utilities.Between(shopPage, StringResolver.ResolveString(-1728917876), StringResolver.ResolveString(-1728915648), false, false);
         string certifications = string.Empty;
         if (certificationBlock.IndexOf(StringResolver.ResolveString(-1728915629)) != -1)
         {
@@ -1578,57 +1578,57 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
         this.openDateValueLabel.Text = openDateText;
         this.certificationValueLabel.Text = certifications;
         this.locationValueLabel.Text = location;
-        string ratingBlock = Utilities.cf(shopPage, StringResolver.ResolveString(-1728916047), shopType == StringResolver.ResolveString(-1728916451) ? StringResolver.ResolveString(-1728915972) : StringResolver.ResolveString(-1728916072), false, false);
+        string ratingBlock = Utilities.Between(shopPage, StringResolver.ResolveString(-1728916047), shopType == StringResolver.ResolveString(-1728916451) ? StringResolver.ResolveString(-1728915972) : StringResolver.ResolveString(-1728916072), false, false);
         if (shopType == StringResolver.ResolveString(-1728916451))
         {
-            string buyerCreditBlock = Utilities.cf(shopPage, StringResolver.ResolveString(-1728916187), StringResolver.ResolveString(-1728915648), true, true);
-            this.buyerCreditValueLabel.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerCreditBlock, StringResolver.ResolveString(-1728917105), StringResolver.ResolveString(-1728935837), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerCreditPictureBox.ImageLocation = Utilities.cf(buyerCreditBlock, StringResolver.ResolveString(-1728916208), StringResolver.ResolveString(-1728937612), false, false);
-            this.buyerRateValueLabel.Text = Utilities.cf(shopPage, StringResolver.ResolveString(-1728916113), StringResolver.ResolveString(-1728935837), false, false).Replace(StringResolver.ResolveString(-1728937661), string.Empty).Trim();
+            string buyerCreditBlock = Utilities.Between(shopPage, StringResolver.ResolveString(-1728916187), StringResolver.ResolveString(-1728915648), true, true);
+            this.buyerCreditValueLabel.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerCreditBlock, StringResolver.ResolveString(-1728917105), StringResolver.ResolveString(-1728935837), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerCreditPictureBox.ImageLocation = Utilities.Between(buyerCreditBlock, StringResolver.ResolveString(-1728916208), StringResolver.ResolveString(-1728937612), false, false);
+            this.buyerRateValueLabel.Text = Utilities.Between(shopPage, StringResolver.ResolveString(-1728916113), StringResolver.ResolveString(-1728935837), false, false).Replace(StringResolver.ResolveString(-1728937661), string.Empty).Trim();
             string[] buyerRatingRows = Utilities.Split(ratingBlock, StringResolver.ResolveString(-1728916100));
-            this.buyerGood1Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[0], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerGood2Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[1], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerGood3Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[2], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerGood4Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[3], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerNeutral1Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[0], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerNeutral2Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[1], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerNeutral3Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[2], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerNeutral4Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[3], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerBad1Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[0], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerBad2Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[1], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerBad3Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[2], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.buyerBad4Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(buyerRatingRows[3], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerGood1Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[0], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerGood2Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[1], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerGood3Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[2], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerGood4Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[3], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerNeutral1Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[0], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerNeutral2Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[1], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerNeutral3Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[2], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerNeutral4Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[3], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerBad1Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[0], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerBad2Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[1], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerBad3Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[2], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.buyerBad4Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(buyerRatingRows[3], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
             goodTotal = Utilities.ToInt(this.buyerGood1Label.Text) + Utilities.ToInt(this.buyerGood2Label.Text) + Utilities.ToInt(this.buyerGood3Label.Text) + Utilities.ToInt(this.buyerGood4Label.Text);
             neutralTotal = Utilities.ToInt(this.buyerNeutral1Label.Text) + Utilities.ToInt(this.buyerNeutral2Label.Text) + Utilities.ToInt(this.buyerNeutral3Label.Text) + Utilities.ToInt(this.buyerNeutral4Label.Text);
             badTotal = Utilities.ToInt(this.buyerBad1Label.Text) + Utilities.ToInt(this.buyerBad2Label.Text) + Utilities.ToInt(this.buyerBad3Label.Text) + Utilities.ToInt(this.buyerBad4Label.Text);
             this.buyerGoodTotalLabel.Text = goodTotal.ToString();
             this.buyerNeutralTotalLabel.Text = neutralTotal.ToString();
             this.buyerBadTotalLabel.Text = badTotal.ToString();
-            string sellerLevelBlock = Utilities.cf(shopPage, StringResolver.ResolveString(-1728914706), StringResolver.ResolveString(-1728931267), true, true);
-            this.sellerCreditValueLabel.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerLevelBlock, StringResolver.ResolveString(-1728918218), StringResolver.ResolveString(-1728935837), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-            this.sellerCreditPictureBox.ImageLocation = Utilities.cf(sellerLevelBlock, StringResolver.ResolveString(-1728916208), StringResolver.ResolveString(-1728937612), false, false);
+            string sellerLevelBlock = Utilities.Between(shopPage, StringResolver.ResolveString(-1728914706), StringResolver.ResolveString(-1728931267), true, true);
+            this.sellerCreditValueLabel.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerLevelBlock, StringResolver.ResolveString(-1728918218), StringResolver.ResolveString(-1728935837), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+            this.sellerCreditPictureBox.ImageLocation = Utilities.Between(sellerLevelBlock, StringResolver.ResolveString(-1728916208), StringResolver.ResolveString(-1728937612), false, false);
         }
         else
         {
             if (shopType == StringResolver.ResolveString(-1728916370))
             {
-                string sellerCreditBlock = Utilities.cf(shopPage, StringResolver.ResolveString(-1728918218), StringResolver.ResolveString(-1728931267), true, true);
-                this.sellerCreditValueLabel.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerCreditBlock, StringResolver.ResolveString(-1728918218), StringResolver.ResolveString(-1728931306), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerCreditPictureBox.ImageLocation = Utilities.cf(sellerCreditBlock, StringResolver.ResolveString(-1728916208), StringResolver.ResolveString(-1728937612), false, false);
-                this.sellerRateValueLabel.Text = Utilities.cf(shopPage, StringResolver.ResolveString(-1728916113), StringResolver.ResolveString(-1728935837), false, false).Replace(StringResolver.ResolveString(-1728937661), string.Empty).Trim();
+                string sellerCreditBlock = Utilities.Between(shopPage, StringResolver.ResolveString(-1728918218), StringResolver.ResolveString(-1728931267), true, true);
+                this.sellerCreditValueLabel.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerCreditBlock, StringResolver.ResolveString(-1728918218), StringResolver.ResolveString(-1728931306), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerCreditPictureBox.ImageLocation = Utilities.Between(sellerCreditBlock, StringResolver.ResolveString(-1728916208), StringResolver.ResolveString(-1728937612), false, false);
+                this.sellerRateValueLabel.Text = Utilities.Between(shopPage, StringResolver.ResolveString(-1728916113), StringResolver.ResolveString(-1728935837), false, false).Replace(StringResolver.ResolveString(-1728937661), string.Empty).Trim();
                 string[] sellerRatingRows = Utilities.Split(ratingBlock, StringResolver.ResolveString(-1728916100));
-                this.sellerGood1Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[0], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerGood2Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[1], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerGood3Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[2], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerGood4Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[3], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerNeutral1Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[0], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerNeutral2Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[1], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerNeutral3Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[2], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerNeutral4Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[3], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerBad1Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[0], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerBad2Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[1], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerBad3Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[2], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
-                this.sellerBad4Label.Text = Utilities.ch(Utilities.ch(Utilities.cf(sellerRatingRows[3], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerGood1Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[0], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerGood2Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[1], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerGood3Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[2], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerGood4Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[3], StringResolver.ResolveString(-1728916147), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerNeutral1Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[0], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerNeutral2Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[1], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerNeutral3Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[2], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerNeutral4Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[3], StringResolver.ResolveString(-1728914761), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerBad1Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[0], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerBad2Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[1], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerBad3Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[2], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
+                this.sellerBad4Label.Text = Utilities.RemoveMatches(Utilities.RemoveMatches(Utilities.Between(sellerRatingRows[3], StringResolver.ResolveString(-1728914807), StringResolver.ResolveString(-1728914781), false, false), StringResolver.ResolveString(-1728937459)), StringResolver.ResolveString(-1728937258));
                 goodTotal = Utilities.ToInt(this.sellerGood1Label.Text) + Utilities.ToInt(this.sellerGood2Label.Text) + Utilities.ToInt(this.sellerGood3Label.Text) + Utilities.ToInt(this.sellerGood4Label.Text);
                 neutralTotal = Utilities.ToInt(this.sellerNeutral1Label.Text) + Utilities.ToInt(this.sellerNeutral2Label.Text) + Utilities.ToInt(this.sellerNeutral3Label.Text) + Utilities.ToInt(this.sellerNeutral4Label.Text);
                 badTotal = Utilities.ToInt(this.sellerBad1Label.Text) + Utilities.ToInt(this.sellerBad2Label.Text) + Utilities.ToInt(this.sellerBad3Label.Text) + Utilities.ToInt(this.sellerBad4Label.Text);
@@ -1638,11 +1638,11 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
             }
         }
         this.resultLabel.Text = string.Empty;
-        this.resultPictureBox.Image = (System.Drawing.Image)ImageResources.hyx();
+        this.resultPictureBox.Image = ImageResources.SafeResultImage();
         if (daysOpen > 0 && daysOpen < 30)
         {
             this.resultLabel.Text = this.resultLabel.Text + StringResolver.ResolveString(-1728914747);
-            this.resultPictureBox.Image = (System.Drawing.Image)ImageResources.hyw();
+            this.resultPictureBox.Image = ImageResources.WarningResultImage();
         }
         int ratingTotal = goodTotal + neutralTotal + badTotal;
         if (ratingTotal > 0)
@@ -1650,7 +1650,7 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
             if ((double)badTotal / (double)ratingTotal > 0.15)
             {
                 this.resultLabel.Text = this.resultLabel.Text + StringResolver.ResolveString(-1728914908);
-                this.resultPictureBox.Image = (System.Drawing.Image)ImageResources.hyw();
+                this.resultPictureBox.Image = ImageResources.WarningResultImage();
                 return;
             }
         }
@@ -1659,11 +1659,11 @@ public sealed class IdentityCheckControl : System.Windows.Forms.UserControl
             if (shopType == StringResolver.ResolveString(-1728916399))
             {
                 this.resultLabel.Text = this.resultLabel.Text + StringResolver.ResolveString(-1728914931);
-                this.resultPictureBox.Image = (System.Drawing.Image)ImageResources.hyw();
+                this.resultPictureBox.Image = ImageResources.WarningResultImage();
                 return;
             }
             this.resultLabel.Text = this.resultLabel.Text + StringResolver.ResolveString(-1728914820);
-            this.resultPictureBox.Image = (System.Drawing.Image)ImageResources.hyw();
+            this.resultPictureBox.Image = ImageResources.WarningResultImage();
         }
     }
     private void resultPictureBox_Click(object sender, System.EventArgs e)

@@ -116,7 +116,7 @@ public sealed partial class LinkCrawlerControl : UserControl
         this.btnStart.Enabled = false;
         this.dgvResults.Controls.Clear();
         this.dgvResults.DataSource = null;
-        thread = new Thread(new ThreadStart(job.bcw));
+        thread = new Thread(new ThreadStart(job.Run));
         thread.IsBackground = true;
         thread.Start();
     }
@@ -124,10 +124,10 @@ public sealed partial class LinkCrawlerControl : UserControl
     private void crawlLinks(ref DataTable dt, string url, int maxDepth, int depth, bool withRate)
     {
         string sourceHtml = Utilities.GetPage(StringResolver.ResolveString(-1728932788) + Utilities.UrlEncode(url, StringResolver.ResolveString(-1728937309)) + StringResolver.ResolveString(-1728932452), StringResolver.ResolveString(-1728937309));
-        string[] source = Utilities.Split(Utilities.cf(sourceHtml, StringResolver.ResolveString(-1728932374), StringResolver.ResolveString(-1728932357), false, false), StringResolver.ResolveString(-1728932415));
+        string[] source = Utilities.Split(Utilities.Between(sourceHtml, StringResolver.ResolveString(-1728932374), StringResolver.ResolveString(-1728932357), false, false), StringResolver.ResolveString(-1728932415));
         foreach (string item in source)
         {
-            string link = Utilities.cf(item, StringResolver.ResolveString(-1728937612), StringResolver.ResolveString(-1728937612), false, false);
+            string link = Utilities.Between(item, StringResolver.ResolveString(-1728937612), StringResolver.ResolveString(-1728937612), false, false);
             if (link.Length > 0 && this.strVisited.IndexOf(StringResolver.ResolveString(-1728932394) + link + StringResolver.ResolveString(-1728932386)) == -1)
             {
                 this.strVisited = this.strVisited + StringResolver.ResolveString(-1728932394) + link + StringResolver.ResolveString(-1728932386);
@@ -143,10 +143,10 @@ public sealed partial class LinkCrawlerControl : UserControl
     private void crawlGroupLinks(ref DataTable dt, string url, int maxDepth, int depth, bool withRate)
     {
         string html = Utilities.GetPage(StringResolver.ResolveString(-1728932562) + Utilities.UrlEncode(url, StringResolver.ResolveString(-1728937289)) + StringResolver.ResolveString(-1728932598), StringResolver.ResolveString(-1728937289));
-        string[] source = Utilities.Split(Utilities.cf(html, StringResolver.ResolveString(-1728931126), StringResolver.ResolveString(-1728931287), false, false), StringResolver.ResolveString(-1728931267));
+        string[] source = Utilities.Split(Utilities.Between(html, StringResolver.ResolveString(-1728931126), StringResolver.ResolveString(-1728931287), false, false), StringResolver.ResolveString(-1728931267));
         foreach (string item in source)
         {
-            string link = Utilities.ch(Utilities.cf(item, StringResolver.ResolveString(-1728931327), StringResolver.ResolveString(-1728931306), false, false), StringResolver.ResolveString(-1728937459));
+            string link = Utilities.RemoveMatches(Utilities.Between(item, StringResolver.ResolveString(-1728931327), StringResolver.ResolveString(-1728931306), false, false), StringResolver.ResolveString(-1728937459));
             if (link.Length > 0 && this.strVisited.IndexOf(StringResolver.ResolveString(-1728932394) + link + StringResolver.ResolveString(-1728932386)) == -1)
             {
                 this.strVisited = this.strVisited + StringResolver.ResolveString(-1728932394) + link + StringResolver.ResolveString(-1728932386);
@@ -177,10 +177,10 @@ public sealed partial class LinkCrawlerControl : UserControl
         if (withRate)
         {
             string page = Utilities.GetPage(StringResolver.ResolveString(-1728932562) + Utilities.UrlEncode(link, StringResolver.ResolveString(-1728937289)) + StringResolver.ResolveString(-1728932598), StringResolver.ResolveString(-1728937289));
-            commission = Utilities.cf(page, StringResolver.ResolveString(-1728932481), StringResolver.ResolveString(-1728932536), false, false);
+            commission = Utilities.Between(page, StringResolver.ResolveString(-1728932481), StringResolver.ResolveString(-1728932536), false, false);
             if (commission.IndexOf(StringResolver.ResolveString(-1728932518)) != -1)
             {
-                commission_rate = System.Convert.ToInt32(Utilities.igb(commission.Replace(StringResolver.ResolveString(-1728932518), string.Empty)) * 10000d);
+                commission_rate = System.Convert.ToInt32(Utilities.ToDouble(commission.Replace(StringResolver.ResolveString(-1728932518), string.Empty)) * 10000d);
             }
             else
             {
@@ -433,7 +433,7 @@ public sealed partial class LinkCrawlerControl : UserControl
         this.btnSave.UseVisualStyleBackColor = true;
         this.btnSave.Click += new EventHandler(this.save);
         // picLoading
-        this.picLoading.Image = (Image)ImageResources.Loading();
+        this.picLoading.Image = ImageResources.Loading();
         this.picLoading.Location = new Point(265, 116);
         this.picLoading.Name = StringResolver.ResolveString(-1728931390);
         this.picLoading.Size = new Size(16, 16);
@@ -511,7 +511,7 @@ public sealed partial class LinkCrawlerControl : UserControl
         public LinkCrawlerControl owner;
 
         // the thread's entry: crawl each source link in the job's mode and depth, then show the table
-        public void bcw()
+        public void Run()
         {
             this.owner.strVisited = string.Empty;
             this.owner.expandedDepth.Clear();

@@ -347,7 +347,7 @@ public sealed partial class RecordManagerControl : UserControl
         ht["setRelationID"] = _SetRelationID;
         ht["setStrGUID"] = _SetStrGUID;
         RecordStore mdb = new RecordStore();
-        bool b = mdb.df("tb_plan", ht);
+        bool b = mdb.Insert("tb_plan", ht);
         if (b)
         {
             MessageBox.Show("数据提交成功");
@@ -464,17 +464,17 @@ public sealed partial class RecordManagerControl : UserControl
                     for (int i = 1; i < items.Length; i++)
                     {
                         string item = items[i];
-                        string url = Utilities.cf(item, "<a class=\"title\" href=\"", "\"", false, false);
-                        string shop = Utilities.cf(item, "<a class=\"shop\" href=\"", "\"", false, false);
-                        string pic = Utilities.cf(item, "<img class=\"pic\" src=\"", "\"", false, false);
+                        string url = Utilities.Between(item, "<a class=\"title\" href=\"", "\"", false, false);
+                        string shop = Utilities.Between(item, "<a class=\"shop\" href=\"", "\"", false, false);
+                        string pic = Utilities.Between(item, "<img class=\"pic\" src=\"", "\"", false, false);
                         DataRow dr = ResultTable.NewRow();
                         dr["RowNum"] = (ResultTable.Rows.Count + 1).ToString();
-                        dr["Info"] = System.Web.HttpUtility.HtmlDecode(Utilities.cf(item, shop + "\">", "</a>", false, false))
-                            + " ¥" + Utilities.cf(item, "<em class=\"price\">", "</em>", false, false);
+                        dr["Info"] = System.Web.HttpUtility.HtmlDecode(Utilities.Between(item, shop + "\">", "</a>", false, false))
+                            + " ¥" + Utilities.Between(item, "<em class=\"price\">", "</em>", false, false);
                         dr["Interval"] = interval;
-                        dr["Title"] = System.Web.HttpUtility.HtmlDecode(Utilities.cf(item, url + "\">", "</a>", false, false));
+                        dr["Title"] = System.Web.HttpUtility.HtmlDecode(Utilities.Between(item, url + "\">", "</a>", false, false));
                         //销量列：商品ID-销量，点击时取 ID 查销量
-                        dr["Sales"] = Utilities.cf(item, "data-id=\"", "\"", false, false) + "-" + Utilities.cf(item, "<span class=\"sales\">", "</span>", false, false);
+                        dr["Sales"] = Utilities.Between(item, "data-id=\"", "\"", false, false) + "-" + Utilities.Between(item, "<span class=\"sales\">", "</span>", false, false);
                         dr["URL"] = System.Web.HttpUtility.HtmlDecode(url);
                         dr["SKU"] = System.Web.HttpUtility.HtmlDecode(shop);
                         dr["PIC"] = dr["URL"];

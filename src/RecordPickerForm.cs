@@ -32,7 +32,7 @@ public sealed class RecordPickerForm : Form
     int groupId = -1;//分组
     string lastImageLocation = string.Empty;
     Image defaultImage = new Bitmap(ImageResources.ClickToLoad(), 32, 32);//v图片
-    Image webImage = new Bitmap(ImageResources.hyv(), 32, 32);//globle图片
+    Image webImage = new Bitmap(ImageResources.GlobeImage(), 32, 32);//globle图片
     #endregion
 
     #region 数据格式
@@ -156,13 +156,13 @@ public sealed class RecordPickerForm : Form
     {
         loadCounter = 0;
         this.recordGrid.Controls.Clear();
-        RecordStore dc = new RecordStore();
+        RecordStore store = new RecordStore();
         string m = string.Empty;
         if (groupId >= 0)
         {
             m = StringResolver.ResolveString(-1728889211) + groupId;
         }
-        DataTable dt = dc.GetTable(StringResolver.ResolveString(-1728889188) + m + StringResolver.ResolveString(-1728889314));
+        DataTable dt = store.GetTable(StringResolver.ResolveString(-1728889188) + m + StringResolver.ResolveString(-1728889314));
         this.recordGrid.DataSource = dt;
         int i = this.recordGrid.Rows.Count;
         this.countLabel.Text = StringResolver.ResolveString(-1728889230) + i + StringResolver.ResolveString(-1728889223);
@@ -233,28 +233,28 @@ public sealed class RecordPickerForm : Form
         #region 新开
         if (e.ColumnIndex == this.recordGrid.Columns[StringResolver.ResolveString(-1728888932)].Index)//新开
         {
-            string su = this.recordGrid.Rows[m].Cells[StringResolver.ResolveString(-1728889264)].Value.ToString();
-            Process.Start(su);
+            string link = this.recordGrid.Rows[m].Cells[StringResolver.ResolveString(-1728889264)].Value.ToString();
+            Process.Start(link);
             return;
         }
         #endregion
         #region 编辑
         if (e.ColumnIndex == this.recordGrid.Columns[StringResolver.ResolveString(-1728934226)].Index)//编辑
         {
-            RecordEditor elos = new RecordEditor(this.platform, this.url, this.site, n);
-            DialogResult ern = elos.ShowDialog();
-            if (ern == DialogResult.OK)
+            RecordEditor editor = new RecordEditor(this.platform, this.url, this.site, n);
+            DialogResult result = editor.ShowDialog();
+            if (result == DialogResult.OK)
             {
-                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728888922)].Value = elos.savedCategory;
-                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728889264)].Value = elos.savedFileName;
-                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728914611)].Value = elos.savedImageUrl;
-                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728932688)].Value = elos.savedTitle;
-                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728914493)].Value = elos.savedPrice;
-                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728888920)].Value = elos.savedOriginalPrice;
-                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728937425)].Value = elos.savedCount;
-                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728935659)].Value = elos.savedId;
-                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728935618)].Value = elos.savedNote;
-                if (elos.savedImageUrl.IndexOf(StringResolver.ResolveString(-1728928473)) != -1)
+                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728888922)].Value = editor.savedCategory;
+                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728889264)].Value = editor.savedFileName;
+                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728914611)].Value = editor.savedImageUrl;
+                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728932688)].Value = editor.savedTitle;
+                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728914493)].Value = editor.savedPrice;
+                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728888920)].Value = editor.savedOriginalPrice;
+                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728937425)].Value = editor.savedCount;
+                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728935659)].Value = editor.savedId;
+                this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728935618)].Value = editor.savedNote;
+                if (editor.savedImageUrl.IndexOf(StringResolver.ResolveString(-1728928473)) != -1)
                 {
                     this.recordGrid.Rows[e.RowIndex].Cells[StringResolver.ResolveString(-1728888949)].Value = webImage;
                 }
@@ -272,9 +272,9 @@ public sealed class RecordPickerForm : Form
         {
             if (MessageBox.Show(StringResolver.ResolveString(-1728934249), StringResolver.ResolveString(-1728934164), MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                RecordStore dc = new RecordStore();
-                dc.Execute(StringResolver.ResolveString(-1728888850) + n);
-                dc.df();
+                RecordStore store = new RecordStore();
+                store.Execute(StringResolver.ResolveString(-1728888850) + n);
+                store.Close();
                 this.recordGrid.Rows.RemoveAt(e.RowIndex);
                 this.LoadRecords();//Mono 删除绑定行时不删数据源,重新读取
             }
@@ -331,18 +331,18 @@ public sealed class RecordPickerForm : Form
     #region 这是加入新产品的新关联选项
     private void OnAddButtonClick(object sender, EventArgs e)  //加入新产品
     {
-        RecordEditor elos = new RecordEditor(this.platform, this.url, this.site, this.mode, this.itemType);
-        DialogResult elon = elos.ShowDialog();
-        if (elon == DialogResult.OK)
+        RecordEditor editor = new RecordEditor(this.platform, this.url, this.site, this.mode, this.itemType);
+        DialogResult result = editor.ShowDialog();
+        if (result == DialogResult.OK)
         {
             if (this.mode == StringResolver.ResolveString(-1728847725))
             {
-                this.selectedName = elos.savedTitle;
-                this.selectedSubtitle = elos.savedPrice;
-                this.selectedCode = elos.savedOriginalPrice;
-                this.selectedCategory = elos.savedCount;
-                this.selectedLink = elos.savedFileName;
-                this.selectedImagePath = elos.savedImageUrl;
+                this.selectedName = editor.savedTitle;
+                this.selectedSubtitle = editor.savedPrice;
+                this.selectedCode = editor.savedOriginalPrice;
+                this.selectedCategory = editor.savedCount;
+                this.selectedLink = editor.savedFileName;
+                this.selectedImagePath = editor.savedImageUrl;
                 DialogResult = DialogResult.OK;
                 Close();
                 return;
@@ -382,7 +382,7 @@ public sealed class RecordPickerForm : Form
     #region 分组选择
     private void OnGroupFilterChanged(object sender, EventArgs e)//分组
     {
-        RecordStore l = new RecordStore();
+        RecordStore store = new RecordStore();
         if (this.groupFilterComboBox.Text == StringResolver.ResolveString(-1728889164))
         {
             this.groupId = -1;
@@ -393,13 +393,13 @@ public sealed class RecordPickerForm : Form
         }
         else
         {
-            DataRow dr = l.GetRow(StringResolver.ResolveString(-1728890355) + l.Escape(this.groupFilterComboBox.Text) + "'");
+            DataRow dr = store.GetRow(StringResolver.ResolveString(-1728890355) + store.Escape(this.groupFilterComboBox.Text) + "'");
             if (dr != null)
             {
                 this.groupId = Convert.ToInt32(dr[StringResolver.ResolveString(-1728890297)]);
             }
         }
-        l.Execute(StringResolver.ResolveString(-1728889033) + groupId + StringResolver.ResolveString(-1728847266));
+        store.Execute(StringResolver.ResolveString(-1728889033) + groupId + StringResolver.ResolveString(-1728847266));
         this.LoadRecords();
     }
     #endregion
@@ -416,7 +416,7 @@ public sealed class RecordPickerForm : Form
     #region 转移
     private void OnMoveGroupChanged(object sender, EventArgs e)//转移 
     {
-        RecordStore l = new RecordStore();
+        RecordStore store = new RecordStore();
         ArrayList dmm = new ArrayList();
         int n1 = this.recordGrid.Rows.Count;
 
@@ -436,13 +436,13 @@ public sealed class RecordPickerForm : Form
             return;
         }
 
-        DataRow dr = l.GetRow(StringResolver.ResolveString(-1728890355) + l.Escape(this.moveGroupComboBox.Text) + "'");
+        DataRow dr = store.GetRow(StringResolver.ResolveString(-1728890355) + store.Escape(this.moveGroupComboBox.Text) + "'");
         if (dr != null)
         {
             groupint = Convert.ToInt32(dr[StringResolver.ResolveString(-1728890297)]);
         }
 
-        l.Execute(StringResolver.ResolveString(-1728889012) + l.Escape(this.moveGroupComboBox.Text) + StringResolver.ResolveString(-1728889680) + groupint + StringResolver.ResolveString(-1728889715) + Utilities.cf(dmm, string.Empty) + StringResolver.ResolveString(-1728937862));
+        store.Execute(StringResolver.ResolveString(-1728889012) + store.Escape(this.moveGroupComboBox.Text) + StringResolver.ResolveString(-1728889680) + groupint + StringResolver.ResolveString(-1728889715) + Utilities.Join(dmm, string.Empty) + StringResolver.ResolveString(-1728937862));
         this.LoadRecords();
     }
     #endregion

@@ -1787,7 +1787,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // secondColorClearPicture
         // 
         this.secondColorClearPicture.Cursor = Cursors.Hand;
-        this.secondColorClearPicture.Image = (Image)ImageResources.ClearColorIcon();
+        this.secondColorClearPicture.Image = ImageResources.ClearColorIcon();
         this.secondColorClearPicture.Location = new Point(167, 84);
         this.secondColorClearPicture.Name = StringResolver.ResolveString(-1728910875);
         this.secondColorClearPicture.Size = new Size(16, 16);
@@ -1798,7 +1798,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // secondColorPickPicture
         // 
         this.secondColorPickPicture.Cursor = Cursors.Hand;
-        this.secondColorPickPicture.Image = (Image)ImageResources.PickColorIcon();
+        this.secondColorPickPicture.Image = ImageResources.PickColorIcon();
         this.secondColorPickPicture.Location = new Point(147, 84);
         this.secondColorPickPicture.Name = StringResolver.ResolveString(-1728910934);
         this.secondColorPickPicture.Size = new Size(16, 16);
@@ -1816,7 +1816,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // thirdColorClearPicture
         // 
         this.thirdColorClearPicture.Cursor = Cursors.Hand;
-        this.thirdColorClearPicture.Image = (Image)ImageResources.ClearColorIcon();
+        this.thirdColorClearPicture.Image = ImageResources.ClearColorIcon();
         this.thirdColorClearPicture.Location = new Point(167, 110);
         this.thirdColorClearPicture.Name = StringResolver.ResolveString(-1728911248);
         this.thirdColorClearPicture.Size = new Size(16, 16);
@@ -1827,7 +1827,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // thirdColorPickPicture
         // 
         this.thirdColorPickPicture.Cursor = Cursors.Hand;
-        this.thirdColorPickPicture.Image = (Image)ImageResources.PickColorIcon();
+        this.thirdColorPickPicture.Image = ImageResources.PickColorIcon();
         this.thirdColorPickPicture.Location = new Point(147, 110);
         this.thirdColorPickPicture.Name = StringResolver.ResolveString(-1728910974);
         this.thirdColorPickPicture.Size = new Size(16, 16);
@@ -1975,7 +1975,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // firstColorPickPicture
         // 
         this.firstColorPickPicture.Cursor = Cursors.Hand;
-        this.firstColorPickPicture.Image = (Image)ImageResources.PickColorIcon();
+        this.firstColorPickPicture.Image = ImageResources.PickColorIcon();
         this.firstColorPickPicture.Location = new Point(147, 58);
         this.firstColorPickPicture.Name = StringResolver.ResolveString(-1728960703);
         this.firstColorPickPicture.Size = new Size(16, 16);
@@ -1986,7 +1986,7 @@ public sealed class SettingsForm3 : HtmlEditorForm
         // firstColorClearPicture
         // 
         this.firstColorClearPicture.Cursor = Cursors.Hand;
-        this.firstColorClearPicture.Image = (Image)ImageResources.ClearColorIcon();
+        this.firstColorClearPicture.Image = ImageResources.ClearColorIcon();
         this.firstColorClearPicture.Location = new Point(167, 58);
         this.firstColorClearPicture.Name = StringResolver.ResolveString(-1728960675);
         this.firstColorClearPicture.Size = new Size(16, 16);

@@ -416,7 +416,7 @@ public sealed class SettingsPage2 : HtmlEditorForm
 		this.lblSubColor.Text = StringResolver.ResolveString(-1728855297);
 		//picPickSubColor
 		this.picPickSubColor.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.picPickSubColor.Image = (System.Drawing.Image)ImageResources.PickColorIcon();
+		this.picPickSubColor.Image = ImageResources.PickColorIcon();
 		this.picPickSubColor.Location = new System.Drawing.Point(146, 184);
 		this.picPickSubColor.Name = StringResolver.ResolveString(-1728951741);
 		this.picPickSubColor.Size = new System.Drawing.Size(16, 16);
@@ -425,7 +425,7 @@ public sealed class SettingsPage2 : HtmlEditorForm
 		this.picPickSubColor.Tag = StringResolver.ResolveString(-1728951759);
 		//picClearSubColor
 		this.picClearSubColor.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.picClearSubColor.Image = (System.Drawing.Image)ImageResources.ClearColorIcon();
+		this.picClearSubColor.Image = ImageResources.ClearColorIcon();
 		this.picClearSubColor.Location = new System.Drawing.Point(166, 184);
 		this.picClearSubColor.Name = StringResolver.ResolveString(-1728951700);
 		this.picClearSubColor.Size = new System.Drawing.Size(16, 16);
@@ -577,7 +577,7 @@ public sealed class SettingsPage2 : HtmlEditorForm
 		this.lblBackColor.Text = StringResolver.ResolveString(-1728951383);
 		//picPickBackColor
 		this.picPickBackColor.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.picPickBackColor.Image = (System.Drawing.Image)ImageResources.PickColorIcon();
+		this.picPickBackColor.Image = ImageResources.PickColorIcon();
 		this.picPickBackColor.Location = new System.Drawing.Point(146, 136);
 		this.picPickBackColor.Name = StringResolver.ResolveString(-1728960703);
 		this.picPickBackColor.Size = new System.Drawing.Size(16, 16);
@@ -586,7 +586,7 @@ public sealed class SettingsPage2 : HtmlEditorForm
 		this.picPickBackColor.Tag = StringResolver.ResolveString(-1728960655);
 		//picClearBackColor
 		this.picClearBackColor.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.picClearBackColor.Image = (System.Drawing.Image)ImageResources.ClearColorIcon();
+		this.picClearBackColor.Image = ImageResources.ClearColorIcon();
 		this.picClearBackColor.Location = new System.Drawing.Point(166, 136);
 		this.picClearBackColor.Name = StringResolver.ResolveString(-1728960675);
 		this.picClearBackColor.Size = new System.Drawing.Size(16, 16);
@@ -607,7 +607,7 @@ public sealed class SettingsPage2 : HtmlEditorForm
 		this.lblMainColor.Text = StringResolver.ResolveString(-1728951718);
 		//picPickMainColor
 		this.picPickMainColor.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.picPickMainColor.Image = (System.Drawing.Image)ImageResources.PickColorIcon();
+		this.picPickMainColor.Image = ImageResources.PickColorIcon();
 		this.picPickMainColor.Location = new System.Drawing.Point(146, 160);
 		this.picPickMainColor.Name = StringResolver.ResolveString(-1728910934);
 		this.picPickMainColor.Size = new System.Drawing.Size(16, 16);
@@ -616,7 +616,7 @@ public sealed class SettingsPage2 : HtmlEditorForm
 		this.picPickMainColor.Tag = StringResolver.ResolveString(-1728911337);
 		//picClearMainColor
 		this.picClearMainColor.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.picClearMainColor.Image = (System.Drawing.Image)ImageResources.ClearColorIcon();
+		this.picClearMainColor.Image = ImageResources.ClearColorIcon();
 		this.picClearMainColor.Location = new System.Drawing.Point(166, 160);
 		this.picClearMainColor.Name = StringResolver.ResolveString(-1728910875);
 		this.picClearMainColor.Size = new System.Drawing.Size(16, 16);

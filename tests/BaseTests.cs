@@ -60,7 +60,7 @@ public class BaseTests
 		Hashtable values = new Hashtable();
 		values[StringResolver.ResolveString(-1728890331)] = name;
 		values[StringResolver.ResolveString(-1728888180)] = 1;
-		Assert.True(new RecordStore().df(StringResolver.ResolveString(-1728888312), values));
+		Assert.True(new RecordStore().Insert(StringResolver.ResolveString(-1728888312), values));
 		return Convert.ToInt32(new RecordStore().GetRow("SELECT MAX(gid) FROM tb_group")[0]);
 	}
 
@@ -208,7 +208,7 @@ public class BaseTests
 		values[StringResolver.ResolveString(-1728847080)] = name;
 		values[StringResolver.ResolveString(-1728846999)] = "t";
 		values[StringResolver.ResolveString(-1728846984)] = "d";
-		Assert.True(new RecordStore().df(StringResolver.ResolveString(-1728847018), values));
+		Assert.True(new RecordStore().Insert(StringResolver.ResolveString(-1728847018), values));
 	}
 
 	[Fact]

@@ -215,9 +215,9 @@ public class TabsTests : IDisposable
 		ht["setRelationID"] = "共1件商品，失败0个";
 		ht["setStrGUID"] = "1,优品折扣仓 ¥15.80,0.01,快充数据线 2米 编织款,6020041-904,u,s,u,p";
 		RecordStore mdb = new RecordStore();
-		Assert.True(mdb.df("tb_plan", ht));
+		Assert.True(mdb.Insert("tb_plan", ht));
 		ht["cid"] = "20140106130000";
-		Assert.True(mdb.df("tb_plan", ht));
+		Assert.True(mdb.Insert("tb_plan", ht));
 
 		RecordListForm list = new RecordListForm(string.Empty, string.Empty, string.Empty);
 		list.Show();

@@ -26,23 +26,23 @@ public static class ImageResources
 	public static Bitmap HelpImage() { return Blank(); }
 	public static Bitmap Loading() { return Blank(); }
 	public static Bitmap PickColorIcon() { return Blank(); }
-	public static Bitmap hwo() { return Blank(); }
-	public static Bitmap hwp() { return Blank(); }
-	public static Bitmap hws() { return Blank(); }
-	public static Bitmap hwu() { return Blank(); }
-	public static Bitmap hyv() { return Blank(); }
-	public static Bitmap hyw() { return Blank(); }
-	public static Bitmap hyx() { return Blank(); }
-	public static Bitmap hyy() { return Blank(); }
+	public static Bitmap NeutralRatingIcon() { return Blank(); }
+	public static Bitmap BadRatingIcon() { return Blank(); }
+	public static Bitmap GetStylePreview10() { return Blank(); }
+	public static Bitmap GetTemplatePreview10() { return Blank(); }
+	public static Bitmap GlobeImage() { return Blank(); }
+	public static Bitmap WarningResultImage() { return Blank(); }
+	public static Bitmap SafeResultImage() { return Blank(); }
+	public static Bitmap ResultImage() { return Blank(); }
 	public static Bitmap hzb() { return Blank(); }
 	public static Bitmap hzc() { return Blank(); }
 	public static Bitmap hzf() { return Blank(); }
 	public static Bitmap hzg() { return Blank(); }
 	public static Bitmap hzh() { return Blank(); }
 	public static Bitmap hzi() { return Blank(); }
-	public static Bitmap hzk() { return Blank(); }
-	public static Bitmap hzl() { return Blank(); }
-	public static Bitmap hzm() { return Blank(); }
-	public static Bitmap hzn() { return Blank(); }
+	public static Bitmap OptionIcon1() { return Blank(); }
+	public static Bitmap OptionIcon2() { return Blank(); }
+	public static Bitmap OptionIcon3() { return Blank(); }
+	public static Bitmap OptionIcon4() { return Blank(); }
 	public static Bitmap ihb() { return Blank(); }
 }

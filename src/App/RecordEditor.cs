@@ -111,12 +111,12 @@ public sealed class RecordEditor : Form
 		bool stored;
 		if (recordId > 0)
 		{
-			stored = store.df(Table, values, "WHERE pid=" + recordId);
+			stored = store.Update(Table, values, "WHERE pid=" + recordId);
 		}
 		else
 		{
 			values[StringResolver.ResolveString(-1728890057)] = Utilities.FormatToday("yyyy-MM-dd HH:mm");
-			stored = store.df(Table, values);
+			stored = store.Insert(Table, values);
 		}
 		if (!stored) return false;
 		savedTitle = fields[0].Text.Trim();

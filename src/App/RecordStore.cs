@@ -54,12 +54,12 @@ public class RecordStore
 	}
 
 	// closes the store; each call above opens and closes its own connection, so nothing stays open
-	public void df()
+	public void Close()
 	{
 	}
 
 	// insert the values into the table
-	public bool df(string table, Hashtable values)
+	public bool Insert(string table, Hashtable values)
 	{
 		StringBuilder names = new StringBuilder();
 		StringBuilder marks = new StringBuilder();
@@ -72,7 +72,7 @@ public class RecordStore
 	}
 
 	// update the rows of the table that the WHERE clause names
-	public bool df(string table, Hashtable values, string where)
+	public bool Update(string table, Hashtable values, string where)
 	{
 		StringBuilder sets = new StringBuilder();
 		foreach (DictionaryEntry entry in values)

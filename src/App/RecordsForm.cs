@@ -58,9 +58,9 @@ public sealed class RecordsForm : Form
 		{
 			Hashtable ht = new Hashtable();
 			ht["cfgValue"] = row["cfgValue"].ToString().Trim();
-			if (mdb.df("userconfig", ht, "WHERE cfgID='" + mdb.Escape(row["cfgID"].ToString()) + "'")) continue;
+			if (mdb.Update("userconfig", ht, "WHERE cfgID='" + mdb.Escape(row["cfgID"].ToString()) + "'")) continue;
 			ht["cfgID"] = row["cfgID"].ToString();
-			if (!mdb.df("userconfig", ht))
+			if (!mdb.Insert("userconfig", ht))
 			{
 				MessageBox.Show("数据库正忙，请稍后再提交");
 				return;

@@ -57,7 +57,7 @@ public sealed class RegistrationForm : Form
 			}
 			values[StringResolver.ResolveString(Columns[i])] = fields[i].Text.Trim();
 		}
-		if (!new RecordStore().df(Table, values, string.Empty))
+		if (!new RecordStore().Update(Table, values, string.Empty))
 		{
 			MessageBox.Show("注册信息保存失败");
 			return;

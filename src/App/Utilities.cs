@@ -30,7 +30,7 @@ public static class Utilities
 		return int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
 	}
 
-	public static double igb(string text)
+	public static double ToDouble(string text)
 	{
 		double value;
 		return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : 0d;
@@ -111,7 +111,7 @@ public static class Utilities
 	}
 
 	// the text between the first start marker and the next end marker; the flags keep the markers
-	public static string cf(string text, string start, string end, bool includeStart, bool includeEnd)
+	public static string Between(string text, string start, string end, bool includeStart, bool includeEnd)
 	{
 		if (string.IsNullOrEmpty(text)) return string.Empty;
 		int from = text.IndexOf(start, StringComparison.Ordinal);
@@ -122,18 +122,18 @@ public static class Utilities
 		return (includeStart ? start : string.Empty) + text.Substring(from, to - from) + (includeEnd ? end : string.Empty);
 	}
 
-	public static string cf(ArrayList items, string separator)
+	public static string Join(ArrayList items, string separator)
 	{
 		return string.Join(separator, (string[])items.ToArray(typeof(string)));
 	}
 
 	// removes every match of the pattern (tags, white space, ...)
-	public static string ch(string text, string pattern)
+	public static string RemoveMatches(string text, string pattern)
 	{
 		return Regex.Replace(text ?? string.Empty, pattern, string.Empty, RegexOptions.IgnoreCase);
 	}
 
-	public static string igg(string html)
+	public static string ForPreview(string html)
 	{
 		return html;
 	}

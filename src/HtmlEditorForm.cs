@@ -138,7 +138,7 @@ public class HtmlEditorForm : Form
 		sourceTab.SuspendLayout();
 		optionsGroup.SuspendLayout();
 		modePanel.SuspendLayout();
-		((ISupportInitialize)heightUpDown).BeginInit();
+		heightUpDown.BeginInit();
 		optionsPanel.SuspendLayout();
 		SuspendLayout();
 		mainTabs.Controls.Add(previewTab);
@@ -240,21 +240,12 @@ public class HtmlEditorForm : Form
 		modeLabel.Text = StringResolver.ResolveString(-1728927963);
 		heightUpDown.Font = new Font(StringResolver.ResolveString(-1728933918), 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
 		heightUpDown.Location = new System.Drawing.Point(74, 20);
-		NumericUpDown numericUpDown = heightUpDown;
-		int[] array = new int[4];
-		array[0] = 750;
-		numericUpDown.Maximum = new decimal(array);
-		NumericUpDown numericUpDown2 = heightUpDown;
-		int[] array2 = new int[4];
-		array2[0] = 50;
-		numericUpDown2.Minimum = new decimal(array2);
+		heightUpDown.Maximum = new decimal(new int[] { 750, 0, 0, 0 });
+		heightUpDown.Minimum = new decimal(new int[] { 50, 0, 0, 0 });
 		heightUpDown.Name = StringResolver.ResolveString(-1728848434);
 		heightUpDown.Size = new System.Drawing.Size(48, 21);
 		heightUpDown.TabIndex = 45;
-		NumericUpDown numericUpDown3 = heightUpDown;
-		int[] array3 = new int[4];
-		array3[0] = 325;
-		numericUpDown3.Value = new decimal(array3);
+		heightUpDown.Value = new decimal(new int[] { 325, 0, 0, 0 });
 		heightUpDown.ValueChanged += new EventHandler(OnHeightChanged);
 		helperButton.Font = new Font(StringResolver.ResolveString(-1728933918), 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
 		helperButton.ForeColor = System.Drawing.Color.Blue;
@@ -366,7 +357,7 @@ public class HtmlEditorForm : Form
 		optionsGroup.PerformLayout();
 		modePanel.ResumeLayout(false);
 		modePanel.PerformLayout();
-		((ISupportInitialize)heightUpDown).EndInit();
+		heightUpDown.EndInit();
 		optionsPanel.ResumeLayout(false);
 		ResumeLayout(false);
 	}
@@ -390,18 +381,18 @@ public class HtmlEditorForm : Form
 	{
 		if (colorPicker.ShowDialog() == DialogResult.OK)
 		{
-			TextBox textBox = (TextBox)Controls.Find(((PictureBox)sender).Tag.ToString(), true)[0];
-			textBox.Text = StringResolver.ResolveString(-1728935886) + colorPicker.Color.ToArgb().ToString(StringResolver.ResolveString(-1728928680)).Substring(2);
-			textBox.BackColor = colorPicker.Color;
+			TextBox colorField = (TextBox)Controls.Find(((PictureBox)sender).Tag.ToString(), true)[0];
+			colorField.Text = StringResolver.ResolveString(-1728935886) + colorPicker.Color.ToArgb().ToString(StringResolver.ResolveString(-1728928680)).Substring(2);
+			colorField.BackColor = colorPicker.Color;
 			RefreshPreview();
 		}
 	}
 
 	public void ClearColor(object sender, EventArgs e)
 	{
-		TextBox textBox = (TextBox)Controls.Find(((PictureBox)sender).Tag.ToString(), true)[0];
-		textBox.Text = string.Empty;
-		textBox.BackColor = System.Drawing.Color.White;
+		TextBox colorField = (TextBox)Controls.Find(((PictureBox)sender).Tag.ToString(), true)[0];
+		colorField.Text = string.Empty;
+		colorField.BackColor = System.Drawing.Color.White;
 		RefreshPreview();
 	}
 
@@ -480,28 +471,28 @@ public class HtmlEditorForm : Form
 
 	public void OnColorFieldLeave(object sender, EventArgs e)
 	{
-		TextBox textBox = (TextBox)sender;
-		if (textBox.Text != previousText)
+		TextBox colorField = (TextBox)sender;
+		if (colorField.Text != previousText)
 		{
-			ApplyColorValue(textBox, textBox.Text);
+			ApplyColorValue(colorField, colorField.Text);
 			RefreshPreview();
 		}
 	}
 
 	public void OnStrictColorFieldLeave(object sender, EventArgs e)
 	{
-		TextBox textBox = (TextBox)sender;
-		if (textBox.Text != previousText)
+		TextBox colorField = (TextBox)sender;
+		if (colorField.Text != previousText)
 		{
-			ApplyColorValueStrict(textBox, textBox.Text);
+			ApplyColorValueStrict(colorField, colorField.Text);
 			RefreshPreview();
 		}
 	}
 
 	private void OnHeightChanged(object sender, EventArgs e)
 	{
-		int num = Convert.ToInt32(heightUpDown.Value);
-		ApplyHeight(num);
+		int height = Convert.ToInt32(heightUpDown.Value);
+		ApplyHeight(height);
 	}
 
 	private void ApplyHeight(int height)
@@ -543,13 +534,13 @@ public class HtmlEditorForm : Form
 		}
 		else
 		{
-			int num = 1;
+			int mode = 1;
 			if (secondModeRadio.Checked)
 			{
-				num = 2;
+				mode = 2;
 			}
 			RecordStore store = new RecordStore();
-			store.Execute(StringResolver.ResolveString(-1728847250) + num + StringResolver.ResolveString(-1728847266));
+			store.Execute(StringResolver.ResolveString(-1728847250) + mode + StringResolver.ResolveString(-1728847266));
 			RefreshPreview();
 		}
 	}
@@ -574,9 +565,9 @@ public class HtmlEditorForm : Form
 
 	public void SaveReference(object sender, EventArgs e)
 	{
-		string text = GetTitle();
-		string text2 = GetDescription();
-		if (text2.Replace(StringResolver.ResolveString(-1728910214), string.Empty).Replace(StringResolver.ResolveString(-1728927039), string.Empty).Replace(StringResolver.ResolveString(-1728928473), string.Empty)
+		string title = GetTitle();
+		string description = GetDescription();
+		if (description.Replace(StringResolver.ResolveString(-1728910214), string.Empty).Replace(StringResolver.ResolveString(-1728927039), string.Empty).Replace(StringResolver.ResolveString(-1728928473), string.Empty)
 			.Length == 0)
 		{
 			MessageBox.Show(StringResolver.ResolveString(-1728847065));
@@ -588,16 +579,16 @@ public class HtmlEditorForm : Form
 			referenceNameTextBox.Focus();
 			return;
 		}
-		string text3 = Utilities.FormatToday(StringResolver.ResolveString(-1728930972));
+		string today = Utilities.FormatToday(StringResolver.ResolveString(-1728930972));
 		RecordStore store = new RecordStore();
-		Hashtable hashtable = new Hashtable();
-		hashtable.Add(StringResolver.ResolveString(-1728847100), StringResolver.ResolveString(-1728935886) + text3 + StringResolver.ResolveString(-1728935886));
-		hashtable.Add(StringResolver.ResolveString(-1728847082), Name);
-		hashtable.Add(StringResolver.ResolveString(-1728847080), referenceNameTextBox.Text);
-		hashtable.Add(StringResolver.ResolveString(-1728846999), text);
-		hashtable.Add(StringResolver.ResolveString(-1728846984), text2);
-		bool flag = store.Insert(StringResolver.ResolveString(-1728847018), hashtable);
-		if (flag)
+		Hashtable values = new Hashtable();
+		values.Add(StringResolver.ResolveString(-1728847100), StringResolver.ResolveString(-1728935886) + today + StringResolver.ResolveString(-1728935886));
+		values.Add(StringResolver.ResolveString(-1728847082), Name);
+		values.Add(StringResolver.ResolveString(-1728847080), referenceNameTextBox.Text);
+		values.Add(StringResolver.ResolveString(-1728846999), title);
+		values.Add(StringResolver.ResolveString(-1728846984), description);
+		bool stored = store.Insert(StringResolver.ResolveString(-1728847018), values);
+		if (stored)
 		{
 			MessageBox.Show(StringResolver.ResolveString(-1728926804));
 			referenceNameTextBox.Text = string.Empty;
@@ -614,14 +605,14 @@ public class HtmlEditorForm : Form
 		DialogResult dialogResult = searchForm.ShowDialog();
 		if (dialogResult == DialogResult.OK)
 		{
-			int num = searchForm.GetSelectedId();
+			int selectedId = searchForm.GetSelectedId();
 			RecordStore store = new RecordStore();
-			DataTable dataTable = store.GetTable(StringResolver.ResolveString(-1728847710) + num);
+			DataTable dataTable = store.GetTable(StringResolver.ResolveString(-1728847710) + selectedId);
 			if (dataTable != null && dataTable.Rows.Count > 0)
 			{
-				string[] array = Utilities.Split(dataTable.Rows[0][StringResolver.ResolveString(-1728846999)].ToString() ?? string.Empty, StringResolver.ResolveString(-1728927039));
-				string[] array2 = Utilities.Split(dataTable.Rows[0][StringResolver.ResolveString(-1728846984)].ToString() ?? string.Empty, StringResolver.ResolveString(-1728910214));
-				ApplyLoadedValues(array, array2);
+				string[] titles = Utilities.Split(dataTable.Rows[0][StringResolver.ResolveString(-1728846999)].ToString() ?? string.Empty, StringResolver.ResolveString(-1728927039));
+				string[] descriptions = Utilities.Split(dataTable.Rows[0][StringResolver.ResolveString(-1728846984)].ToString() ?? string.Empty, StringResolver.ResolveString(-1728910214));
+				ApplyLoadedValues(titles, descriptions);
 				RefreshPreview();
 			}
 		}
@@ -629,49 +620,49 @@ public class HtmlEditorForm : Form
 
 	public void EditParameters(object sender, EventArgs e)
 	{
-		string text = ((Button)sender).Tag.ToString();
+		string suffix = ((Button)sender).Tag.ToString();
 		RecordPickerForm picker = new RecordPickerForm(sessionId, userRole, accessLevel, StringResolver.ResolveString(-1728847725), Name);
 		DialogResult dialogResult = picker.ShowDialog();
 		if (dialogResult == DialogResult.OK)
 		{
 			try
 			{
-				((TextBox)Controls.Find(StringResolver.ResolveString(-1728910281) + text, true)[0]).Text = picker.selectedName;
+				((TextBox)Controls.Find(StringResolver.ResolveString(-1728910281) + suffix, true)[0]).Text = picker.selectedName;
 			}
 			catch
 			{
 			}
 			try
 			{
-				((TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + text, true)[0]).Text = picker.selectedImagePath;
+				((TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + suffix, true)[0]).Text = picker.selectedImagePath;
 			}
 			catch
 			{
 			}
 			try
 			{
-				((TextBox)Controls.Find(StringResolver.ResolveString(-1728910327) + text, true)[0]).Text = picker.selectedLink;
+				((TextBox)Controls.Find(StringResolver.ResolveString(-1728910327) + suffix, true)[0]).Text = picker.selectedLink;
 			}
 			catch
 			{
 			}
 			try
 			{
-				((TextBox)Controls.Find(StringResolver.ResolveString(-1728954575) + text, true)[0]).Text = picker.selectedSubtitle;
+				((TextBox)Controls.Find(StringResolver.ResolveString(-1728954575) + suffix, true)[0]).Text = picker.selectedSubtitle;
 			}
 			catch
 			{
 			}
 			try
 			{
-				((TextBox)Controls.Find(StringResolver.ResolveString(-1728943595) + text, true)[0]).Text = picker.selectedCode;
+				((TextBox)Controls.Find(StringResolver.ResolveString(-1728943595) + suffix, true)[0]).Text = picker.selectedCode;
 			}
 			catch
 			{
 			}
 			try
 			{
-				((TextBox)Controls.Find(StringResolver.ResolveString(-1728954623) + text, true)[0]).Text = picker.selectedCategory;
+				((TextBox)Controls.Find(StringResolver.ResolveString(-1728954623) + suffix, true)[0]).Text = picker.selectedCategory;
 			}
 			catch
 			{
@@ -700,13 +691,13 @@ public class HtmlEditorForm : Form
 
 	public void SwapValues(object sender, EventArgs e)
 	{
-		string text = ((Button)sender).Tag.ToString();
-		TextBox textBox = (TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + text, true)[0];
-		TextBox textBox2 = (TextBox)Controls.Find(StringResolver.ResolveString(-1728860718) + text, true)[0];
-		string text2 = textBox2.Text;
-		string text3 = textBox.Text;
-		textBox.Text = text2;
-		textBox2.Text = text3;
+		string suffix = ((Button)sender).Tag.ToString();
+		TextBox firstField = (TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + suffix, true)[0];
+		TextBox secondField = (TextBox)Controls.Find(StringResolver.ResolveString(-1728860718) + suffix, true)[0];
+		string secondText = secondField.Text;
+		string firstText = firstField.Text;
+		firstField.Text = secondText;
+		secondField.Text = firstText;
 		RefreshPreview();
 	}
 
@@ -795,53 +786,53 @@ public class HtmlEditorForm : Form
 
 	public void ApplyLayoutFromRadios()
 	{
-		int num = 2;
-		int num2 = 4;
+		int rowCount = 2;
+		int columnCount = 4;
 		if (((RadioButton)Controls.Find(StringResolver.ResolveString(-1728939409), true)[0]).Checked)
 		{
-			num = 1;
+			rowCount = 1;
 		}
 		else if (((RadioButton)Controls.Find(StringResolver.ResolveString(-1728939449), true)[0]).Checked)
 		{
-			num = 3;
+			rowCount = 3;
 		}
 		if (((RadioButton)Controls.Find(StringResolver.ResolveString(-1728939517), true)[0]).Checked)
 		{
-			num2 = 3;
+			columnCount = 3;
 		}
 		else if (((RadioButton)Controls.Find(StringResolver.ResolveString(-1728939493), true)[0]).Checked)
 		{
-			num2 = 5;
+			columnCount = 5;
 		}
 		for (int i = 2; i <= 3; i++)
 		{
-			int num3 = (i - 1) * 5;
-			if (i <= num)
+			int offset = (i - 1) * 5;
+			if (i <= rowCount)
 			{
-				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (num3 + 1), true)[0]).Visible = true;
-				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (num3 + 2), true)[0]).Visible = true;
-				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (num3 + 3), true)[0]).Visible = true;
-				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (num3 + 4), true)[0]).Visible = true;
-				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (num3 + 5), true)[0]).Visible = true;
+				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (offset + 1), true)[0]).Visible = true;
+				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (offset + 2), true)[0]).Visible = true;
+				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (offset + 3), true)[0]).Visible = true;
+				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (offset + 4), true)[0]).Visible = true;
+				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (offset + 5), true)[0]).Visible = true;
 			}
 			else
 			{
-				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (num3 + 1), true)[0]).Visible = false;
-				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (num3 + 2), true)[0]).Visible = false;
-				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (num3 + 3), true)[0]).Visible = false;
-				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (num3 + 4), true)[0]).Visible = false;
-				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (num3 + 5), true)[0]).Visible = false;
+				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (offset + 1), true)[0]).Visible = false;
+				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (offset + 2), true)[0]).Visible = false;
+				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (offset + 3), true)[0]).Visible = false;
+				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (offset + 4), true)[0]).Visible = false;
+				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (offset + 5), true)[0]).Visible = false;
 			}
 		}
 		for (int j = 4; j <= 5; j++)
 		{
-			if (j <= num2)
+			if (j <= columnCount)
 			{
 				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + j, true)[0]).Visible = true;
-				if (num >= 2)
+				if (rowCount >= 2)
 				{
 					((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (j + 5), true)[0]).Visible = true;
-					if (num >= 3)
+					if (rowCount >= 3)
 					{
 						((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (j + 10), true)[0]).Visible = true;
 					}
@@ -849,10 +840,10 @@ public class HtmlEditorForm : Form
 				continue;
 			}
 			((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + j, true)[0]).Visible = false;
-			if (num >= 2)
+			if (rowCount >= 2)
 			{
 				((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (j + 5), true)[0]).Visible = false;
-				if (num >= 3)
+				if (rowCount >= 3)
 				{
 					((GroupBox)Controls.Find(StringResolver.ResolveString(-1728870379) + (j + 10), true)[0]).Visible = false;
 				}
@@ -872,21 +863,21 @@ public class HtmlEditorForm : Form
 			return;
 		}
 		PrepareRender();
-		int num = 1;
-		string text = string.Empty;
+		int mode = 1;
+		string manualRefreshMarkup = string.Empty;
 		if (secondModeRadio.Checked)
 		{
-			num = 2;
+			mode = 2;
 		}
 		if (!autoRefreshCheckBox.Checked)
 		{
-			text = StringResolver.ResolveString(-1728847840);
+			manualRefreshMarkup = StringResolver.ResolveString(-1728847840);
 		}
-		switch (num)
+		switch (mode)
 		{
 		case 1:
 			previewTab.Text = StringResolver.ResolveString(-1728846347);
-			previewBrowser.DocumentText = StringResolver.ResolveString(-1728846386) + documentHead + StringResolver.ResolveString(-1728844935) + styleMarkup + text + StringResolver.ResolveString(-1728846719) + Utilities.ForPreview(sourceHtml) + StringResolver.ResolveString(-1728846651) + scriptMarkup + StringResolver.ResolveString(-1728845568);
+			previewBrowser.DocumentText = StringResolver.ResolveString(-1728846386) + documentHead + StringResolver.ResolveString(-1728844935) + styleMarkup + manualRefreshMarkup + StringResolver.ResolveString(-1728846719) + Utilities.ForPreview(sourceHtml) + StringResolver.ResolveString(-1728846651) + scriptMarkup + StringResolver.ResolveString(-1728845568);
 			break;
 		case 2:
 			previewTab.Text = StringResolver.ResolveString(-1728845467);
@@ -1068,7 +1059,7 @@ public class HtmlEditorForm : Form
 		{
 			fallback = StringResolver.ResolveString(-1728904507);
 		}
-		string text = fallback;
+		string result = fallback;
 		if (choice != null)
 		{
 			if (!(choice == StringResolver.ResolveString(-1728910729)))
@@ -1079,25 +1070,25 @@ public class HtmlEditorForm : Form
 					{
 						if (choice == StringResolver.ResolveString(-1728910775))
 						{
-							text = StringResolver.ResolveString(-1728904502);
+							result = StringResolver.ResolveString(-1728904502);
 						}
 					}
 					else
 					{
-						text = StringResolver.ResolveString(-1728910245);
+						result = StringResolver.ResolveString(-1728910245);
 					}
 				}
 				else
 				{
-					text = StringResolver.ResolveString(-1728904507);
+					result = StringResolver.ResolveString(-1728904507);
 				}
 			}
 			else
 			{
-				text = StringResolver.ResolveString(-1728968050);
+				result = StringResolver.ResolveString(-1728968050);
 			}
 		}
-		return text;
+		return result;
 	}
 
 	public string WrapWithMarkup(string content)

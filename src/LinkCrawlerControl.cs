@@ -264,7 +264,7 @@ public sealed partial class LinkCrawlerControl : UserControl
             }
             finally
             {
-                ((IDisposable)textWriter).Dispose();
+                textWriter.Dispose();
             }
         }
     }

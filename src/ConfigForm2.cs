@@ -104,15 +104,15 @@ public sealed class ConfigForm2 : HtmlEditorForm
 
     public override string GetTitle()
     {
-        string text = StringResolver.ResolveString(-1728909895);
+        string mode = StringResolver.ResolveString(-1728909895);
         if (secondModeRadioButton.Checked)
         {
-            text = StringResolver.ResolveString(-1728958400);
+            mode = StringResolver.ResolveString(-1728958400);
         }
-        string image = this.headingTextBox.Text + StringResolver.ResolveString(-1728927039) + this.countTextBox.Text + StringResolver.ResolveString(-1728927039) + text + StringResolver.ResolveString(-1728927039) + this.addressIdTextBox.Text + StringResolver.ResolveString(-1728927039) + this.areaIdTextBox.Text + StringResolver.ResolveString(-1728927039) + this.alternateImageTextBox.Text;
+        string title = this.headingTextBox.Text + StringResolver.ResolveString(-1728927039) + this.countTextBox.Text + StringResolver.ResolveString(-1728927039) + mode + StringResolver.ResolveString(-1728927039) + this.addressIdTextBox.Text + StringResolver.ResolveString(-1728927039) + this.areaIdTextBox.Text + StringResolver.ResolveString(-1728927039) + this.alternateImageTextBox.Text;
 
 
-        return image;
+        return title;
     }
 
     public override string GetDescription()
@@ -124,11 +124,9 @@ public sealed class ConfigForm2 : HtmlEditorForm
 
     public override void ApplyLoadedValues(string[] values, string[] itemNames)
     {
-        string[] list = values;
-        string[] itemsName = itemNames;
-        this.headingTextBox.Text = list[0];
-        this.countTextBox.Text = list[1];
-        if (list[2] == StringResolver.ResolveString(-1728958400))
+        this.headingTextBox.Text = values[0];
+        this.countTextBox.Text = values[1];
+        if (values[2] == StringResolver.ResolveString(-1728958400))
         {
             secondModeRadioButton.Checked = true;
         }
@@ -136,15 +134,15 @@ public sealed class ConfigForm2 : HtmlEditorForm
         {
             firstModeRadioButton.Checked = true;
         }
-        this.addressIdTextBox.Text = list[3];
-        this.areaIdTextBox.Text = list[4];
-        this.alternateImageTextBox.Text = list[5];
-        string[] array = Utilities.Split(itemsName[0] + StringResolver.ResolveString(-1728951941), StringResolver.ResolveString(-1728927039));
-        this.titleTextBox.Text = array[0];
-        this.imageTextBox.Text = array[1];
-        this.linkTextBox.Text = array[2];
-        this.priceTextBox.Text = array[3];
-        this.originalPriceTextBox.Text = array[4];
+        this.addressIdTextBox.Text = values[3];
+        this.areaIdTextBox.Text = values[4];
+        this.alternateImageTextBox.Text = values[5];
+        string[] parts = Utilities.Split(itemNames[0] + StringResolver.ResolveString(-1728951941), StringResolver.ResolveString(-1728927039));
+        this.titleTextBox.Text = parts[0];
+        this.imageTextBox.Text = parts[1];
+        this.linkTextBox.Text = parts[2];
+        this.priceTextBox.Text = parts[3];
+        this.originalPriceTextBox.Text = parts[4];
     }
 
     public override void PrepareRender()
@@ -154,56 +152,56 @@ public sealed class ConfigForm2 : HtmlEditorForm
         {
             delval = 40;
         }
-        string text2 = Utilities.RandomNumber(10000, 99999).ToString();
+        string randomId = Utilities.RandomNumber(10000, 99999).ToString();
 
-        string text3 = this.titleTextBox.Text;
-        string text4 = this.imageTextBox.Text;
-        string text5 = this.linkTextBox.Text;
-        string text6 = this.priceTextBox.Text;
-        string text7 = this.originalPriceTextBox.Text;
-        string text8 = StringResolver.ResolveString(-1728932570);
-        string text9 = StringResolver.ResolveString(-1728932570);
-        if (text3.Length <= 0 || text4.Length <= 7 || text5.Length <= 7)
+        string title = this.titleTextBox.Text;
+        string image = this.imageTextBox.Text;
+        string link = this.linkTextBox.Text;
+        string priceText = this.priceTextBox.Text;
+        string originalPriceText = this.originalPriceTextBox.Text;
+        string discountText = StringResolver.ResolveString(-1728932570);
+        string savingText = StringResolver.ResolveString(-1728932570);
+        if (title.Length <= 0 || image.Length <= 7 || link.Length <= 7)
         {
-            text3 = StringResolver.ResolveString(-1728951984);
-            text4 = this.GetThirdSetName(0);
-            text5 = AppInfo.DefaultLink;
-            text6 = StringResolver.ResolveString(-1728950649);
-            text7 = StringResolver.ResolveString(-1728950646);
+            title = StringResolver.ResolveString(-1728951984);
+            image = this.GetThirdSetName(0);
+            link = AppInfo.DefaultLink;
+            priceText = StringResolver.ResolveString(-1728950649);
+            originalPriceText = StringResolver.ResolveString(-1728950646);
         }
-        double price = Utilities.ToDouble(text6);
-        double originalPrice = Utilities.ToDouble(text7);
+        double price = Utilities.ToDouble(priceText);
+        double originalPrice = Utilities.ToDouble(originalPriceText);
         if (price > 0.0 && originalPrice > 0.0)
         {
-            double value = price * 10.0 / originalPrice;
-            double num = Utilities.ToDouble(value.ToString());
-            text8 = num.ToString(StringResolver.ResolveString(-1728950627));
+            double discountRatio = price * 10.0 / originalPrice;
+            double discount = Utilities.ToDouble(discountRatio.ToString());
+            discountText = discount.ToString(StringResolver.ResolveString(-1728950627));
 
-            double value2 = originalPrice - price;
-            text9 = value2.ToString(StringResolver.ResolveString(-1728950557));
+            double saving = originalPrice - price;
+            savingText = saving.ToString(StringResolver.ResolveString(-1728950557));
         }
 
-        if (text6.IndexOf(StringResolver.ResolveString(-1728950552)) != -1)
+        if (priceText.IndexOf(StringResolver.ResolveString(-1728950552)) != -1)
         {
-            text6 = text6.Replace(StringResolver.ResolveString(-1728950552), StringResolver.ResolveString(-1728950544)) + StringResolver.ResolveString(-1728932536);
+            priceText = priceText.Replace(StringResolver.ResolveString(-1728950552), StringResolver.ResolveString(-1728950544)) + StringResolver.ResolveString(-1728932536);
         }
         else
         {
-            text6 += StringResolver.ResolveString(-1728950590);
+            priceText += StringResolver.ResolveString(-1728950590);
         }
 
-        int num6 = Utilities.ToInt(this.countTextBox.Text);
-        if (num6 <= 0)
+        int count = Utilities.ToInt(this.countTextBox.Text);
+        if (count <= 0)
         {
-            num6 = 30;
+            count = 30;
         }
-        string text10 = this.alternateImageTextBox.Text;
-        if (text10.Length <= 7)
+        string alternateImage = this.alternateImageTextBox.Text;
+        if (alternateImage.Length <= 7)
         {
-            text10 = text4;
+            alternateImage = image;
         }
 
-        this.sourceHtml = StringResolver.ResolveString(-1728968083) + (732 + delval) + StringResolver.ResolveString(-1728950565) + this.headingTextBox.Text + StringResolver.ResolveString(-1728932536) + text3 + StringResolver.ResolveString(-1728951232) + num6 + StringResolver.ResolveString(-1728950824) + text2 + StringResolver.ResolveString(-1728951013) + text2 + StringResolver.ResolveString(-1728949515) + text2 + StringResolver.ResolveString(-1728949364) + text6 + StringResolver.ResolveString(-1728949949) + text5 + StringResolver.ResolveString(-1728948546) + text2 + StringResolver.ResolveString(-1728948442) + text6 + StringResolver.ResolveString(-1728947487) + text5 + StringResolver.ResolveString(-1728947676) + text7 + StringResolver.ResolveString(-1728946441) + text8 + StringResolver.ResolveString(-1728946622) + text9 + StringResolver.ResolveString(-1728946343) + text2 + StringResolver.ResolveString(-1728947061) + this.addressIdTextBox.Text + StringResolver.ResolveString(-1728947091) + text2 + StringResolver.ResolveString(-1728945600) + this.areaIdTextBox.Text + StringResolver.ResolveString(-1728945365) + text2 + StringResolver.ResolveString(-1728945308) + (452 + delval) + StringResolver.ResolveString(-1728945339) + (444 + delval) + StringResolver.ResolveString(-1728944458) + text10 + StringResolver.ResolveString(-1728944213) + (442 + delval) + StringResolver.ResolveString(-1728944197) + text2 + StringResolver.ResolveString(-1728944191) + (452 + delval) + StringResolver.ResolveString(-1728944324) + (444 + delval) + StringResolver.ResolveString(-1728944749) + text4 + StringResolver.ResolveString(-1728944213) + (442 + delval) + StringResolver.ResolveString(-1728943427);
+        this.sourceHtml = StringResolver.ResolveString(-1728968083) + (732 + delval) + StringResolver.ResolveString(-1728950565) + this.headingTextBox.Text + StringResolver.ResolveString(-1728932536) + title + StringResolver.ResolveString(-1728951232) + count + StringResolver.ResolveString(-1728950824) + randomId + StringResolver.ResolveString(-1728951013) + randomId + StringResolver.ResolveString(-1728949515) + randomId + StringResolver.ResolveString(-1728949364) + priceText + StringResolver.ResolveString(-1728949949) + link + StringResolver.ResolveString(-1728948546) + randomId + StringResolver.ResolveString(-1728948442) + priceText + StringResolver.ResolveString(-1728947487) + link + StringResolver.ResolveString(-1728947676) + originalPriceText + StringResolver.ResolveString(-1728946441) + discountText + StringResolver.ResolveString(-1728946622) + savingText + StringResolver.ResolveString(-1728946343) + randomId + StringResolver.ResolveString(-1728947061) + this.addressIdTextBox.Text + StringResolver.ResolveString(-1728947091) + randomId + StringResolver.ResolveString(-1728945600) + this.areaIdTextBox.Text + StringResolver.ResolveString(-1728945365) + randomId + StringResolver.ResolveString(-1728945308) + (452 + delval) + StringResolver.ResolveString(-1728945339) + (444 + delval) + StringResolver.ResolveString(-1728944458) + alternateImage + StringResolver.ResolveString(-1728944213) + (442 + delval) + StringResolver.ResolveString(-1728944197) + randomId + StringResolver.ResolveString(-1728944191) + (452 + delval) + StringResolver.ResolveString(-1728944324) + (444 + delval) + StringResolver.ResolveString(-1728944749) + image + StringResolver.ResolveString(-1728944213) + (442 + delval) + StringResolver.ResolveString(-1728943427);
     }
 
     protected override void Dispose(bool disposing)

@@ -126,14 +126,11 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
 	// 内容设置
 	public override void ApplyLoadedValues(string[] settings, string[] items)
 	{
-		string[] settingValues = settings;
-		string[] itemValues = items;
-		
-		if(settingValues[0] == StringResolver.ResolveString(-1728933998))
+		if(settings[0] == StringResolver.ResolveString(-1728933998))
 		{
 			FirstLayoutRadio.Checked = true;
 		}
-		else if(settingValues[0] == StringResolver.ResolveString(-1728911988))
+		else if(settings[0] == StringResolver.ResolveString(-1728911988))
 		{
 			RadioButton06.Checked = true;
 		}
@@ -141,11 +138,11 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
 		{
 			RadioButton05.Checked = true;
 		}
-		if(settingValues[1] == StringResolver.ResolveString(-1728911988))
+		if(settings[1] == StringResolver.ResolveString(-1728911988))
 		{
 			FirstSizeRadio.Checked = true;
 		}
-		else if(settingValues[1] == StringResolver.ResolveString(-1728911548))
+		else if(settings[1] == StringResolver.ResolveString(-1728911548))
 		{
 			RadioButton03.Checked = true;
 		}
@@ -153,18 +150,18 @@ public sealed partial class ConfigurationForm3 : HtmlEditorForm
 		{
 			RadioButton02.Checked = true;
 		}
-		PageLengthBox.Text = settingValues[2];
-		GapBox.Text = settingValues[3];
-		ApplyColorValue(PrimaryLabelBox, settingValues[4]);
-		ApplyColorValue(SecondaryLabelBox, settingValues[5]);
-		ApplyColorValue(TertiaryLabelBox, settingValues[6]);
-		ApplyColorValue(QuaternaryLabelBox, settingValues[7]);
-		ApplyColorValue(QuinaryLabelBox, settingValues[8]);
-		ApplyColorValue(SenaryLabelBox, settingValues[9]);
-		ApplyColorValue(SeptenaryLabelBox, settingValues[10]);
+		PageLengthBox.Text = settings[2];
+		GapBox.Text = settings[3];
+		ApplyColorValue(PrimaryLabelBox, settings[4]);
+		ApplyColorValue(SecondaryLabelBox, settings[5]);
+		ApplyColorValue(TertiaryLabelBox, settings[6]);
+		ApplyColorValue(QuaternaryLabelBox, settings[7]);
+		ApplyColorValue(QuinaryLabelBox, settings[8]);
+		ApplyColorValue(SenaryLabelBox, settings[9]);
+		ApplyColorValue(SeptenaryLabelBox, settings[10]);
 		for(int index=1; index<=GroupCount; index++)
 		{
-			string[] parts = Utilities.Split(itemValues[index-1]+StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+			string[] parts = Utilities.Split(items[index-1]+StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
 			((TextBox)Controls.Find(StringResolver.ResolveString(-1728910281)+index, true)[0]).Text = parts[0];
 			((TextBox)Controls.Find(StringResolver.ResolveString(-1728910329)+index, true)[0]).Text = parts[1];
 			((TextBox)Controls.Find(StringResolver.ResolveString(-1728910327)+index, true)[0]).Text = parts[2];

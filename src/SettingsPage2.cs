@@ -1622,23 +1622,19 @@ public sealed class SettingsPage2 : HtmlEditorForm
 
 	public override void ApplyLoadedValues(string[] pageValues, string[] itemValues)
 	{
-		string[] page;
-		string[] items;
-		page = pageValues;
-		items = itemValues;
-		numGroupCount.Value = System.Convert.ToInt32(page[0]);
-		txtPageWidth.Text = page[1];
-		txtCenterWidth.Text = page[2];
-		txtBorderStyle.Text = page[3];
-		ApplyColorValue(txtBackColor, page[4]);
-		ApplyColorValue(txtMainColor, page[5]);
-		ApplyColorValue(txtSubColor, page[6]);
-		txtCaption1.Text = page[7];
-		txtCaption2.Text = page[8];
+		numGroupCount.Value = System.Convert.ToInt32(pageValues[0]);
+		txtPageWidth.Text = pageValues[1];
+		txtCenterWidth.Text = pageValues[2];
+		txtBorderStyle.Text = pageValues[3];
+		ApplyColorValue(txtBackColor, pageValues[4]);
+		ApplyColorValue(txtMainColor, pageValues[5]);
+		ApplyColorValue(txtSubColor, pageValues[6]);
+		txtCaption1.Text = pageValues[7];
+		txtCaption2.Text = pageValues[8];
 		int i;
 		for (i = 1; i <= GroupCount; i++) {
 			string[] parts;
-			parts = Utilities.Split(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+			parts = Utilities.Split(itemValues[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
 			((System.Windows.Forms.TextBox)Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Text = parts[0];
 			((System.Windows.Forms.TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Text = parts[1];
 			((System.Windows.Forms.TextBox)Controls.Find(StringResolver.ResolveString(-1728910327) + i, true)[0]).Text = parts[2];
@@ -1682,7 +1678,7 @@ public sealed class SettingsPage2 : HtmlEditorForm
 		middleHtml = string.Empty;
 		narrowColumnHtml = string.Empty;
 		int i;
-		for (i = 1; (decimal)i <= numGroupCount.Value; i++) {
+		for (i = 1; i <= numGroupCount.Value; i++) {
 			itemTitle = ((System.Windows.Forms.TextBox)Controls.Find(StringResolver.ResolveString(-1728910281) + i, true)[0]).Text;
 			itemImage = ((System.Windows.Forms.TextBox)Controls.Find(StringResolver.ResolveString(-1728910329) + i, true)[0]).Text;
 			string itemLink;

@@ -971,8 +971,7 @@ namespace TorroLin
             {
                 mode = StringResolver.ResolveString(-1728958378);
             }
-            string result = mode;
-            return result;
+            return mode;
         }
 
 
@@ -988,9 +987,8 @@ namespace TorroLin
                 {
                     result += StringResolver.ResolveString(-1728910214);
                 }
-                string previous = result;
                 string[] parts = new string[6];
-                parts[0] = previous;
+                parts[0] = result;
                 parts[1] = ((System.Windows.Forms.TextBox)(this.Controls.Find(StringResolver.ResolveString(-1728910329) + index, true)[0])).Text;
                 parts[2] = StringResolver.ResolveString(-1728927039);
                 parts[3] = ((System.Windows.Forms.TextBox)(this.Controls.Find(StringResolver.ResolveString(-1728910327) + index, true)[0])).Text;
@@ -1008,17 +1006,15 @@ namespace TorroLin
         /// <param name="values">各组的值</param>
         public override void ApplyLoadedValues(string[] settings, string[] values)
         {
-            string[] settingValues = settings;
-            string[] groupValues = values;
-            if (settingValues[0] == StringResolver.ResolveString(-1728911105))
+            if (settings[0] == StringResolver.ResolveString(-1728911105))
             {
                 width950Option.Checked = true;
             }
-            else if (settingValues[0] == StringResolver.ResolveString(-1728958400))
+            else if (settings[0] == StringResolver.ResolveString(-1728958400))
             {
                 width790Option.Checked = true;
             }
-            else if (settingValues[0] == StringResolver.ResolveString(-1728958378))
+            else if (settings[0] == StringResolver.ResolveString(-1728958378))
             {
                 width990Option.Checked = true;
             }
@@ -1028,7 +1024,7 @@ namespace TorroLin
             }
             for (int index = 1; index <= GroupCount; index++)
             {
-                string[] fields = Utilities.Split(groupValues[index - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+                string[] fields = Utilities.Split(values[index - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
                 ((System.Windows.Forms.TextBox)(this.Controls.Find(StringResolver.ResolveString(-1728910329) + index, true)[0])).Text = fields[0];
                 ((System.Windows.Forms.TextBox)(this.Controls.Find(StringResolver.ResolveString(-1728910327) + index, true)[0])).Text = fields[1];
                 ((System.Windows.Forms.TextBox)(this.Controls.Find(StringResolver.ResolveString(-1728910281) + index, true)[0])).Text = fields[2];

@@ -192,18 +192,16 @@ public sealed class ConfigurationForm : HtmlEditorForm
     }
     public override void ApplyLoadedValues(string[] values, string[] rows)
     {
-        string[] fields = values;
-        string[] groups = rows;
-        ApplyColorValue(zT_kouling, fields[0]);
-        ApplyColorValue(zNumber1, fields[1]);
-        textBox3.Text = fields[2];
-        textBox1.Text = fields[3];
-        zT_gg.Text = fields[4];
-        zT_fxzt.Text = fields[5];
+        ApplyColorValue(zT_kouling, values[0]);
+        ApplyColorValue(zNumber1, values[1]);
+        textBox3.Text = values[2];
+        textBox1.Text = values[3];
+        zT_gg.Text = values[4];
+        zT_fxzt.Text = values[5];
         for (int group = 1; group <= 1; group++)
         {
-            string[] parts = Utilities.Split(groups[group - 1] + StringResolver.ResolveString(-1728868039), StringResolver.ResolveString(-1728868059));
-            ((NumericUpDown)this.Controls.Find(StringResolver.ResolveString(-1728867963) + group + StringResolver.ResolveString(-1728867957), true)[0]).Value = (decimal)Utilities.ToInt(parts[0]);
+            string[] parts = Utilities.Split(rows[group - 1] + StringResolver.ResolveString(-1728868039), StringResolver.ResolveString(-1728868059));
+            ((NumericUpDown)this.Controls.Find(StringResolver.ResolveString(-1728867963) + group + StringResolver.ResolveString(-1728867957), true)[0]).Value = Utilities.ToInt(parts[0]);
             string[] items = Utilities.Split(parts[1] + StringResolver.ResolveString(-1728868074), StringResolver.ResolveString(-1728868056));
             for (int row = 1; row <= 10; row++)
             {
@@ -216,33 +214,31 @@ public sealed class ConfigurationForm : HtmlEditorForm
     public override void PrepareRender()
     {
         string files = string.Empty;
-        int t, num, j;
+        int group, rowCount, j;
         string title, image;
-        object[] a;
-        string files1;
-        string[] on;
-        for (t = 1; t <= 1; t++)
+        object[] nameParts;
+        string[] itemParts;
+        for (group = 1; group <= 1; group++)
         {
-            num = Convert.ToInt32(((NumericUpDown)this.Controls.Find(StringResolver.ResolveString(-1728867963) + t + StringResolver.ResolveString(-1728867957), true)[0]).Value);
-            if (num > 0)
+            rowCount = Convert.ToInt32(((NumericUpDown)this.Controls.Find(StringResolver.ResolveString(-1728867963) + group + StringResolver.ResolveString(-1728867957), true)[0]).Value);
+            if (rowCount > 0)
             {
-                for (j = 1; j <= num; j++)
+                for (j = 1; j <= rowCount; j++)
                 {
-                    a = new object[] { StringResolver.ResolveString(-1728867963), t, StringResolver.ResolveString(-1728867952), j };
-                    title = ((TextBox)this.Controls.Find(string.Concat(a), true)[0]).Text;
-                    a = new object[] { StringResolver.ResolveString(-1728867963), t, StringResolver.ResolveString(-1728867868), j };
-                    image = Utilities.UrlEncode(((TextBox)this.Controls.Find(string.Concat(a), true)[0]).Text, StringResolver.ResolveString(-1728937309));
-                    files1 = files;
-                    on = new string[8];
-                    on[0] = files1;
-                    on[1] = StringResolver.ResolveString(-1728867969);
-                    on[2] = FirstNonEmpty(title, string.Concat(StringResolver.ResolveString(-1728956583), j));
-                    on[3] = StringResolver.ResolveString(-1728866570);
-                    on[4] = image;
-                    on[5] = StringResolver.ResolveString(-1728866739);
-                    on[6] = image;
-                    on[7] = StringResolver.ResolveString(-1728866305);
-                    files = string.Concat(on);
+                    nameParts = new object[] { StringResolver.ResolveString(-1728867963), group, StringResolver.ResolveString(-1728867952), j };
+                    title = ((TextBox)this.Controls.Find(string.Concat(nameParts), true)[0]).Text;
+                    nameParts = new object[] { StringResolver.ResolveString(-1728867963), group, StringResolver.ResolveString(-1728867868), j };
+                    image = Utilities.UrlEncode(((TextBox)this.Controls.Find(string.Concat(nameParts), true)[0]).Text, StringResolver.ResolveString(-1728937309));
+                    itemParts = new string[8];
+                    itemParts[0] = files;
+                    itemParts[1] = StringResolver.ResolveString(-1728867969);
+                    itemParts[2] = FirstNonEmpty(title, string.Concat(StringResolver.ResolveString(-1728956583), j));
+                    itemParts[3] = StringResolver.ResolveString(-1728866570);
+                    itemParts[4] = image;
+                    itemParts[5] = StringResolver.ResolveString(-1728866739);
+                    itemParts[6] = image;
+                    itemParts[7] = StringResolver.ResolveString(-1728866305);
+                    files = string.Concat(itemParts);
                 }
             }
         }

@@ -154,19 +154,19 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         this.RefreshPreview();
     }
     private void AttachFieldEvents() {
-        int num;
-        for (num = 1; num <= this.GroupCount; ++num) {
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + num.ToString(), true)[0]).Leave += new EventHandler(this.MarkChangedField);
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + num.ToString(), true)[0]).Enter += new EventHandler(this.RememberFieldText);
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + num.ToString(), true)[0]).Leave += new EventHandler(this.MarkChangedField);
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + num.ToString(), true)[0]).Enter += new EventHandler(this.RememberFieldText);
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + num.ToString(), true)[0]).Leave += new EventHandler(this.MarkChangedField);
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + num.ToString(), true)[0]).Enter += new EventHandler(this.RememberFieldText);
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + num.ToString(), true)[0]).Leave += new EventHandler(this.OnColorFieldLeave);
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + num.ToString(), true)[0]).Enter += new EventHandler(this.RememberSourceText);
-            ((PictureBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + num.ToString() + StringResolver.ResolveString(-1728907264), true)[0]).Click += new EventHandler(this.PickColor);
-            ((PictureBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + num.ToString() + StringResolver.ResolveString(-1728907247), true)[0]).Click += new EventHandler(this.ClearColor);
-            ((Button)this.Controls.Find(StringResolver.ResolveString(-1728910309) + num, true)[0]).Click += new EventHandler(this.EditParameters);
+        int groupIndex;
+        for (groupIndex = 1; groupIndex <= this.GroupCount; ++groupIndex) {
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + groupIndex.ToString(), true)[0]).Leave += new EventHandler(this.MarkChangedField);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + groupIndex.ToString(), true)[0]).Enter += new EventHandler(this.RememberFieldText);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + groupIndex.ToString(), true)[0]).Leave += new EventHandler(this.MarkChangedField);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + groupIndex.ToString(), true)[0]).Enter += new EventHandler(this.RememberFieldText);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + groupIndex.ToString(), true)[0]).Leave += new EventHandler(this.MarkChangedField);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + groupIndex.ToString(), true)[0]).Enter += new EventHandler(this.RememberFieldText);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + groupIndex.ToString(), true)[0]).Leave += new EventHandler(this.OnColorFieldLeave);
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + groupIndex.ToString(), true)[0]).Enter += new EventHandler(this.RememberSourceText);
+            ((PictureBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + groupIndex.ToString() + StringResolver.ResolveString(-1728907264), true)[0]).Click += new EventHandler(this.PickColor);
+            ((PictureBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + groupIndex.ToString() + StringResolver.ResolveString(-1728907247), true)[0]).Click += new EventHandler(this.ClearColor);
+            ((Button)this.Controls.Find(StringResolver.ResolveString(-1728910309) + groupIndex, true)[0]).Click += new EventHandler(this.EditParameters);
         }
         this.groupCountUpDown.ValueChanged += new EventHandler(this.OnGroupCountChanged);
         this.widthTextBox.Leave += new EventHandler(this.MarkChangedField);
@@ -184,11 +184,11 @@ public sealed class EntryEditorForm : HtmlEditorForm {
     }
     public override string GetTitle() {
         string count = this.groupCountUpDown.Value.ToString();
-        string text = this.widthTextBox.Text;
-        string text2 = this.heightTextBox.Text;
-        string text3 = this.borderColorTextBox.Text;
-        string text4 = this.textColorTextBox.Text;
-        return count + StringResolver.ResolveString(-1728927039) + text + StringResolver.ResolveString(-1728927039) + text2 + StringResolver.ResolveString(-1728927039) + text3 + StringResolver.ResolveString(-1728927039) + text4;
+        string width = this.widthTextBox.Text;
+        string height = this.heightTextBox.Text;
+        string borderColor = this.borderColorTextBox.Text;
+        string textColor = this.textColorTextBox.Text;
+        return count + StringResolver.ResolveString(-1728927039) + width + StringResolver.ResolveString(-1728927039) + height + StringResolver.ResolveString(-1728927039) + borderColor + StringResolver.ResolveString(-1728927039) + textColor;
     }
     public override string GetDescription() {
         string result = string.Empty;
@@ -201,33 +201,33 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         return result;
     }
     public override void ApplyLoadedValues(string[] settings, string[] items) {
-        this.groupCountUpDown.Value = (decimal)Convert.ToInt32(settings[0]);
+        this.groupCountUpDown.Value = Convert.ToInt32(settings[0]);
         this.widthTextBox.Text = settings[1];
         this.heightTextBox.Text = settings[2];
         this.ApplyColorValue(this.borderColorTextBox, settings[3]);
         this.ApplyColorValue(this.textColorTextBox, settings[4]);
         for (int i = 1; i <= this.GroupCount; ++i) {
-            string[] array = Utilities.Split(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i.ToString(), true)[0]).Text = array[0];
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i.ToString(), true)[0]).Text = array[1];
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i.ToString(), true)[0]).Text = array[2];
-            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + i.ToString(), true)[0]).Text = array[3];
+            string[] fields = Utilities.Split(items[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i.ToString(), true)[0]).Text = fields[0];
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i.ToString(), true)[0]).Text = fields[1];
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i.ToString(), true)[0]).Text = fields[2];
+            ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + i.ToString(), true)[0]).Text = fields[3];
         }
     }
     public override void PrepareRender() {
         if (!Utilities.IsNumeric(this.widthTextBox.Text)) {
             this.widthTextBox.Text = StringResolver.ResolveString(-1728909895);
         }
-        int text = Convert.ToInt32(this.widthTextBox.Text);
-        if (text < 500) {
+        int width = Convert.ToInt32(this.widthTextBox.Text);
+        if (width < 500) {
             this.widthTextBox.Text = StringResolver.ResolveString(-1728909895);
-            text = 750;
+            width = 750;
         }
         if (this.borderColorTextBox.Text != string.Empty) {
-            text -= 2;
+            width -= 2;
         }
-        int num = Utilities.RandomNumber(10000, 99999);
-        string text2 = num.ToString();
+        int randomNumber = Utilities.RandomNumber(10000, 99999);
+        string randomId = randomNumber.ToString();
         string itemsHtml = string.Empty;
         string[] defaults = new string[10];
         defaults[0] = StringResolver.ResolveString(-1728928337);
@@ -240,73 +240,72 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         defaults[7] = StringResolver.ResolveString(-1728906818);
         defaults[8] = StringResolver.ResolveString(-1728906880);
         defaults[9] = StringResolver.ResolveString(-1728906862);
-        string[] array = defaults;
-        int num2 = text - Convert.ToInt32(this.groupCountUpDown.Value) * 31;
-        this.itemSizeValueLabel.Text = num2.ToString() + StringResolver.ResolveString(-1728906780) + this.heightTextBox.Text;
-        for (int i = 1; (decimal)i <= this.groupCountUpDown.Value; ++i) {
-            string text3 = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i.ToString(), true)[0]).Text;
-            string text4 = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i.ToString(), true)[0]).Text;
-            string text5 = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i.ToString(), true)[0]).Text;
-            string text6 = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + i.ToString(), true)[0]).Text;
+        int itemWidth = width - Convert.ToInt32(this.groupCountUpDown.Value) * 31;
+        this.itemSizeValueLabel.Text = itemWidth.ToString() + StringResolver.ResolveString(-1728906780) + this.heightTextBox.Text;
+        for (int i = 1; i <= this.groupCountUpDown.Value; ++i) {
+            string title = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910281) + i.ToString(), true)[0]).Text;
+            string imageUrl = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910329) + i.ToString(), true)[0]).Text;
+            string link = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728910327) + i.ToString(), true)[0]).Text;
+            string color = ((TextBox)this.Controls.Find(StringResolver.ResolveString(-1728907216) + i.ToString(), true)[0]).Text;
             string text7 = string.Empty;
             if (i > 1) {
                 text7 = StringResolver.ResolveString(-1728909907);
             } else {
                 text7 = StringResolver.ResolveString(-1728906772);
             }
-            if (text4.Length <= 7 || text3.Length <= 0) {
-                text3 = StringResolver.ResolveString(-1728908096) + i.ToString() + StringResolver.ResolveString(-1728908067);
-                text4 = this.GetFirstSetName(i);
-                text5 = AppInfo.DefaultLink;
+            if (imageUrl.Length <= 7 || title.Length <= 0) {
+                title = StringResolver.ResolveString(-1728908096) + i.ToString() + StringResolver.ResolveString(-1728908067);
+                imageUrl = this.GetFirstSetName(i);
+                link = AppInfo.DefaultLink;
             }
             itemsHtml = string.Concat(new object[]
             {
                 itemsHtml,
                 StringResolver.ResolveString(-1728906809),
-                text2,
+                randomId,
                 StringResolver.ResolveString(-1728906953),
                 this.heightTextBox.Text,
                 StringResolver.ResolveString(-1728906978),
                 this.FirstNonEmpty(this.textColorTextBox.Text, StringResolver.ResolveString(-1728906943)),
                 StringResolver.ResolveString(-1728906925),
-                this.FirstNonEmpty(text6, array[i]),
+                this.FirstNonEmpty(color, defaults[i]),
                 StringResolver.ResolveString(-1728905577),
                 this.heightTextBox.Text,
                 StringResolver.ResolveString(-1728905673),
-                text5,
+                link,
                 StringResolver.ResolveString(-1728905723),
-                this.SpreadText(text3, StringResolver.ResolveString(-1728905300)),
+                this.SpreadText(title, StringResolver.ResolveString(-1728905300)),
                 StringResolver.ResolveString(-1728905281),
-                text2,
+                randomId,
                 StringResolver.ResolveString(-1728905220),
-                num2,
+                itemWidth,
                 StringResolver.ResolveString(-1728905250),
                 this.heightTextBox.Text,
                 StringResolver.ResolveString(-1728905428),
                 text7,
                 StringResolver.ResolveString(-1728905673),
-                text5,
+                link,
                 StringResolver.ResolveString(-1728905452),
-                num2,
+                itemWidth,
                 StringResolver.ResolveString(-1728905250),
                 this.heightTextBox.Text,
                 StringResolver.ResolveString(-1728905351),
-                num2,
+                itemWidth,
                 StringResolver.ResolveString(-1728907876),
                 this.heightTextBox.Text,
                 StringResolver.ResolveString(-1728905386),
-                text4,
+                imageUrl,
                 StringResolver.ResolveString(-1728906067)
             });
         }
         this.sourceHtml = string.Concat(new string[]
         {
             StringResolver.ResolveString(-1728906056),
-            text2,
+            randomId,
             StringResolver.ResolveString(-1728906191),
-            text2,
+            randomId,
             StringResolver.ResolveString(-1728906137),
-            text.ToString(),
+            width.ToString(),
             StringResolver.ResolveString(-1728905250),
             this.heightTextBox.Text,
             StringResolver.ResolveString(-1728970078),
@@ -317,20 +316,19 @@ public sealed class EntryEditorForm : HtmlEditorForm {
         });
     }
     private string SpreadText(string input, string separator) {
-        string text = input;
-        if (text.Length <= 0) {
-            return text;
+        if (input.Length <= 0) {
+            return input;
         }
-        string text2 = text.Replace(StringResolver.ResolveString(-1728936311), string.Empty);
-        int length = text2.Length;
+        string spread = input.Replace(StringResolver.ResolveString(-1728936311), string.Empty);
+        int length = spread.Length;
         if (length <= 0) {
-            return text2;
+            return spread;
         }
-        int num = length - 1;
-        for (int i = num; i >= 1; i += -1) {
-            text2 = text2.Insert(i, separator);
+        int lastIndex = length - 1;
+        for (int i = lastIndex; i >= 1; i += -1) {
+            spread = spread.Insert(i, separator);
         }
-        return text2;
+        return spread;
     }
     protected override void Dispose(bool disposing) {
         if (disposing && this.components != null) {

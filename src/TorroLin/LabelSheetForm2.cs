@@ -520,14 +520,14 @@ namespace TorroLin
 				template = StringResolver.ResolveString( -1728911548 );
 			}
 			
-			int t = Convert.ToInt32( widthBox.Text );
-			if( t < 500 )
+			int width = Convert.ToInt32( widthBox.Text );
+			if( width < 500 )
 			{
 				widthBox.Text = StringResolver.ResolveString( -1728909895 );
-				t = 750;
+				width = 750;
 			}
 			
-			return xml + StringResolver.ResolveString( -1728927039 ) + template + StringResolver.ResolveString( -1728927039 ) + t + StringResolver.ResolveString( -1728927039 ) + radiusBox.Text + StringResolver.ResolveString( -1728927039 ) + color1Box.Text + StringResolver.ResolveString( -1728927039 ) + color2Box.Text + StringResolver.ResolveString( -1728927039 ) + color3Box.Text + StringResolver.ResolveString( -1728927039 ) + color4Box.Text + StringResolver.ResolveString( -1728927039 ) + color5Box.Text + StringResolver.ResolveString( -1728927039 ) + color7Box.Text + StringResolver.ResolveString( -1728927039 ) + color8Box.Text + StringResolver.ResolveString( -1728927039 ) + color9Box.Text;
+			return xml + StringResolver.ResolveString( -1728927039 ) + template + StringResolver.ResolveString( -1728927039 ) + width + StringResolver.ResolveString( -1728927039 ) + radiusBox.Text + StringResolver.ResolveString( -1728927039 ) + color1Box.Text + StringResolver.ResolveString( -1728927039 ) + color2Box.Text + StringResolver.ResolveString( -1728927039 ) + color3Box.Text + StringResolver.ResolveString( -1728927039 ) + color4Box.Text + StringResolver.ResolveString( -1728927039 ) + color5Box.Text + StringResolver.ResolveString( -1728927039 ) + color7Box.Text + StringResolver.ResolveString( -1728927039 ) + color8Box.Text + StringResolver.ResolveString( -1728927039 ) + color9Box.Text;
 		}
 
 		/// <summary>
@@ -557,16 +557,14 @@ namespace TorroLin
 		public override void ApplyLoadedValues( string[] texts , string[] values )
 		{
 			// 读取TEXT值
-			string[] text = texts;
 			// 读取值
-			string[] val = values;
 			
 			// 布局方向
-			if( text[ 0 ] == StringResolver.ResolveString( -1728933998 ) )
+			if( texts[ 0 ] == StringResolver.ResolveString( -1728933998 ) )
 			{
 				rows1Radio.Checked = true;
 			}
-			else if( text[ 0 ] == StringResolver.ResolveString( -1728911988 ) )
+			else if( texts[ 0 ] == StringResolver.ResolveString( -1728911988 ) )
 			{
 				rows3Radio.Checked = true;
 			}
@@ -576,11 +574,11 @@ namespace TorroLin
 			}
 			
 			// 样式类型
-			if( text[ 1 ] == StringResolver.ResolveString( -1728911988 ) )
+			if( texts[ 1 ] == StringResolver.ResolveString( -1728911988 ) )
 			{
 				cols3Radio.Checked = true;
 			}
-			else if( text[ 1 ] == StringResolver.ResolveString( -1728911548 ) )
+			else if( texts[ 1 ] == StringResolver.ResolveString( -1728911548 ) )
 			{
 				cols5Radio.Checked = true;
 			}
@@ -590,24 +588,24 @@ namespace TorroLin
 			}
 			
 			// 配置大小
-			widthBox.Text = text[ 2 ];
-			radiusBox.Text = text[ 3 ];
+			widthBox.Text = texts[ 2 ];
+			radiusBox.Text = texts[ 3 ];
 			
 			// 布局内容
-			this.ApplyColorValue( color1Box , text[ 4 ] );
-			this.ApplyColorValue( color2Box , text[ 5 ] );
-			this.ApplyColorValue( color3Box , text[ 6 ] );
-			this.ApplyColorValue( color4Box , text[ 7 ] );
-			this.ApplyColorValue( color5Box , text[ 8 ] );
-			this.ApplyColorValue( color7Box , text[ 9 ] );
-			this.ApplyColorValue( color8Box , text[ 10 ] );
-			this.ApplyColorValue( color9Box , text[ 11 ] );
+			this.ApplyColorValue( color1Box , texts[ 4 ] );
+			this.ApplyColorValue( color2Box , texts[ 5 ] );
+			this.ApplyColorValue( color3Box , texts[ 6 ] );
+			this.ApplyColorValue( color4Box , texts[ 7 ] );
+			this.ApplyColorValue( color5Box , texts[ 8 ] );
+			this.ApplyColorValue( color7Box , texts[ 9 ] );
+			this.ApplyColorValue( color8Box , texts[ 10 ] );
+			this.ApplyColorValue( color9Box , texts[ 11 ] );
 			
 			// 配置参数
 			for( int k = 1; k <= this.GroupCount; k++ )
 			{
 				// 分隔符
-				string[] cache = Utilities.Split( val[ k - 1 ] + StringResolver.ResolveString( -1728910260 ) , StringResolver.ResolveString( -1728927039 ) );
+				string[] cache = Utilities.Split( values[ k - 1 ] + StringResolver.ResolveString( -1728910260 ) , StringResolver.ResolveString( -1728927039 ) );
 				
 				// 图片URL地址
 				(this.Controls.Find(StringResolver.ResolveString( -1728910281 ) + k , true)[0] as TextBox ).Text = cache[ 0 ];
@@ -652,17 +650,17 @@ namespace TorroLin
 			}
 
 			// 数值大小
-			int num = Convert.ToInt32( widthBox.Text );
-			if( num < 500 )
+			int width = Convert.ToInt32( widthBox.Text );
+			if( width < 500 )
 			{
 				widthBox.Text = StringResolver.ResolveString( -1728909895 );
-				num = 750;
+				width = 750;
 			}
 			
 			// 间隔设置
 			if( color2Box.Text != string.Empty )
 			{
-				num -= 2;
+				width -= 2;
 			}
 			
 			// 获取最大值宽度
@@ -678,8 +676,8 @@ namespace TorroLin
 			string index = rand.ToString();
 			
 			// 计算高度
-			int row = Convert.ToInt32( num / cols );
-			int legend = num - row * cols;
+			int row = Convert.ToInt32( width / cols );
+			int legend = width - row * cols;
 			
 			// 标题设置
 			int _topTitleH = 0;
@@ -700,7 +698,7 @@ namespace TorroLin
 				outSideH = 2;
 			}
 
-			this.sourceHtml = StringResolver.ResolveString( -1728862816 ) + this.FirstNonEmpty( color1Box.Text , string.Empty ) + StringResolver.ResolveString( -1728926384 ) + this.WrapWithMarkup( color2Box.Text ) + StringResolver.ResolveString( -1728859240 ) + num + StringResolver.ResolveString( -1728909888 ) + (row + mg) * rows + StringResolver.ResolveString( -1728862733 ) ;
+			this.sourceHtml = StringResolver.ResolveString( -1728862816 ) + this.FirstNonEmpty( color1Box.Text , string.Empty ) + StringResolver.ResolveString( -1728926384 ) + this.WrapWithMarkup( color2Box.Text ) + StringResolver.ResolveString( -1728859240 ) + width + StringResolver.ResolveString( -1728909888 ) + (row + mg) * rows + StringResolver.ResolveString( -1728862733 ) ;
 			
 			for( int k = 1; k <= rows; k++ )
 			{

@@ -1,8 +1,3 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 public sealed class WebBrowserPanel : System.Windows.Forms.UserControl
 {
     System.ComponentModel.IContainer components;

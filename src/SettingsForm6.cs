@@ -155,7 +155,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
 
         string separator = StringResolver.ResolveString(-1728927039);
 
-        string result = target + separator + this.colorTextBox1.Text + separator + this.colorTextBox2.Text + separator + this.colorTextBox3.Text + separator + this.colorTextBox4.Text + separator + this.colorTextBox5.Text + separator + this.colorTextBox6.Text + separator + this.colorTextBox7.Text + separator + this.colorTextBox8.Text + separator + this.itemCountUpDown.Value + separator + this.slideCountUpDown.Value + separator + this.tickerCountUpDown.Value + separator + this.slideExtraTextBox.Text;
+        string result = target + separator + this.colorTextBox1.Text + separator + this.colorTextBox2.Text + separator + this.colorTextBox3.Text + separator + this.colorTextBox4.Text + separator + this.colorTextBox5.Text + separator + this.colorTextBox6.Text + separator + this.colorTextBox7.Text + separator + this.colorTextBox8.Text + separator + this.itemCountUpDown.Value + separator + this.slideCountUpDown.Value + separator + this.tickerCountUpDown.Value + separator + this.slideExtraTextBox.Text + separator + this.tickerGroupUpDown.Value;
 
         return result;
     }
@@ -244,6 +244,7 @@ public sealed partial class SettingsForm6 : HtmlEditorForm
         this.slideCountUpDown.Value = Math.Max(this.slideCountUpDown.Minimum, Math.Min(this.slideCountUpDown.Maximum, Utilities.ToInt(values[10])));
         this.tickerCountUpDown.Value = Math.Max(this.tickerCountUpDown.Minimum, Math.Min(this.tickerCountUpDown.Maximum, Utilities.ToInt(values[11])));
         this.slideExtraTextBox.Text = values[12];
+        this.tickerGroupUpDown.Value = Math.Max(this.tickerGroupUpDown.Minimum, Math.Min(this.tickerGroupUpDown.Maximum, Utilities.ToInt(values.Length > 13 ? values[13] : string.Empty, 2)));
 
         string[] items = Utilities.Split(groups[0] + StringResolver.ResolveString(-1728958033), StringResolver.ResolveString(-1728958372));
 

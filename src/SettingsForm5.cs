@@ -1730,6 +1730,9 @@ public sealed class SettingsForm5 : HtmlEditorForm
 
         item += StringResolver.ResolveString(-1728927039);
         item += txtRowColor.Text;
+
+        item += StringResolver.ResolveString(-1728927039);
+        item += txtCellBorderColor.Text;
         return item;
     }
 
@@ -1761,6 +1764,7 @@ public sealed class SettingsForm5 : HtmlEditorForm
         ApplyColorValue(txtPageColor, values[3]);
         ApplyColorValue(txtOuterBorderColor, values[4]);
         ApplyColorValue(txtRowColor, values[5]);
+        ApplyColorValue(txtCellBorderColor, values.Length > 6 ? values[6] : string.Empty);
         for (int i = 1; i <= GroupCount; i++)
         {
             string[] inc_value = Utilities.Split(value_16[i - 1] + StringResolver.ResolveString(-1728910260), StringResolver.ResolveString(-1728927039));

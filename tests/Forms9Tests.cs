@@ -114,6 +114,7 @@ public class Forms9Tests : IDisposable
 	{
 		SettingsForm5 saved = Opened(new SettingsForm5("s", Unregistered, "0"));
 		FillSettingsForm5(saved);
+		Get<TextBox>(saved, "txtCellBorderColor").Text = "#778899";
 		SaveAndLoad(saved, Opened(new SettingsForm5("s", Unregistered, "0")));
 	}
 
@@ -168,6 +169,7 @@ public class Forms9Tests : IDisposable
 		FillSettingsForm6(saved);
 		Get<NumericUpDown>(saved, "itemCountUpDown").Value = 7;
 		Get<NumericUpDown>(saved, "tickerCountUpDown").Value = 6;
+		Get<NumericUpDown>(saved, "tickerGroupUpDown").Value = 3;
 		SaveAndLoad(saved, Opened(new SettingsForm6("s", Unregistered, "0")));
 	}
 

@@ -113,6 +113,8 @@ private void UpgradeDatabase() {
 				int dbVersion= Convert.ToInt32(row[StringResolver.ResolveString(-1728887855)]);
 				if (dbVersion < AppInfo.BuildDate)
 				{
+					string failure = null;
+					store.BeginUpgrade();
 					
    
 					if (dbVersion < 20130806)
@@ -175,7 +177,7 @@ private void UpgradeDatabase() {
 						store.Execute(StringResolver.ResolveString(-1728885340));
 						store.Execute(StringResolver.ResolveString(-1728884035));
 						store.Execute(StringResolver.ResolveString(-1728883820));
-						}catch{}
+						}catch(Exception ex){ failure = ex.Message; }
 					}
 					
 					if (dbVersion < 20130819) {
@@ -185,7 +187,7 @@ private void UpgradeDatabase() {
 								store.Execute(StringResolver.ResolveString(-1728883904));
 								store.Execute(StringResolver.ResolveString(-1728884553)+store.Escape(currentDate)+StringResolver.ResolveString(-1728935886));
 								store.Execute(StringResolver.ResolveString(-1728884579));
-					}catch{}
+					}catch(Exception ex){ failure = ex.Message; }
 					try{
 							store.Execute(StringResolver.ResolveString(-1728886397));
 					   }catch{}
@@ -197,7 +199,7 @@ private void UpgradeDatabase() {
 							store.Execute(StringResolver.ResolveString(-1728884725));
 							store.Execute(StringResolver.ResolveString(-1728884624));
 				 }
-				 catch{}
+				 catch(Exception ex){ failure = ex.Message; }
 				
 				} 
 				if (dbVersion < 20131007) {
@@ -225,7 +227,7 @@ private void UpgradeDatabase() {
 							store.Execute(StringResolver.ResolveString(-1728881970));
 							store.Execute(StringResolver.ResolveString(-1728882157));
 							store.Execute(StringResolver.ResolveString(-1728882085));
-					 }catch{}
+					 }catch(Exception ex){ failure = ex.Message; }
 					}
 					if (dbVersion < 20140106)
 					{ 
@@ -234,13 +236,15 @@ private void UpgradeDatabase() {
 							store.Execute(StringResolver.ResolveString(-1728881706));
 							store.Execute(StringResolver.ResolveString(-1728881902));
 							store.Execute(StringResolver.ResolveString(-1728881841));
-						}catch{}
+						}catch(Exception ex){ failure = ex.Message; }
 					}
 					
 						try{
 					
 					store.Execute(StringResolver.ResolveString(-1728882554)+AppInfo.BuildDate+StringResolver.ResolveString(-1728937627));
-					}catch{}
+					}catch(Exception ex){ failure = ex.Message; }
+					store.EndUpgrade(failure == null);
+					if (failure != null) MessageBox.Show("升级数据库失败：" + failure);
 				}
 			}
 			

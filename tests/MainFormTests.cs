@@ -53,17 +53,24 @@ public class MainFormTests
 		TestSupport.FreshStart();
 		Quit(Start());
 		RecordStore store = new RecordStore();
-		DataRow version = store.GetRow(StringResolver.ResolveString(-1728887840));
-		string versionColumn = StringResolver.ResolveString(-1728887855);
-		Assert.Equal(AppInfo.BuildDate, Convert.ToInt32(version[versionColumn]));
+		string versionQuery = StringResolver.ResolveString(-1728887840), versionColumn = StringResolver.ResolveString(-1728887855);
+		Assert.Equal(AppInfo.BuildDate, Convert.ToInt32(store.GetRow(versionQuery)[versionColumn]));
 		store.Execute("CREATE TABLE kept (name TEXT)");
 		store.Execute("INSERT INTO kept (name) VALUES ('旧数据')");
-		store.Execute(StringResolver.ResolveString(-1728882554) + "20130101" + StringResolver.ResolveString(-1728937627));
-		Assert.Equal(20130101, Convert.ToInt32(store.GetRow(StringResolver.ResolveString(-1728887840))[versionColumn]));
+		MainForm form = null;
 
-		Quit(Start());
+		// the 20140106 upgrade adds sys_reg.account, which is there already: the failure is shown and the version kept, to run it again
+		store.Execute(StringResolver.ResolveString(-1728882554) + "20131007" + StringResolver.ResolveString(-1728937627));
+		Assert.Contains("account", TestSupport.AnswerNextModal(delegate { form = Start(); }, DialogResult.OK));
+		Quit(form);
+		Assert.Equal(20131007, Convert.ToInt32(store.GetRow(versionQuery)[versionColumn]));
 
-		Assert.Equal(AppInfo.BuildDate, Convert.ToInt32(store.GetRow(StringResolver.ResolveString(-1728887840))[versionColumn]));
+		// a database of the 20131007 version: its sys_reg lacks account and keyindex
+		store.Execute("CREATE TABLE reg AS SELECT id, username, machine, contact, enddate, regkey FROM sys_reg; DROP TABLE sys_reg; ALTER TABLE reg RENAME TO sys_reg");
+		Assert.Null(TestSupport.AnswerNextModal(delegate { form = Start(); }, DialogResult.OK));
+		Quit(form);
+		Assert.Equal(AppInfo.BuildDate, Convert.ToInt32(store.GetRow(versionQuery)[versionColumn]));
+		Assert.True(store.GetTable("SELECT * FROM sys_reg").Columns.Contains("keyindex"));
 		Assert.Equal("旧数据", store.GetRow("SELECT name FROM kept")["name"]);
 	}
 

@@ -13,6 +13,9 @@ public class RecordStore
 
 	private static readonly Regex DateLiteral = new Regex(@"#(\d{4}[-/]\d{1,2}[-/]\d{1,2}(?:[ T]\d{1,2}:\d{2}(?::\d{2})?)?)#");
 
+	private SqliteTransaction upgrade;
+	private SqliteConnection upgradeConnection;
+
 	private SqliteConnection Open()
 	{
 		SqliteConnection connection = new SqliteConnection("Data Source=" + DatabasePath + ";Version=3;");
@@ -43,6 +46,9 @@ public class RecordStore
 
 	public int Execute(string sql)
 	{
+		if (upgrade != null)
+			using (SqliteCommand command = new SqliteCommand(ToSqlite(sql), upgradeConnection, upgrade))
+				return command.ExecuteNonQuery();
 		using (SqliteConnection connection = Open())
 		using (SqliteCommand command = new SqliteCommand(ToSqlite(sql), connection))
 			return command.ExecuteNonQuery();
@@ -53,7 +59,21 @@ public class RecordStore
 		return (text ?? string.Empty).Replace("'", "''");
 	}
 
-	// closes the store; each call above opens and closes its own connection, so nothing stays open
+	// the upgrade's statements run in one transaction until EndUpgrade keeps them all or none
+	public void BeginUpgrade()
+	{
+		upgradeConnection = Open();
+		upgrade = upgradeConnection.BeginTransaction();
+	}
+
+	public void EndUpgrade(bool keep)
+	{
+		if (keep) upgrade.Commit(); else upgrade.Rollback();
+		upgrade = null;
+		upgradeConnection.Close();
+	}
+
+	// closes the store; each call above opens and closes its own connection (the upgrade's at EndUpgrade), so nothing stays open
 	public void Close()
 	{
 	}

@@ -14,7 +14,6 @@ public class RecordStore
 	private static readonly Regex DateLiteral = new Regex(@"#(\d{4}[-/]\d{1,2}[-/]\d{1,2}(?:[ T]\d{1,2}:\d{2}(?::\d{2})?)?)#");
 
 	private SqliteTransaction upgrade;
-	private SqliteConnection upgradeConnection;
 
 	private SqliteConnection Open()
 	{
@@ -47,7 +46,7 @@ public class RecordStore
 	public int Execute(string sql)
 	{
 		if (upgrade != null)
-			using (SqliteCommand command = new SqliteCommand(ToSqlite(sql), upgradeConnection, upgrade))
+			using (SqliteCommand command = new SqliteCommand(ToSqlite(sql), upgrade.Connection, upgrade))
 				return command.ExecuteNonQuery();
 		using (SqliteConnection connection = Open())
 		using (SqliteCommand command = new SqliteCommand(ToSqlite(sql), connection))
@@ -62,15 +61,15 @@ public class RecordStore
 	// the upgrade's statements run in one transaction until EndUpgrade keeps them all or none
 	public void BeginUpgrade()
 	{
-		upgradeConnection = Open();
-		upgrade = upgradeConnection.BeginTransaction();
+		upgrade = Open().BeginTransaction();
 	}
 
 	public void EndUpgrade(bool keep)
 	{
+		SqliteConnection connection = upgrade.Connection;
 		if (keep) upgrade.Commit(); else upgrade.Rollback();
 		upgrade = null;
-		upgradeConnection.Close();
+		connection.Close();
 	}
 
 	// closes the store; each call above opens and closes its own connection (the upgrade's at EndUpgrade), so nothing stays open
